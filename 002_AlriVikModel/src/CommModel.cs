@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlriVik.Utility;
-using AlriVik.Utility.Extensions;
 using System.Security.Cryptography;
 using PetaPoco.Addition;
 using System.Runtime.Serialization;

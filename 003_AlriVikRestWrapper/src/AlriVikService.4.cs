@@ -38,7 +38,7 @@ namespace AlriVik.RestWrapper
         /// The batch goes in a single POST. The returned list carries a result per record, so a
         /// partial failure leaves some records saved and others not.
         /// </summary>
-        public List<ResultInfoExt<HR_EmployeeSalaryChanges>> HR_EmployeeSalaryChanges_SaveList(IEnumerable<HR_EmployeeSalaryChanges> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<HR_EmployeeSalaryChanges>> HR_EmployeeSalaryChanges_SaveList(IEnumerable<HR_EmployeeSalaryChanges> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             // The action is sent as the enum's integer value, not its name. Renumbering
             // EnumOperationAction silently changes what the service does with every save call. The
@@ -61,7 +61,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<HR_EmployeeSalaryChanges>>(r);
         }
 
-        public ResultInfoExt<HR_SalaryAccount> HR_SalaryAccount_Save(HR_SalaryAccount model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<HR_SalaryAccount> HR_SalaryAccount_Save(HR_SalaryAccount model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("SalaryAccount/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);
@@ -93,7 +93,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<PageInfo<HR_SalaryAccount>>>(r);
         }
 
-        public List<ResultInfoExt<HR_SalaryAccount>> HR_SalaryAccount_SaveList(IEnumerable<HR_SalaryAccount> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<HR_SalaryAccount>> HR_SalaryAccount_SaveList(IEnumerable<HR_SalaryAccount> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("SalaryAccount/SaveList/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", modelList);
@@ -109,7 +109,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<HR_SalaryAccount>>(r);
         }
 
-        public ResultInfoExt<HR_SalaryBalance> HR_SalaryBalance_Save(HR_SalaryBalance model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<HR_SalaryBalance> HR_SalaryBalance_Save(HR_SalaryBalance model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("SalaryBalance/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);
@@ -162,7 +162,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<HR_SalaryBalance>>(r);
         }
 
-        public ResultInfoExt<HR_SalaryFormula> HR_SalaryFormula_Save(HR_SalaryFormula model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<HR_SalaryFormula> HR_SalaryFormula_Save(HR_SalaryFormula model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("SalaryFormula/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);
@@ -190,7 +190,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<PageInfo<HR_SalaryFormula>>>(r);
         }
 
-        public List<ResultInfoExt<HR_SalaryFormula>> HR_SalaryFormula_SaveList(IEnumerable<HR_SalaryFormula> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<HR_SalaryFormula>> HR_SalaryFormula_SaveList(IEnumerable<HR_SalaryFormula> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("SalaryFormula/SaveList/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", modelList);
@@ -206,7 +206,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<HR_SalaryFormula>>(r);
         }
 
-        public ResultInfoExt<INFO_BankAccount> INFO_BankAccount_Save(INFO_BankAccount model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<INFO_BankAccount> INFO_BankAccount_Save(INFO_BankAccount model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             // The bank account routes use the prefix "Bank", not the type name. Keep this prefix
             // in step with the service.
@@ -236,7 +236,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<PageInfo<INFO_BankAccount>>>(r);
         }
 
-        public List<ResultInfoExt<INFO_BankAccount>> INFO_BankAccount_SaveList(IEnumerable<INFO_BankAccount> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<INFO_BankAccount>> INFO_BankAccount_SaveList(IEnumerable<INFO_BankAccount> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("Bank/SaveList/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", modelList);
@@ -254,7 +254,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<INFO_BankAccount>>(r);
         }
 
-        public ResultInfoExt<INFO_Client> INFO_Client_Save(INFO_Client model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<INFO_Client> INFO_Client_Save(INFO_Client model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("Client/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);
@@ -282,7 +282,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<PageInfo<INFO_Client>>>(r);
         }
 
-        public List<ResultInfoExt<INFO_Client>> INFO_Client_SaveList(IEnumerable<INFO_Client> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<INFO_Client>> INFO_Client_SaveList(IEnumerable<INFO_Client> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("Client/SaveList/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", modelList);
@@ -366,7 +366,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<VIEW_Client>>(r);
         }
 
-        public ResultInfoExt<INFO_ClientImages> INFO_ClientImages_Save(INFO_ClientImages model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<INFO_ClientImages> INFO_ClientImages_Save(INFO_ClientImages model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("ClientImages/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);
@@ -394,7 +394,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<PageInfo<INFO_ClientImages>>>(r);
         }
 
-        public List<ResultInfoExt<INFO_ClientImages>> INFO_ClientImages_SaveList(IEnumerable<INFO_ClientImages> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<INFO_ClientImages>> INFO_ClientImages_SaveList(IEnumerable<INFO_ClientImages> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("ClientImages/SaveList/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", modelList);
@@ -413,7 +413,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<INFO_ClientImages>>(r);
         }
 
-        public ResultInfoExt<INFO_ClientShare> INFO_ClientShare_Save(INFO_ClientShare model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<INFO_ClientShare> INFO_ClientShare_Save(INFO_ClientShare model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("ClientShare/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);
@@ -441,7 +441,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<PageInfo<INFO_ClientShare>>>(r);
         }
 
-        public List<ResultInfoExt<INFO_ClientShare>> INFO_ClientShare_SaveList(IEnumerable<INFO_ClientShare> modelList, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public List<ResultInfoExt<INFO_ClientShare>> INFO_ClientShare_SaveList(IEnumerable<INFO_ClientShare> modelList, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("ClientShare/SaveList/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", modelList);
@@ -459,7 +459,7 @@ namespace AlriVik.RestWrapper
             return Execute<ResultInfoExt<INFO_ClientShare>>(r);
         }
 
-        public ResultInfoExt<INFO_Department> INFO_Department_Save(INFO_Department model, EnumOperationAction ActionType = EnumOperationAction.NEW)
+        public ResultInfoExt<INFO_Department> INFO_Department_Save(INFO_Department model, EnumOperationAction ActionType = EnumOperationAction.Add)
         {
             string url = string.Format("Department/Save/{0}", (int)ActionType);
             var r = this.CreateRequest(url, "POST", model);

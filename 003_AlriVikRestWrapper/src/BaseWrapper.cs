@@ -55,7 +55,7 @@ namespace AlriVik.RestWrapper
 
         }
 
-        protected WebRequest CreateRequest(string resource, string method, object bodyObject)
+        protected WebRequest CreateRequest(string resource, string method, object bodyObject = null)
         {
             string url = this.BaseUrl + resource;
             var target = new Uri(url);
@@ -77,7 +77,7 @@ namespace AlriVik.RestWrapper
             return (request);
         }
 
-        protected WebRequest CreateXmlRequest(string resource, string method, object bodyObject)
+        protected WebRequest CreateXmlRequest(string resource, string method, object bodyObject = null)
         {
             string url = this.BaseUrl + resource;
             var target = new Uri(url);
