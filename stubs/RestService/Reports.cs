@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlriVik.Model;
+using AlriVik.Model.Reports;
+
+namespace RestService
+{
+    /// <summary>
+    /// ReportsService: every report's rows are computed from the stored bills when asked.
+    /// A "…Detail" report is one row a bill line (bill values, then line values, copied by name);
+    /// a "…Sum" report groups those rows by what its name says and sums the amounts; a balance
+    /// report adds up a movement source before (opening), within and after the BillDate period.
+    /// </summary>
+    public static class Reports
+    {
+        delegate IEnumerable<object> Source(Store s, long? org);
+
+        class Def
+        {
+            public Type Row;
+            public Source Rows;           // flat rows, already of type Row (detail reports)
+            public string Detail;         // sum: the detail report whose rows it groups
+            public string[] GroupBy;
+            public Func<object, decimal> In, Out;   // balance: what a movement row adds and takes away
+            public string[] Names;        // balance: opening, in, out, closing columns
+        }
+
+        // BizTypes whose quantities and amounts count negative in sums and stock (returns, outgoing stock)
+        static readonly int[] Negative = { 1, 8 };
+        static readonly int[] StockOut = { 1, 6, 7, 22, 27, 28, 32, 35 };
+        static readonly int[] StockIn = { 0, 8, 20, 23, 26, 29, 31, 34 };
+
+        static readonly Dictionary<string, Def> Defs = new Dictionary<string, Def>
+        {
+            { "PurchaseDetail", Lines<PurchaseDetailReport>("EnterStore") },
+            { "PurchaseSupplySum", Sum<PurchaseSupplySumReport>("PurchaseDetail", "SupplyID") },
+            { "PurchaseHandlerSum", Sum<PurchaseHandlerSumReport>("PurchaseDetail", "Handler") },
+            { "PurchaseProductSum", Sum<PurchaseProductSumReport>("PurchaseDetail", "ProductID") },
+            { "SalesDetail", Lines<SalesDetailReport>("OutStore") },
+            { "SalesClientSum", Sum<SalesClientSumReport>("SalesDetail", "ClientID") },
+            { "SalesHandlerSum", Sum<SalesHandlerSumReport>("SalesDetail", "Handler") },
+            { "SalesProductSum", Sum<SalesProductSumReport>("SalesDetail", "ProductID") },
+            { "InOutComeDetail", Lines<InOutComeDetailReport>("InOutCome") },
+            { "InOutComeSum", Sum<InOutComeSumReport>("InOutComeDetail", "InOutItemID") },
+            { "CommissionReport", Lines<CommissionReport>("CommissionBalance") },
+            { "SalaryReport", Lines<SalaryReport>("SalaryBalance") },
+            { "StorageChangesSum", Balance<StorageChangesSumReport>((s, o) => Movements(s, o), new[] { "ProductID", "WHID" },
+                r => Math.Max(V.Dec(Meta.Get(r, "Quantity")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Quantity")), 0),
+                "Quantity", "PeroidQuantityIn", "PeroidQuantityOut", "EndPeroidQuantity") },
+            { "AccountChangesSum", Balance<AccountChangesSumReport>((s, o) => s.Org("AccountChanges", o), new[] { "ClientID", "AccountType" },
+                r => V.Dec(Meta.Get(r, "Amount")), r => V.Dec(Meta.Get(r, "BalanceAmount")),
+                "Amount", "PeroidAmount", "PeroidAmountBalance", "EndPeroidAmount") },
+            { "BankChangesSum", Balance<BankChangesSumReport>((s, o) => s.Org("BankAccountChanges", o), new[] { "AccountID" },
+                r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
+                "Amount", "PeroidAmountIn", "PeroidAmountOut", "EndPeroidAmount") },
+            { "PointChangesSum", Balance<PointChangesSumReport>((s, o) => s.Org("PointChanges", o), new[] { "ClientID" },
+                r => PointValue(r) > 0 ? PointValue(r) : 0, r => PointValue(r) < 0 ? -PointValue(r) : 0,
+                "PointValue", "PeroidPointIn", "PeroidPointOut", "EndPeroidPoint") },
+            { "ProfitReport", new Def { Row = typeof(ProfitReport), Rows = Profit } },
+            { "BalanceSheet", new Def { Row = typeof(BalanceSheetReport) } },
+        };
+
+        static Def Lines<T>(string billRoute) { return new Def { Row = typeof(T), Rows = (s, o) => BillLines(s, o, billRoute, typeof(T)) }; }
+
+        static Def Sum<T>(string detail, params string[] groupBy) { return new Def { Row = typeof(T), Detail = detail, GroupBy = groupBy }; }
+
+        static Def Balance<T>(Source rows, string[] groupBy, Func<object, decimal> add, Func<object, decimal> take, params string[] names)
+        {
+            return new Def { Row = typeof(T), Rows = rows, GroupBy = groupBy, In = add, Out = take, Names = names };
+        }
+
+        static decimal PointValue(object r)
+        {
+            decimal v = V.Dec(Meta.Get(r, "PointValue"));
+            return V.Dec(Meta.Get(r, "InOutFlag")) < 0 ? -Math.Abs(v) : v;
+        }
+
+        static int Sign(object row)
+        {
+            return Negative.Contains((int)V.Dec(Meta.Get(row, "BizType"))) ? -1 : 1;
+        }
+
+        /// <summary>One row per detail line of the route's bills: the bill's values, overlaid by the line's.</summary>
+        static IEnumerable<object> BillLines(Store s, long? org, string route, Type row)
+        {
+            foreach (object bill in s.Org(route, org).ToList())
+            {
+                s.Lookup(bill);
+                foreach (object line in (Meta.Get(bill, "Details") as System.Collections.IList) ?? new object[0])
+                {
+                    object r = Activator.CreateInstance(row);
+                    Meta.CopyTo(bill, r, true);
+                    Meta.CopyTo(line, r, true);
+                    yield return r;
+                }
+            }
+        }
+
+        /// <summary>The answer of a report route: ResultInfoExt of a List or of a PageInfo of the report's rows.</summary>
+        public static object Run(Store s, string route, FilterInfo f, bool page)
+        {
+            Def def;
+            if (!Defs.TryGetValue(route, out def)) return null;
+            List<object> rows = Rows(s, def, f);
+            if (page) return Json.Result(typeof(PageInfo<>).MakeGenericType(def.Row), Store.Page(def.Row, rows, f), null, f.OrgID);
+            return Json.Result(typeof(List<>).MakeGenericType(def.Row), Json.List(def.Row, rows), null, f.OrgID);
+        }
+
+        static List<object> Rows(Store s, Def def, FilterInfo f)
+        {
+            List<object> rows;
+            if (def.Row == typeof(BalanceSheetReport)) return BalanceSheet(s, f);
+            if (def.Names != null) rows = Balances(s, def, f);
+            else if (def.Detail != null)
+            {
+                rows = Rows(s, Defs[def.Detail], f).GroupBy(r => string.Join("|", def.GroupBy.Select(g => V.Text(Meta.Get(r, g)))))
+                    .Select(g => Total(def.Row, g.ToList())).ToList();
+            }
+            else
+            {
+                rows = def.Rows(s, f.OrgID).ToList();
+                rows.ForEach(r => { s.Lookup(r); InOutItem(s, r); });
+                rows = Store.Filter(rows, f);
+            }
+            return rows;
+        }
+
+        /// <summary>Income/expense lines are named from BASE_InOutComeType (its ID is the line's InOutItemID).</summary>
+        static void InOutItem(Store s, object r)
+        {
+            object item = Meta.Get(r, "InOutItemID");
+            if (item == null) return;
+            object type = s.Org("InOutComeType", Store.OrgOf(r)).FirstOrDefault(t => V.Same(Meta.Get(t, "ID"), item));
+            if (type == null) return;
+            if (Meta.Get(r, "InOutComeName") == null) Meta.Set(r, "InOutComeName", Meta.Get(type, "TypeName"));
+            if (Meta.Get(r, "TypeName") == null) Meta.Set(r, "TypeName", Meta.Get(type, "InOutCome"));
+        }
+
+        /// <summary>One sum row: the group's first row copied, then quantity and amounts summed, returns counted negative.</summary>
+        static object Total(Type t, List<object> group)
+        {
+            object row = Activator.CreateInstance(t);
+            Meta.CopyTo(group[0], row, true);
+            Func<Func<object, decimal>, decimal> sum = f => Math.Round(group.Sum(r => Sign(r) * f(r)), 2);
+            Func<object, decimal> amount = r => V.Dec(Meta.Get(r, "Amount"));
+            Func<object, decimal> tax = r => { decimal c = V.Dec(Meta.Get(r, "Cess")); return amount(r) * c / (1 + c); };
+            Func<object, decimal> cost = r => Meta.Get(r, "CostPrice") != null
+                ? V.Dec(Meta.Get(r, "Quantity")) * V.Dec(Meta.Get(r, "CostPrice")) : amount(r) - tax(r);
+            Meta.Set(row, "Quantity", sum(r => V.Dec(Meta.Get(r, "Quantity"))));
+            Meta.Set(row, "Amount", sum(amount));
+            Meta.Set(row, "SaleAmount", sum(amount));
+            Meta.Set(row, "PurchaseAmount", sum(amount));
+            Meta.Set(row, "TaxAmount", sum(tax));
+            Meta.Set(row, "CostAmount", sum(cost));
+            return row;
+        }
+
+        /// <summary>
+        /// Opening, in, out and closing per group: rows dated before the BillDate period's start make
+        /// the opening, rows within it the in and out columns; the other paras filter the rows.
+        /// </summary>
+        static List<object> Balances(Store s, Def def, FilterInfo f)
+        {
+            Func<FilterPara, bool> isDate = p => (string.IsNullOrEmpty(p.Column) ? p.ParaName ?? "" : p.Column).EndsWith("BillDate");
+            FilterInfo rest = new FilterInfo { OrgID = f.OrgID, Paras = (f.Paras ?? new List<FilterPara>()).Where(p => !isDate(p)).ToList() };
+            List<FilterPara> period = (f.Paras ?? new List<FilterPara>()).Where(isDate).ToList();
+            FilterPara begin = period.FirstOrDefault(p => (p.ParaName ?? "").StartsWith("Begin") || p.Oper.ToString().StartsWith("Greater"));
+            List<object> source = def.Rows(s, f.OrgID).ToList();
+            source.ForEach(s.Lookup);
+            source = Store.Filter(source, rest);
+            List<object> result = new List<object>();
+            foreach (var g in source.GroupBy(r => string.Join("|", def.GroupBy.Select(k => V.Text(Meta.Get(r, k))))))
+            {
+                decimal open = 0, add = 0, take = 0;
+                foreach (object r in g)
+                {
+                    if (period.All(p => Store.Match(r, p))) { add += def.In(r); take += def.Out(r); }
+                    else if (begin != null && !Store.Match(r, begin)) open += def.In(r) - def.Out(r);
+                }
+                object row = Activator.CreateInstance(def.Row);
+                Meta.CopyTo(g.First(), row, true);
+                s.Lookup(row);
+                Meta.Set(row, def.Names[0], open);
+                Meta.Set(row, def.Names[1], add);
+                Meta.Set(row, def.Names[2], take);
+                Meta.Set(row, def.Names[3], open + add - take);
+                result.Add(row);
+            }
+            return result;
+        }
+
+        /// <summary>Stock movements of the stored bills (WM_StorageChanges rows, quantity signed: in positive, out negative).</summary>
+        public static List<object> Movements(Store s, long? org)
+        {
+            List<object> list = new List<object>();
+            foreach (string route in new[] { "EnterStore", "OutStore", "AdjustStorage", "TransWareHouse" })
+                foreach (object bill in s.Org(route, org))
+                {
+                    int biz = (int)V.Dec(Meta.Get(bill, "BizType") ?? (route == "OutStore" ? 6 : 0));
+                    foreach (object line in (Meta.Get(bill, "Details") as System.Collections.IList) ?? new object[0])
+                    {
+                        decimal q = V.Dec(Meta.Get(line, "Quantity"));
+                        if (route == "TransWareHouse")
+                        {
+                            list.Add(Movement(bill, line, 27, -Math.Abs(q), Meta.Get(bill, "OutWHID")));
+                            list.Add(Movement(bill, line, 26, Math.Abs(q), Meta.Get(bill, "InWHID")));
+                        }
+                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) ? -Math.Abs(q) : StockIn.Contains(biz) ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
+                    }
+                }
+            list.ForEach(s.Lookup);
+            return list;
+        }
+
+        static object Movement(object bill, object line, int biz, decimal quantity, object warehouse)
+        {
+            WM_StorageChanges m = new WM_StorageChanges();
+            Meta.CopyTo(bill, m, true);
+            Meta.CopyTo(line, m, true);
+            m.BizType = biz;
+            m.Quantity = quantity;
+            m.InOutFlag = (short)(quantity < 0 ? -1 : 1);
+            m.WHID = V.Text(warehouse);
+            m.ProductName = null;
+            if (m.CostPrice == null) m.CostPrice = (decimal?)Meta.Convert(Meta.Get(line, "Price"), typeof(decimal?));
+            return m;
+        }
+
+        /// <summary>
+        /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
+        /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
+        /// added per product and warehouse) and StorageDetail (that storage, one row each). Null for others.
+        /// </summary>
+        public static IEnumerable<object> Derived(Store s, string route, long? org)
+        {
+            Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
+            if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
+            if (route == "StorageDetail")
+                return Derived(s, "Storage", org).Select(r => { WM_StorageDetail d = new WM_StorageDetail(); Meta.CopyTo(r, d, true); return (object)d; }).ToList();
+            if (route != "Storage") return null;
+            List<WM_Storage> rows = s.Rows(route).Where(mine).Select(r => (WM_Storage)Json.Clone(r)).ToList();
+            foreach (var g in Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID))
+            {
+                WM_StorageChanges first = g.First();
+                WM_Storage row = rows.FirstOrDefault(r => r.ProductID == first.ProductID && r.WHID == first.WHID);
+                if (row == null) rows.Add(row = new WM_Storage { OrgID = first.OrgID, ProductID = first.ProductID, WHID = first.WHID });
+                row.Quantity = (row.Quantity ?? 0) + g.Sum(m => m.Quantity ?? 0);
+                WM_StorageChanges lastIn = g.LastOrDefault(m => m.Quantity > 0 && m.CostPrice != null);
+                if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
+            }
+            return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>TraceSNo: the stock movements whose serial number list holds the number.</summary>
+        public static List<WM_TraceSNo> TraceSNo(Store s, long org, string sno)
+        {
+            return Movements(s, org).Where(m => V.Text(Meta.Get(m, "SerialNoList")).Split(',', ';', ' ', '\n', '\r')
+                    .Any(x => x.Trim().Equals(sno, StringComparison.OrdinalIgnoreCase)))
+                .Select(m => { WM_TraceSNo t = new WM_TraceSNo(); Meta.CopyTo(m, t, true); t.Quantity = Math.Abs(t.Quantity ?? 0); return t; }).ToList();
+        }
+
+        /// <summary>ProfitReport: the bills' amounts (or their lines' when the bill has none) summed per BizType (sales, purchases, income, expenses).</summary>
+        static IEnumerable<object> Profit(Store s, long? org)
+        {
+            return new[] { "OutStore", "EnterStore", "InOutCome", "ReturnProfit" }.SelectMany(r => s.Org(r, org))
+                .GroupBy(b => V.Dec(Meta.Get(b, "BizType")))
+                .Select(g => new ProfitReport { OrgID = org, BizType = (long)g.Key, Amount = g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
+                    : ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>().Sum(l => V.Dec(Meta.Get(l, "Amount")))) });
+        }
+
+        /// <summary>BalanceSheet: bank accounts, receivables/payables by account type and stock value, from the balance reports.</summary>
+        static List<object> BalanceSheet(Store s, FilterInfo f)
+        {
+            List<object> rows = new List<object>();
+            foreach (BankChangesSumReport b in Rows(s, Defs["BankChangesSum"], f))
+                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "资金账户", ItemName = b.AccountName ?? b.AccountID,
+                    Amount = b.Amount, PeroidAmount = b.PeroidAmountIn - b.PeroidAmountOut, EndPeroidAmount = b.EndPeroidAmount });
+            foreach (var g in Rows(s, Defs["AccountChangesSum"], f).Cast<AccountChangesSumReport>().GroupBy(a => a.AccountType))
+                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = "账户类型" + g.Key,
+                    Amount = g.Sum(a => a.Amount), PeroidAmount = g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = g.Sum(a => a.EndPeroidAmount) });
+            List<StorageChangesSumReport> stock = Rows(s, Defs["StorageChangesSum"], f).Cast<StorageChangesSumReport>().ToList();
+            Func<StorageChangesSumReport, decimal> price = r => V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
+            rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "库存商品", ItemName = "库存金额",
+                Amount = stock.Sum(r => (r.Quantity ?? 0) * price(r)), EndPeroidAmount = stock.Sum(r => (r.EndPeroidQuantity ?? 0) * price(r)),
+                PeroidAmount = stock.Sum(r => ((r.PeroidQuantityIn ?? 0) - (r.PeroidQuantityOut ?? 0)) * price(r)) });
+            return rows;
+        }
+
+        /// <summary>The sales lines of a FilterInfo's period (for commissions), as SalesDetailReport rows.</summary>
+        public static List<SalesDetailReport> SalesLines(Store s, FilterInfo f)
+        {
+            return Rows(s, Defs["SalesDetail"], f).Cast<SalesDetailReport>().ToList();
+        }
+
+        public static int LineSign(object row) { return Sign(row); }
+    }
+}

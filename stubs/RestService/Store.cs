@@ -1,0 +1,556 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization.Json;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using AlriVik.Model;
+using AlriVik.Model.Enums;
+using AlriVik.RestWrapper;
+using PetaPoco.Addition;
+
+namespace RestService
+{
+    /// <summary>
+    /// What reflection tells about one model type: its properties (by name, any case), its key
+    /// columns ([Column(IsPrimaryKey = true)]), its result columns and its nested model properties.
+    /// </summary>
+    public class Meta
+    {
+        static readonly Dictionary<Type, Meta> cache = new Dictionary<Type, Meta>();
+        readonly Dictionary<string, PropertyInfo> props = new Dictionary<string, PropertyInfo>(StringComparer.OrdinalIgnoreCase);
+        public readonly List<PropertyInfo> Keys, IdKeys, ResultColumns, Children;
+
+        Meta(Type t)
+        {
+            foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                PropertyInfo old;
+                if (p.GetIndexParameters().Length > 0) continue;
+                if (!props.TryGetValue(p.Name, out old) || p.DeclaringType.IsSubclassOf(old.DeclaringType)) props[p.Name] = p;
+            }
+            Keys = props.Values.Where(p => Attribute.GetCustomAttributes(p, typeof(ColumnAttribute), true)
+                .OfType<ColumnAttribute>().Any(c => c.IsPrimaryKey)).ToList();
+            IdKeys = Keys.Where(p => p.Name != "OrgID").ToList();
+            ResultColumns = props.Values.Where(p => p.CanWrite && Attribute.IsDefined(p, typeof(ResultColumnAttribute), true)).ToList();
+            Children = props.Values.Where(p => p.CanWrite && p.CanRead && ElementType(p.PropertyType) != null).ToList();
+        }
+
+        public static Meta Of(Type t)
+        {
+            lock (cache)
+            {
+                Meta m;
+                if (!cache.TryGetValue(t, out m)) cache[t] = m = new Meta(t);
+                return m;
+            }
+        }
+
+        public IEnumerable<PropertyInfo> All { get { return props.Values; } }
+
+        public PropertyInfo Prop(string name)
+        {
+            PropertyInfo p;
+            return name != null && props.TryGetValue(name, out p) ? p : null;
+        }
+
+        /// <summary>The model class a property holds, alone or as List&lt;T&gt;; null for plain values.</summary>
+        public static Type ElementType(Type t)
+        {
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) t = t.GetGenericArguments()[0];
+            return t.IsClass && t.Namespace != null && t.Namespace.StartsWith("AlriVik.Model") ? t : null;
+        }
+
+        public static object Get(object o, string name)
+        {
+            PropertyInfo p = o == null ? null : Of(o.GetType()).Prop(name);
+            return p == null || !p.CanRead ? null : p.GetValue(o, null);
+        }
+
+        public static bool Set(object o, string name, object value)
+        {
+            PropertyInfo p = Of(o.GetType()).Prop(name);
+            if (p == null || !p.CanWrite) return false;
+            try { p.SetValue(o, Convert(value, p.PropertyType), null); return true; }
+            catch (Exception) { return false; }
+        }
+
+        public static object Convert(object v, Type t)
+        {
+            Type u = Nullable.GetUnderlyingType(t) ?? t;
+            if (v == null || u.IsInstanceOfType(v)) return v;
+            string s = v as string;
+            if (s != null && s.Trim().Length == 0) return null;
+            if (s != null && u == typeof(DateTime) && s.StartsWith("/Date(")) return FilterPara.JsonToDateTime(s);
+            if (s != null && u == typeof(bool)) return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
+            if (u.IsEnum) return s != null && !char.IsDigit(s[0]) ? Enum.Parse(u, s) : Enum.ToObject(u, System.Convert.ToInt64(v));
+            return System.Convert.ChangeType(v, u, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Copies same-named plain values (and, unless skipped, nested lists) from one model to another.</summary>
+        public static void CopyTo(object from, object to, bool skipNull)
+        {
+            Meta target = Of(to.GetType());
+            foreach (PropertyInfo p in Of(from.GetType()).All)
+            {
+                PropertyInfo q = target.Prop(p.Name);
+                if (q == null || !q.CanWrite || !p.CanRead) continue;
+                object v = p.GetValue(from, null);
+                if (v == null && skipNull) continue;
+                if (q.PropertyType.IsAssignableFrom(p.PropertyType)) q.SetValue(to, v, null);
+                else if (ElementType(q.PropertyType) == null) Set(to, q.Name, v);
+            }
+        }
+    }
+
+    /// <summary>Value helpers: text form, emptiness, comparison.</summary>
+    public static class V
+    {
+        public static string Text(object v)
+        {
+            if (v == null) return "";
+            if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss");
+            IFormattable f = v as IFormattable;
+            return f != null && !(v is Enum) ? f.ToString(null, CultureInfo.InvariantCulture) : v.ToString();
+        }
+
+        public static bool Empty(object v)
+        {
+            if (v == null || Text(v).Trim().Length == 0) return true;
+            decimal d;
+            return !(v is string) && !(v is bool) && Num(v, out d) && d == 0;
+        }
+
+        public static bool Num(object v, out decimal d)
+        {
+            d = 0;
+            if (v == null || v is bool || v is DateTime) return false;
+            return decimal.TryParse(Text(v), NumberStyles.Any, CultureInfo.InvariantCulture, out d);
+        }
+
+        public static bool Same(object a, object b)
+        {
+            decimal x, y;
+            if (Num(a, out x) && Num(b, out y)) return x == y;
+            return string.Equals(Text(a).Trim(), Text(b).Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        public static decimal Dec(object v)
+        {
+            decimal d;
+            return Num(v, out d) ? d : 0m;
+        }
+    }
+
+    /// <summary>JSON both ways with the RestWrapper's own serializer (DataContractJsonSerializer).</summary>
+    public static class Json
+    {
+        public static object Read(Type t, Stream s) { return new DataContractJsonSerializer(t).ReadObject(s); }
+
+        public static object Read(Type t, string json) { return Read(t, new MemoryStream(Encoding.UTF8.GetBytes(json))); }
+
+        public static string Write(object o) { return SerializeHelper.JsonSerialize(o); }
+
+        public static object Clone(object o) { return o == null ? null : Read(o.GetType(), Write(o)); }
+
+        public static IList List(Type t, IEnumerable items)
+        {
+            IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(t));
+            foreach (object i in items) list.Add(i);
+            return list;
+        }
+
+        /// <summary>ResultInfoExt&lt;T&gt;: ID 0 and Level Normal when it went well (what ProcResultMsg reads as success), ID -1, Level Error and Msg otherwise.</summary>
+        public static ResultInfo Result(Type t, object data, string error = null, long? orgId = null)
+        {
+            ResultInfo r = (ResultInfo)Activator.CreateInstance(typeof(ResultInfoExt<>).MakeGenericType(t));
+            r.OrgID = orgId ?? (data == null || data is IList ? null : Meta.Get(data, "OrgID") as long?);
+            r.Level = error == null ? EnumMsgLevel.Normal : EnumMsgLevel.Error;
+            r.ID = error == null ? 0 : -1;
+            r.Msg = error;
+            r.GetType().GetProperty("DataExt").SetValue(r, data, null);
+            return r;
+        }
+    }
+
+    /// <summary>
+    /// The one generic store: rows kept in memory per route segment, found by their key columns,
+    /// filtered by FilterInfo.Paras and paged into PageInfo.
+    /// </summary>
+    public class Store
+    {
+        public readonly object Sync = new object();
+        readonly Dictionary<string, List<object>> tables = new Dictionary<string, List<object>>(StringComparer.OrdinalIgnoreCase);
+        List<Tuple<string, string>> lookups;
+
+        public List<object> Rows(string route)
+        {
+            List<object> list;
+            if (!tables.TryGetValue(route, out list)) tables[route] = list = new List<object>();
+            return list;
+        }
+
+        public static long? OrgOf(object o) { return Meta.Get(o, "OrgID") as long?; }
+
+        /// <summary>The rows of one organisation (all rows when org is null); a view shows its source's rows in its own type.</summary>
+        public IEnumerable<object> Org(string route, long? org)
+        {
+            string source;
+            if (Routes.Views.TryGetValue(route, out source))
+            {
+                Type t = Routes.Types[route];
+                return Org(source, org).Select(r => { object v = Activator.CreateInstance(t); Meta.CopyTo(r, v, false); return v; }).ToList();
+            }
+            return Reports.Derived(this, route, org) ?? Rows(route).Where(r => org == null || V.Same(OrgOf(r), org));
+        }
+
+        /// <summary>The stored row with the same key column values, or null.</summary>
+        public object Find(string route, object model)
+        {
+            Meta m = Meta.Of(model.GetType());
+            if (m.Keys.Count == 0) return null;
+            if (m.IdKeys.Count == 0) return Org(route, OrgOf(model)).FirstOrDefault();
+            if (m.IdKeys.Any(k => V.Empty(k.GetValue(model, null)))) return null;
+            return Rows(route).FirstOrDefault(r => m.Keys.All(k => V.Same(k.GetValue(r, null), k.GetValue(model, null))));
+        }
+
+        /// <summary>EnumOperationAction's number read by its member name.</summary>
+        public static string ActionName(int action)
+        {
+            string n = Enum.GetName(typeof(EnumOperationAction), action) ?? "";
+            if (n == "Check" || n == "Audit") return "Check";
+            if (n == "UnCheck" || n == "UnAudit") return "UnCheck";
+            return n == "Add" || n == "Delete" ? n : "Save";
+        }
+
+        /// <summary>
+        /// Saves one model for an action (Add, Save, Delete, Check, UnCheck): new rows get their
+        /// keys and bill code, check/uncheck set the bill's Status (EnumBillStatus 已审核 / 待审核).
+        /// Returns the stored row, or null with an error message.
+        /// </summary>
+        public object Save(string route, object model, string action, string user, out string error)
+        {
+            error = null;
+            user = user ?? Meta.Get(model, "User") as string;
+            Meta meta = Meta.Of(model.GetType());
+            List<object> rows = Rows(route);
+            object old = Find(route, model);
+            if (action == "Delete")
+            {
+                if (old == null) error = "记录不存在或已被删除!";
+                else rows.RemoveAt(rows.FindIndex(r => ReferenceEquals(r, old)));
+                return old;
+            }
+            if (action == "Add" && old != null && meta.IdKeys.Count > 0)
+            {
+                error = "编号为[" + string.Join(",", meta.IdKeys.Select(k => V.Text(k.GetValue(model, null)))) + "]的记录已存在!";
+                return null;
+            }
+            if (action == "Check" || action == "UnCheck")
+            {
+                if (old != null)
+                {
+                    object merged = Json.Clone(old);
+                    Meta.CopyTo(model, merged, true);
+                    model = merged;
+                }
+                Meta.Set(model, "Status", action == "Check" ? (int)EnumBillStatus.已审核 : (int)EnumBillStatus.待审核);
+                Meta.Set(model, "Auditor", action == "Check" ? (Meta.Get(model, "Auditor") ?? user) : null);
+            }
+            if (old == null)
+            {
+                NewKeys(route, model);
+                if (V.Empty(Meta.Get(model, "Creator"))) Meta.Set(model, "Creator", user);
+                if (Meta.Get(model, "CreateTime") == null) Meta.Set(model, "CreateTime", DateTime.Now);
+                if (Meta.Get(model, "Status") == null) Meta.Set(model, "Status", (int)EnumBillStatus.待审核);
+            }
+            else
+            {
+                // result columns are not written by an update: the stored values stay
+                foreach (PropertyInfo p in meta.ResultColumns)
+                    if (p.GetValue(model, null) == null) p.SetValue(model, p.GetValue(old, null), null);
+                Meta.Set(model, "Modifier", user);
+                Meta.Set(model, "ModifyTime", DateTime.Now);
+            }
+            BillCode(route, model);
+            Details(model);
+            Cascade(model, user);
+            if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
+            else rows.Add(model);
+            return model;
+        }
+
+        /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
+        void NewKeys(string route, object model)
+        {
+            foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
+            {
+                if (!V.Empty(k.GetValue(model, null))) continue;
+                List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
+                long max = 0;
+                int width = 1;
+                foreach (object v in values)
+                {
+                    decimal d;
+                    if (V.Num(v, out d)) { max = Math.Max(max, (long)d); width = Math.Max(width, V.Text(v).Length); }
+                }
+                if (k.PropertyType == typeof(string)) k.SetValue(model, (max + 1).ToString().PadLeft(width, '0'), null);
+                else Meta.Set(model, k.Name, max + 1);
+            }
+        }
+
+        /// <summary>A bill (BillInfo with its own numeric id) without BillCode gets "prefix + date + number".</summary>
+        void BillCode(string route, object model)
+        {
+            Meta m = Meta.Of(model.GetType());
+            PropertyInfo p = m.Prop("BillCode");
+            if (!(model is BillInfo) || m.IdKeys.Count != 1 || m.IdKeys[0].PropertyType == typeof(string) || p == null || !V.Empty(p.GetValue(model, null))) return;
+            string prefix = model.GetType().Name.Split('_')[0] + DateTime.Now.ToString("yyyyMMdd");
+            int last = Rows(route).Select(r => p.GetValue(r, null) as string)
+                .Where(c => c != null && c.StartsWith(prefix)).Select(c => { int n; int.TryParse(c.Substring(prefix.Length), out n); return n; })
+                .DefaultIfEmpty(0).Max();
+            p.SetValue(model, prefix + (last + 1).ToString("000"), null);
+        }
+
+        /// <summary>Detail lines kept inside their bill: they take the bill's keys and a line number.</summary>
+        void Details(object parent)
+        {
+            Meta pm = Meta.Of(parent.GetType());
+            foreach (PropertyInfo c in pm.Children)
+            {
+                IList list = c.GetValue(parent, null) as IList;
+                Type et = Meta.ElementType(c.PropertyType);
+                if (list == null || Routes.RouteOf.ContainsKey(et)) continue;
+                Meta em = Meta.Of(et);
+                foreach (object e in list)
+                {
+                    if (e == null) continue;
+                    foreach (PropertyInfo k in pm.Keys) Meta.Set(e, k.Name, k.GetValue(parent, null));
+                    if (parent is BillInfo) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
+                }
+                foreach (PropertyInfo k in em.IdKeys.Where(k => pm.Prop(k.Name) == null && k.PropertyType != typeof(string)))
+                {
+                    long next = list.Cast<object>().Where(e => e != null).Select(e => (long)V.Dec(k.GetValue(e, null))).DefaultIfEmpty(0).Max();
+                    foreach (object e in list) if (e != null && V.Empty(k.GetValue(e, null))) Meta.Set(e, k.Name, ++next);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Nested models that are themselves a route's rows (a role's functions, a user's warehouses,
+        /// a product's prices…) and carry all the parent's key columns go to that route's table;
+        /// a list replaces the parent's rows there.
+        /// </summary>
+        IEnumerable<Tuple<PropertyInfo, string>> Linked(Type parent)
+        {
+            Meta pm = Meta.Of(parent);
+            foreach (PropertyInfo c in pm.Children)
+            {
+                string route;
+                Type et = Meta.ElementType(c.PropertyType);
+                if (Routes.RouteOf.TryGetValue(et, out route) && pm.Keys.Count > 0 && pm.Keys.All(k => Meta.Of(et).Prop(k.Name) != null))
+                    yield return Tuple.Create(c, route);
+            }
+        }
+
+        bool OfParent(object child, object parent)
+        {
+            return Meta.Of(parent.GetType()).Keys.All(k => V.Same(Meta.Get(child, k.Name), k.GetValue(parent, null)));
+        }
+
+        void Cascade(object parent, string user)
+        {
+            foreach (var link in Linked(parent.GetType()))
+            {
+                object value = link.Item1.GetValue(parent, null);
+                if (value == null) continue;
+                IList items = value as IList ?? new[] { value };
+                if (value is IList) Rows(link.Item2).RemoveAll(r => OfParent(r, parent));
+                foreach (object child in items)
+                {
+                    string error;
+                    foreach (PropertyInfo k in Meta.Of(parent.GetType()).Keys) Meta.Set(child, k.Name, k.GetValue(parent, null));
+                    Save(link.Item2, child, "Save", user, out error);
+                }
+                link.Item1.SetValue(parent, null, null);
+            }
+        }
+
+        /// <summary>A copy of a stored row for answering: linked rows put back, names looked up.</summary>
+        public object Output(object row)
+        {
+            object o = Json.Clone(row);
+            foreach (var link in Linked(o.GetType()))
+            {
+                List<object> children = Rows(link.Item2).Where(r => OfParent(r, o)).Select(Json.Clone).ToList();
+                children.ForEach(Lookup);
+                if (link.Item1.PropertyType.IsGenericType) link.Item1.SetValue(o, Json.List(Meta.ElementType(link.Item1.PropertyType), children), null);
+                else link.Item1.SetValue(o, children.FirstOrDefault(), null);
+            }
+            Lookup(o);
+            return o;
+        }
+
+        /// <summary>
+        /// Fills empty result columns (names shown beside ids) from the route whose only key besides
+        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID.
+        /// </summary>
+        public void Lookup(object o)
+        {
+            if (o == null) return;
+            Meta m = Meta.Of(o.GetType());
+            foreach (PropertyInfo c in m.Children)
+                if (!Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType)) && c.GetValue(o, null) is IList)
+                    foreach (object e in (IList)c.GetValue(o, null)) Lookup(e);
+            List<PropertyInfo> empty = m.ResultColumns.Where(p => p.GetValue(o, null) == null).ToList();
+            if (lookups == null)
+                lookups = Routes.Types.Where(r => !Routes.Views.ContainsKey(r.Key) && Meta.Of(r.Value).IdKeys.Count == 1 && Meta.Of(r.Value).IdKeys[0].Name != "ID")
+                    .OrderBy(r => r.Value.Name.StartsWith("INFO_") ? 0 : 1).Select(r => Tuple.Create(r.Key, Meta.Of(r.Value).IdKeys[0].Name)).ToList();
+            foreach (var lk in lookups)
+            {
+                if (empty.Count == 0) return;
+                object key = Meta.Get(o, lk.Item2);
+                if (V.Empty(key) || Routes.Types[lk.Item1] == o.GetType()) continue;
+                object src = Org(lk.Item1, OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, lk.Item2), key));
+                if (src == null) continue;
+                foreach (PropertyInfo p in empty.ToList())
+                {
+                    object v = Meta.Get(src, p.Name);
+                    if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
+                }
+            }
+        }
+
+        /// <summary>The rows of FilterInfo's organisation that pass all its Paras, names looked up first.</summary>
+        public List<object> Query(string route, FilterInfo f)
+        {
+            List<object> rows = Org(route, f.OrgID).ToList();
+            rows.ForEach(Lookup);
+            rows = Filter(rows, f);
+            return rows;
+        }
+
+        public static List<object> Filter(IEnumerable<object> rows, FilterInfo f)
+        {
+            List<object> list = rows.Where(r => (f.Paras ?? new List<FilterPara>()).All(p => Match(r, p))).ToList();
+            return f.TopCount > 0 ? list.Take(f.TopCount.Value).ToList() : list;
+        }
+
+        /// <summary>One page of rows as PageInfo&lt;T&gt;; PageIndex counts from 1, PageSize 0 means all.</summary>
+        public static object Page(Type t, List<object> rows, FilterInfo f)
+        {
+            int size = f.PageSize > 0 ? f.PageSize : Math.Max(rows.Count, 1);
+            int page = Math.Max(f.PageIndex, 1);
+            object pi = Activator.CreateInstance(typeof(PageInfo<>).MakeGenericType(t));
+            Meta.Set(pi, "TotalItems", rows.Count);
+            Meta.Set(pi, "ItemsPerPage", size);
+            Meta.Set(pi, "CurrentPage", page);
+            Meta.Set(pi, "TotalPages", (rows.Count + size - 1) / size);
+            Meta.Of(pi.GetType()).Prop("Items").SetValue(pi, Json.List(t, rows.Skip((page - 1) * size).Take(size)), null);
+            return pi;
+        }
+
+        /// <summary>
+        /// EnumFilterOper read by member name, so that added synonyms (EqualTo, 等于, like, 左包含…)
+        /// mean what they say. LikeEnd/EndLike put the wildcard at the end (starts with), LikeFront at
+        /// the front (ends with).
+        /// </summary>
+        static string Op(EnumFilterOper oper)
+        {
+            switch (oper.ToString().ToLowerInvariant())
+            {
+                case "none": return null;
+                case "notequal": case "不等于": return "ne";
+                case "less": case "lessthan": case "小于": return "lt";
+                case "lessequal": case "lessthanorequal": case "smallerorequal": case "小于等于": return "le";
+                case "greater": case "greaterthan": case "larger": case "大于": return "gt";
+                case "greaterequal": case "greaterorequal": case "greaterthanorequal": case "largerorequal": case "大于等于": return "ge";
+                case "contain": case "like": case "hyponymy": case "包含": return "contains";
+                case "notcontain": case "不包含": return "notcontains";
+                case "startswith": case "startwith": case "starts": case "likeend": case "endlike": case "左包含": return "starts";
+                case "endswith": case "endwith": case "ends": case "likefront": case "右包含": return "ends";
+                case "in": case "属于": return "in";
+                default: return "eq";
+            }
+        }
+
+        /// <summary>
+        /// Whether a row passes one FilterPara: Column (or ParaName when Column is empty; BeginXxx/EndXxx
+        /// name Xxx) of the row, or of any of its detail lines; a para naming nothing the row has is ignored.
+        /// </summary>
+        public static bool Match(object row, FilterPara para)
+        {
+            string op = Op(para.Oper);
+            string col = string.IsNullOrEmpty(para.Column) ? para.ParaName : para.Column;
+            if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
+            col = col.Substring(col.LastIndexOf('.') + 1);
+            Meta m = Meta.Of(row.GetType());
+            PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
+            if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
+            foreach (PropertyInfo c in m.Children)
+            {
+                IList lines = c.GetValue(row, null) as IList;
+                if (lines != null && Meta.Of(Meta.ElementType(c.PropertyType)).Prop(col) != null)
+                    return lines.Cast<object>().Any(e => e != null && Match(e, para));
+            }
+            return true;
+        }
+
+        static bool Compare(object field, object value, string op)
+        {
+            string f = V.Text(field), v = V.Text(value);
+            StringComparison ic = StringComparison.OrdinalIgnoreCase;
+            switch (op)
+            {
+                case "contains": return f.IndexOf(v, ic) >= 0;
+                case "notcontains": return f.IndexOf(v, ic) < 0;
+                case "starts": return f.StartsWith(v.Trim(','), ic);
+                case "ends": return f.EndsWith(v.Trim(','), ic);
+                case "in":
+                    string[] items = v.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    return f.Split(',').Any(x => items.Any(i => i.Trim().Equals(x.Trim(), ic)));
+                case "eq": return field is DateTime && value is DateTime ? ((DateTime)field).Date == ((DateTime)value).Date : V.Same(field, value);
+                case "ne": return !V.Same(field, value);
+            }
+            if (field == null) return false;
+            int c;
+            decimal x, y;
+            if (field is DateTime || value is DateTime)
+            {
+                DateTime a = (DateTime)Meta.Convert(field, typeof(DateTime)), b = (DateTime)Meta.Convert(value, typeof(DateTime));
+                c = a.Date.CompareTo(b.Date);
+            }
+            else if (V.Num(field, out x) && V.Num(value, out y)) c = x.CompareTo(y);
+            else c = string.Compare(f, v, ic);
+            return op == "lt" ? c < 0 : op == "le" ? c <= 0 : op == "gt" ? c > 0 : c >= 0;
+        }
+
+        /// <summary>
+        /// Loads the seed file: a JSON object whose members are route segments, each an array of that
+        /// route's models in the RestWrapper's JSON.
+        /// </summary>
+        public void Load(string path)
+        {
+            using (XmlDictionaryReader reader = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(path), XmlDictionaryReaderQuotas.Max))
+            {
+                foreach (XElement e in XElement.Load(reader).Elements())
+                {
+                    string route = e.Name.LocalName;
+                    Type t = Routes.Types[route];
+                    e.Name = "root";
+                    IList list = (IList)new DataContractJsonSerializer(typeof(List<>).MakeGenericType(t)).ReadObject(e.CreateReader());
+                    foreach (object row in list)
+                    {
+                        string error;
+                        Save(route, row, "Save", "admin", out error);
+                    }
+                }
+            }
+        }
+    }
+}
