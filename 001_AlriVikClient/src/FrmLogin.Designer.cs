@@ -26,7 +26,7 @@ namespace AlriVik.Client
             this.lblLogin = new System.Windows.Forms.Label();
             this.lblSettings = new System.Windows.Forms.Label();
             this.lblRegist = new System.Windows.Forms.Label();
-            this.txtOrgID = new RENTEBEX.Controls.ZenlaLin();
+            this.txtOrgID = new YCMIS.Controls.YCTextBox();
             this.lblVerInfo = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.picProgress)).BeginInit();
             this.SuspendLayout();
@@ -194,7 +194,7 @@ namespace AlriVik.Client
         private System.Windows.Forms.Label lblLogin;
         private System.Windows.Forms.Label lblSettings;
         private System.Windows.Forms.Label lblRegist;
-        private RENTEBEX.Controls.ZenlaLin txtOrgID;
+        private YCMIS.Controls.YCTextBox txtOrgID;
         private System.Windows.Forms.Label lblVerInfo;
     }
 }

@@ -248,6 +248,77 @@ namespace AlriVik.Client
             e.Result = LoginProc();
         }
 
+        /// <summary>
+        /// 用户登录结果(LoginService.SYS_User_Login的返回值), 大于0为登录成功, 其值即访问令牌
+        /// </summary>
+        private enum EnumLoginResult : long
+        {
+            /// <summary>
+            /// 用户名不存在或密码错误
+            /// </summary>
+            UserOrPassWordError = 0,
+            /// <summary>
+            /// 组织编号不存在或组织已停用
+            /// </summary>
+            OrgError = -1,
+            /// <summary>
+            /// 用户已停用
+            /// </summary>
+            UserDisabled = -2,
+            /// <summary>
+            /// 验证码错误
+            /// </summary>
+            CheckCodeError = -3
+        }
+
+        /// <summary>
+        /// 用户登录处理(后台线程调用)
+        /// </summary>
+        /// <returns>需要提示的信息, 登录成功返回string.Empty</returns>
+        private string LoginProc()
+        {
+            // Runs on the worker thread, so the typed values are read on the UI thread.
+            long orgId = 0;
+            string userName = null, passWord = null;
+            this.Invoke(new MethodInvoker(() =>
+            {
+                orgId = long.Parse(txtOrgID.Text.Trim());
+                userName = txtUser.Text.Trim();
+                // Passwords are stored and compared DES-encrypted, as the user editor saves them.
+                passWord = DESEncrypt.Encrypt(txtPW.Text);
+            }));
+
+            LoginService wrapperProxy = new LoginService();
+            // The session token travels in the Authorization header of the login call; the form
+            // has no check code box, so the code segment stays empty.
+            BaseWrapper.AccessToken = wrapperProxy.GenToken();
+            long result = wrapperProxy.SYS_User_Login(new SYS_User { OrgID = orgId, UserName = userName, PassWord = passWord }, string.Empty);
+            if (result > 0)
+            {
+                // Every later call authenticates with these values.
+                BaseWrapper.OrgID = orgId;
+                BaseWrapper.User = userName;
+                BaseWrapper.PassWord = passWord;
+                BaseWrapper.AccessToken = result.ToString();
+                return string.Empty;
+            }
+
+            BaseWrapper.AccessToken = null;
+            switch ((EnumLoginResult)result)
+            {
+                case EnumLoginResult.OrgError:
+                    return string.Format("组织编号[{0}]不存在或已停用!", orgId);
+                case EnumLoginResult.UserDisabled:
+                    return string.Format("用户[{0}]已停用,请联系管理员!", userName);
+                case EnumLoginResult.CheckCodeError:
+                    return "验证码错误!";
+                case EnumLoginResult.UserOrPassWordError:
+                    return "用户名或密码错误!";
+                default:
+                    return string.Format("登录失败(错误代码:{0})!", result);
+            }
+        }
+
         #endregion
 
         #region AutoUpdate 登录之前进行自动更新检查

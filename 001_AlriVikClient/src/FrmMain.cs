@@ -25,7 +25,7 @@ namespace AlriVik.Client
 
         public T CreateForm<T>() where T : FrmBase
         {
-            return CreateForm(typeof(T).Namespace, typeof(T).Name, EnumBizType.NA) as T;
+            return CreateForm(typeof(T).Namespace, typeof(T).Name, EnumBizType.Null) as T;
         }
 
         public FrmBase CreateForm(string nameSpace, string className, EnumBizType bizType)
@@ -37,11 +37,11 @@ namespace AlriVik.Client
             {
                 throw new Exception("请设置Form的namespace和class全名称");
             }
-            // Cache key: the full class name, plus "|" and the business type unless it is NA. One
+            // Cache key: the full class name, plus "|" and the business type unless it is Null. One
             // form class can therefore hold one tab per business type, e.g.
             // "AlriVik.Client.Sales.FrmXS_OutStoreEdit|销售退货" next to the plain
             // "AlriVik.Client.Sales.FrmXS_OutStoreEdit".
-            string hashKey = fullClassName + (bizType == EnumBizType.NA ? string.Empty : "|" + bizType.ToString());
+            string hashKey = fullClassName + (bizType == EnumBizType.Null ? string.Empty : "|" + bizType.ToString());
 
             // A tab the user closed leaves a disposed form behind. Dropping it here makes the next
             // request build a new instance instead of returning a dead one.
@@ -106,7 +106,7 @@ namespace AlriVik.Client
                 dockForm.Show(this.dockPanel1, WeifenLuo.WinFormsUI.Docking.DockState.Document);
                 (dockForm as FrmBillEditBase).CreateBillList += new EventHandler(FrmMain_CreateBillList);
                 // The list form is looked up by its full type name with no business-type suffix.
-                // This only matches a list that was opened with bizType NA.
+                // This only matches a list that was opened with bizType Null.
                 if (hashDockForm.ContainsKey(masterFormName))
                 {
                     (dockForm as FrmBillEditBase).MasterForm = hashDockForm[masterFormName] as FrmBillListBase;
@@ -130,7 +130,7 @@ namespace AlriVik.Client
         /// <param name="dockForm"></param>
         public void ShowDockForm(FrmBase dockForm)
         {
-            ShowDockForm(dockForm, EnumBizType.NA);
+            ShowDockForm(dockForm, EnumBizType.Null);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace AlriVik.Client
 
             string masterFormName = frmBillEdit.MasterFormType.FullName;
 
-            ShowDockForm(masterFormName, EnumBizType.NA);
+            ShowDockForm(masterFormName, EnumBizType.Null);
             // Indexes directly, with no ContainsKey check. This relies on the ShowDockForm call
             // above having put the list form into the cache under its plain full name.
             frmBillEdit.MasterForm = hashDockForm[masterFormName] as FrmBillListBase;
@@ -279,7 +279,7 @@ namespace AlriVik.Client
             // Unlike the shared filter, this one has no cache flag and filters on the current user
             // name, so the defaults are per user.
             FilterInfo userFilterInfo = new FilterInfo() { OrgID = Constant.LoginUser.OrgID, UserName = Constant.LoginUser.UserName, Paras = new List<FilterPara>() };
-            userFilterInfo.Paras.Add(new FilterPara() { ParaName = "UserName", Column = "UserName", Oper = EnumFilterOper.Equals, Value = Constant.LoginUser.UserName, OrderNo = 1 });
+            userFilterInfo.Paras.Add(new FilterPara() { ParaName = "UserName", Column = "UserName", Oper = EnumFilterOper.Equal, Value = Constant.LoginUser.UserName, OrderNo = 1 });
             SetStatusMsg("正在下载系统默认设置数据......");
             ResultInfoExt<List<SYS_DefaultValue>> defaultValueResult = new SystemService().SYS_DefaultValue_GetModelList(userFilterInfo);
             if (defaultValueResult != null)
@@ -427,7 +427,7 @@ namespace AlriVik.Client
                 case EnumBizType.采购退货:
                     frmBillEdit = new AlriVik.Client.Purchase.FrmCG_EnterStoreReturnEdit();
                     break;
-                case EnumBizType.采购订货单:
+                case EnumBizType.采购订货:
                     frmBillEdit = new AlriVik.Client.Purchase.FrmCG_PurOrderEdit();
                     break;
                 case EnumBizType.销售出库:
@@ -436,95 +436,89 @@ namespace AlriVik.Client
                 case EnumBizType.销售退货:
                     frmBillEdit = new AlriVik.Client.Sales.FrmXS_OutStoreReturnEdit();
                     break;
-                case EnumBizType.销售报价单:
-                case EnumBizType.销售订货单:
+                case EnumBizType.销售订货:
                     frmBillEdit = new AlriVik.Client.Sales.FrmXS_SaleOrderEdit();
                     break;
-                case EnumBizType.其他库存调整:
+                case EnumBizType.其它库存变动:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_AdjustOtherStorageEdit();
                     break;
-                case EnumBizType.仓库领料单:
+                case EnumBizType.仓库领料:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_AdjustRequisitionEdit();
                     break;
-                case EnumBizType.仓库退料单:
+                case EnumBizType.仓库退料:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_AdjustReturnEdit();
                     break;
-                case EnumBizType.库存调整:
+                case EnumBizType.库存初始化:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_AdjustStorageEdit();
                     break;
                 case EnumBizType.商品组装:
-                case EnumBizType.商品拆装:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_ProductMakeEdit();
                     break;
                 case EnumBizType.商品拆卸:
-                case EnumBizType.商品拆装拆卸:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_ProductUnMakeEdit();
                     break;
                 case EnumBizType.库存盘点:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_StockTakingEdit();
                     break;
-                case EnumBizType.库存转库:
-                case EnumBizType.库存转出:
-                case EnumBizType.库存转入:
+                case EnumBizType.库存调拨:
+                case EnumBizType.库存调出:
+                case EnumBizType.库存调入:
                     frmBillEdit = new AlriVik.Client.WM.FrmWM_TransWareHouseEdit();
                     break;
                 case EnumBizType.应收帐款调整:
-                case EnumBizType.收款帐款调整:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_AdjustAccountInEdit();
                     break;
                 case EnumBizType.应付帐款调整:
-                case EnumBizType.付款帐款调整:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_AdjustAccountOutEdit();
                     break;
-                case EnumBizType.其他收入单:
+                case EnumBizType.其它收入:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_InOutComeEdit();
                     break;
-                case EnumBizType.费用支出单:
+                case EnumBizType.费用支出:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_InOutComeEdit_Out();
                     break;
-                case EnumBizType.销售收款单:
+                case EnumBizType.销售收款:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_PaymentEdit();
                     break;
-                case EnumBizType.采购付款单:
+                case EnumBizType.采购付款:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_PaymentOutEdit();
                     break;
-                case EnumBizType.预收款单:
+                case EnumBizType.预收款:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_PaymentPreEdit();
                     break;
-                case EnumBizType.预付款单:
+                case EnumBizType.预付款:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_PaymentPreOutEdit();
                     break;
 
-                case EnumBizType.银行账户支取:
-                case EnumBizType.银行账户转账:
-                case EnumBizType.银行账户转入:
-                case EnumBizType.银行账户转出:
+                case EnumBizType.账户取出:
+                case EnumBizType.账户转帐:
+                case EnumBizType.账户存入:
+                case EnumBizType.账户存取费用:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_TransBankAccountEdit();
                     break;
-                case EnumBizType.采购调价单:
+                case EnumBizType.采购调价:
                     frmBillEdit = new AlriVik.Client.OtherBiz.FrmBIZ_AdjustPrice_CGEdit();
                     break;
-                case EnumBizType.成本调价单:
+                case EnumBizType.库存成本调价:
                     frmBillEdit = new AlriVik.Client.WM.FrmBIZ_AdjustCostPriceEdit();
                     break;
-                case EnumBizType.销售调价单:
+                case EnumBizType.销售调价:
                     frmBillEdit = new AlriVik.Client.OtherBiz.FrmBIZ_AdjustPriceEdit();
                     break;
-                case EnumBizType.采购返利单:
+                case EnumBizType.采购返利:
                     frmBillEdit = new AlriVik.Client.OtherBiz.FrmBIZ_ReturnProfit_CGEdit();
                     break;
-                case EnumBizType.销售返利单:
+                case EnumBizType.销售返利:
                     frmBillEdit = new AlriVik.Client.OtherBiz.FrmBIZ_ReturnProfitEdit();
                     break;
-                case EnumBizType.客户返利调整:
-                case EnumBizType.客户积分调整:
+                case EnumBizType.积分调整:
                     frmBillEdit = new AlriVik.Client.Points.FrmCM_PointAdjustEdit();
                     break;
-                case EnumBizType.客户积分兑换:
+                case EnumBizType.积分兑换:
                     frmBillEdit = new AlriVik.Client.Points.FrmCM_PointExchangeEdit();
                     break;
-                case EnumBizType.银行账户转出调整:
-                case EnumBizType.银行账户逆向转账调整:
+                case EnumBizType.账户初始化:
+                case EnumBizType.账户调整:
                     frmBillEdit = new AlriVik.Client.Finance.FrmZK_AdjustBankAccountEdit();
                     break;
             }
@@ -552,7 +546,7 @@ namespace AlriVik.Client
         public FrmBase ShowChildForm(string tag)
         {
             string[] parameters = tag.Split('|');
-            EnumBizType bizType = EnumBizType.NA;
+            EnumBizType bizType = EnumBizType.Null;
             if (parameters.Length > 1)
             {
                 bizType = (EnumBizType)Enum.Parse(typeof(EnumBizType), parameters[1]);
@@ -563,7 +557,7 @@ namespace AlriVik.Client
             string nameSpace = classFullName.Substring(0, index);
             string className = classFullName.Substring(index + 1);
             ShowDockForm(nameSpace, className, bizType);
-            // Looked up by the raw tag, which equals the cache key except when the tag names NA
+            // Looked up by the raw tag, which equals the cache key except when the tag names Null
             // explicitly. In that case the method returns null even though the form was shown.
             if (!hashDockForm.ContainsKey(tag)) return null;
             return hashDockForm[tag];

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using AlriVik.Client.Utility;
-using RENTEBEX.Controls;
+using YCMIS.Controls;
 using System.Threading;
 using System.Globalization;
 using System.IO;

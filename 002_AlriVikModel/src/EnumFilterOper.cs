@@ -35,6 +35,16 @@ namespace AlriVik.Model
          /// <summary>
          /// In matches against a set of values rather than a single one.
          /// </summary>
-         In = 9
+         In = 9,
+
+         /// <summary>
+         /// 不包含
+         /// </summary>
+         NotContain = 10,
+
+         /// <summary>
+         /// 无（该筛选项不带运算符，不参与条件比较）
+         /// </summary>
+         None = 11
     }
 }

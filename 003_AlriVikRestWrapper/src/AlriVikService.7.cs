@@ -574,5 +574,44 @@ namespace AlriVik.RestWrapper
             var result = Execute<ResultInfoExt<PageInfo<ZK_Payment>>>(request);
             return result;
         }
+
+        //ZK_Payment 获取Model
+        public ResultInfoExt<ZK_Payment> ZK_Payment_GetModel(long OrgID, long PaymentID, string LoginUser, bool IsWithDetail)
+        {
+            // The segment order is organisation, payment id, user, detail flag.
+            var path = string.Format("Payment/{0}/{1}/{2}/{3}", OrgID, PaymentID, LoginUser, IsWithDetail);
+            var request = CreateRequest(path, "GET", null);
+            var result = Execute<ResultInfoExt<ZK_Payment>>(request);
+            return result;
+        }
+
+        //ZK_TransBankAccount添加、更新 Save
+        public ResultInfoExt<ZK_TransBankAccount> ZK_TransBankAccount_Save(ZK_TransBankAccount model, EnumOperationAction ActionType)
+        {
+            // The numeric ActionType segment selects insert, update, audit or unaudit.
+            var path = string.Format("TransBankAccount/Save/{0}", (int)ActionType);
+            var request = CreateRequest(path, "POST", model);
+            var result = Execute<ResultInfoExt<ZK_TransBankAccount>>(request);
+            return result;
+        }
+
+        //ZK_TransBankAccount 批量删除List
+        public List<ResultInfoExt<ZK_TransBankAccount>> ZK_TransBankAccount_Delete(IEnumerable<ZK_TransBankAccount> modelList)
+        {
+            var path = "TransBankAccount/Delete";
+            var request = CreateRequest(path, "POST", modelList);
+            var result = Execute<List<ResultInfoExt<ZK_TransBankAccount>>>(request);
+            return result;
+        }
+
+        //ZK_TransBankAccount 获取Model
+        public ResultInfoExt<ZK_TransBankAccount> ZK_TransBankAccount_GetModel(long OrgID, long TransAccountID, string LoginUser, bool IsWithCache)
+        {
+            // The segment order is organisation, transfer bill id, user, cache flag.
+            var path = string.Format("TransBankAccount/{0}/{1}/{2}/{3}", OrgID, TransAccountID, LoginUser, IsWithCache);
+            var request = CreateRequest(path, "GET", null);
+            var result = Execute<ResultInfoExt<ZK_TransBankAccount>>(request);
+            return result;
+        }
     }
 }

@@ -283,7 +283,7 @@ namespace AlriVik.Client.AccessControl
             {
                 ParaName = txtRoleName.DataField,
                 Column = txtRoleName.DataField,
-                Oper = EnumFilterOper.等于,
+                Oper = EnumFilterOper.Equal,
                 Value = roleName,
                 OrderNo = 1
             });
@@ -435,7 +435,7 @@ namespace AlriVik.Client.AccessControl
             // The model is filled inside Invoke because it reads form controls, which must be
             // touched on the UI thread. The service call after it stays on the calling thread.
             Invoke(new FrmBase.InvokeHandler(dm));
-            saveResult = new SystemService().SYS_Role_Save(_ViewModel, AlriVik.Model.Enums.EnumOperationAction.立即保存);
+            saveResult = new SystemService().SYS_Role_Save(_ViewModel, AlriVik.Model.Enums.EnumOperationAction.Save);
             base.Save();
         }
         private void dm()

@@ -148,7 +148,7 @@ namespace AlriVik.Client.AccessControl
             this._ViewModel.OrgID = Constant.LoginUser.OrgID;
             this._ViewModel.User = Constant.LoginUser.UserName;
             this.Invoke(new FrmBase.InvokeHandler(ViewModelByUI));
-            saveResult = new SystemService().SYS_User_Save(_ViewModel, EnumOperationAction.AddByCheck);
+            saveResult = new SystemService().SYS_User_Save(_ViewModel, EnumOperationAction.Save);
             base.Save();
 
         }

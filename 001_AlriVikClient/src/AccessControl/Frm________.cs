@@ -152,7 +152,7 @@ namespace AlriVik.Client.AccessControl
             }
 	
 			SystemService service = new SystemService();
-            service.SYS_Modules_SaveList(listModules,EnumOperationAction.Normal);
+            service.SYS_Modules_SaveList(listModules,EnumOperationAction.None);
             MessageThread(this, "保存完毕!", MessageBoxIcon.Information);
         }
 

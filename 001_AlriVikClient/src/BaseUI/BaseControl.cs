@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 using AlriVik.Client.UserControls;
-using AlriVik.Client.Common;
 using System.Net;
 using System.Text;
 using log4net;

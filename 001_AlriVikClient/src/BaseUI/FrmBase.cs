@@ -6,9 +6,7 @@ using System.Text;
 using DevExpress.XtraGrid.Columns;
 using AlriVik.Client.AccessControl;
 using AlriVik.Client.Utility;
-using AlriVik.Client.Utility.Lang;
 using AlriVik.Model;
-using AlriVik.Client.Utility.AppSessionLogin;
 using WeifenLuo.WinFormsUI.Docking;
 using YCMIS.Controls.GridControlEx2;
 using Web = System.Web;
@@ -245,7 +243,7 @@ namespace AlriVik.Client.BaseUI
         /// <param name="message">显示信息</param>
         /// <param name="messageboxicon">MessageBoxIcon枚举区分Question或其它，如果是Question就显示MessageBoxButtons.YesNo,反之MessageBoxButtons.OK</param>
         /// <returns></returns>
-        public DialogResult Message(string message, MessageBoxIcon messageboxicon)
+        public DialogResult Message(string message, MessageBoxIcon messageboxicon = MessageBoxIcon.Warning)
         {
             if (!this.Visible)
             { return DialogResult.Cancel; }
@@ -267,7 +265,7 @@ namespace AlriVik.Client.BaseUI
         /// <param name="message">显示信息</param>
         /// <param name="messageboxicon">MessageBro图标样式</param> 
         /// <returns></returns>
-        public DialogResult MessageThread(IWin32Window owner, string message, MessageBoxIcon messageboxicon)
+        public DialogResult MessageThread(IWin32Window owner, string message, MessageBoxIcon messageboxicon = MessageBoxIcon.Warning)
         {
             if (!this.Visible)
             {

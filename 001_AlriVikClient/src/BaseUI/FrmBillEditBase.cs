@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using grproLib;
 using AlriVik.Client.AccessControl;
-using AlriVik.Client.Operate.XtraForm;
 using AlriVik.Client.Properties;
 using AlriVik.Client.Utility;
 using AlriVik.ClientModel;
@@ -354,7 +353,7 @@ namespace AlriVik.Client.BaseUI
         /// </summary>
         protected virtual void ClearView()
         {
-            this.BillStatus = EnumBillStatus.Draft;
+            this.BillStatus = EnumBillStatus.待审核;
             this.tbtnSave.Enabled = true;
             this.tbtnDelete.Enabled = true;
             this.tbtnCheck.Enabled = true;
@@ -369,11 +368,11 @@ namespace AlriVik.Client.BaseUI
         /// <param name="value">false禁用，true启用</param>
         protected virtual void EnabledControl(EnumActionType actionType, bool value)
         {
-            bool isDraft = this.BillStatus == Model.Enums.EnumBillStatus.Draft;
+            bool isDraft = this.BillStatus == Model.Enums.EnumBillStatus.待审核;
             this.tbtnSave.Enabled = value && isDraft && this.ACSave;
             this.tbtnDelete.Enabled = value && isDraft && this.ACDelete;
-            this.tbtnUnCheck.Enabled = value && this.BillStatus == Model.Enums.EnumBillStatus.Checked && this.ACUnCheck;
-            this.tbtnCheck.Enabled = value && this.BillStatus == Model.Enums.EnumBillStatus.Draft && this.ACCheck;
+            this.tbtnUnCheck.Enabled = value && this.BillStatus == Model.Enums.EnumBillStatus.已审核 && this.ACUnCheck;
+            this.tbtnCheck.Enabled = value && this.BillStatus == Model.Enums.EnumBillStatus.待审核 && this.ACCheck;
             this.tbtnPrint.Enabled = value && this.ACPrint;
             this.tbtnPrintView.Enabled = value && this.ACPrintView;
             this.stBarProcessing.Visible = !value;
@@ -665,7 +664,7 @@ namespace AlriVik.Client.BaseUI
         protected virtual void GetModelByIDInvoke()
         {
             this.AllowAudit = true;
-            this.SetReadOnly(this.BillStatus != EnumBillStatus.Draft);
+            this.SetReadOnly(this.BillStatus != EnumBillStatus.待审核);
         }
 
         #endregion

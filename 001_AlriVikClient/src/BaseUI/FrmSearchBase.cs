@@ -394,8 +394,8 @@ namespace AlriVik.Client.BaseUI
                 return;
             }
             EditForm.ModelID = id;
-            // The editor receives the logged-in user's organisation, cast to decimal.
-            EditForm.OrgID = (decimal)Constant.LoginUser.OrgID;
+            // The editor receives the logged-in user's organisation.
+            EditForm.OrgID = Constant.LoginUser.OrgID.Value;
             this.EditForm.EditMode = EnumEditMode.Edit;
             this.EditForm.ShowDialog(this);
             if (EditForm.IsChanged)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AlriVik.Model;
-using RENTEBEX.Controls;
+using YCMIS.Controls;
 
 namespace AlriVik.Client.BasicData
 {
@@ -36,20 +36,20 @@ namespace AlriVik.Client.BasicData
         {
             this.grpProduct = new System.Windows.Forms.GroupBox();
             this.btnFind = new System.Windows.Forms.Button();
-            this.txtProductID = new RENTEBEX.Controls.YCTextBox();
+            this.txtProductID = new YCMIS.Controls.YCTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.lblProductName = new System.Windows.Forms.Label();
-            this.txtBrand = new RENTEBEX.Controls.YCTextBox();
-            this.txtProductName = new RENTEBEX.Controls.YCTextBox();
+            this.txtBrand = new YCMIS.Controls.YCTextBox();
+            this.txtProductName = new YCMIS.Controls.YCTextBox();
             this.lblBrand = new System.Windows.Forms.Label();
-            this.txtUnit = new RENTEBEX.Controls.YCTextBox();
-            this.txtModelNo = new RENTEBEX.Controls.YCTextBox();
+            this.txtUnit = new YCMIS.Controls.YCTextBox();
+            this.txtModelNo = new YCMIS.Controls.YCTextBox();
             this.lblSpec = new System.Windows.Forms.Label();
             this.lblModelNo = new System.Windows.Forms.Label();
             this.lblUnit = new System.Windows.Forms.Label();
-            this.txtSpec = new RENTEBEX.Controls.YCTextBox();
-            this.rbtAllCommission = new RENTEBEX.Controls.YCRadioButton();
-            this.rbtSpecialProd = new RENTEBEX.Controls.YCRadioButton();
+            this.txtSpec = new YCMIS.Controls.YCTextBox();
+            this.rbtAllCommission = new YCMIS.Controls.YCRadioButton();
+            this.rbtSpecialProd = new YCMIS.Controls.YCRadioButton();
             this.gridInfoDetail = new DevExpress.XtraGrid.GridControl();
             this.gridViewDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -65,14 +65,14 @@ namespace AlriVik.Client.BasicData
             this.chkDetailDisabled = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.btnSNo = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.rbtSaleProfit = new RENTEBEX.Controls.YCRadioButton();
-            this.rbtSaleQuantity = new RENTEBEX.Controls.YCRadioButton();
-            this.rbtSaleAmount = new RENTEBEX.Controls.YCRadioButton();
+            this.rbtSaleProfit = new YCMIS.Controls.YCRadioButton();
+            this.rbtSaleQuantity = new YCMIS.Controls.YCRadioButton();
+            this.rbtSaleAmount = new YCMIS.Controls.YCRadioButton();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.btnDelDetail = new System.Windows.Forms.Button();
             this.btnAddDetail = new System.Windows.Forms.Button();
             this.lbl提成方案 = new System.Windows.Forms.Label();
-            this.cboCommissionPlan = new RENTEBEX.Controls.YCComboBox();
+            this.cboCommissionPlan = new YCMIS.Controls.YCComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.picProgress)).BeginInit();
             this.grpProduct.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridInfoDetail)).BeginInit();

@@ -8,7 +8,7 @@ using AlriVik.Client.BaseUI;
 using AlriVik.Client.Utility;
 using AlriVik.Model;
 using AlriVik.RestWrapper;
-using RENTEBEX.Controls;
+using YCMIS.Controls;
 
 namespace AlriVik.Client.BasicData
 {
@@ -252,9 +252,9 @@ namespace AlriVik.Client.BasicData
                 this._ViewModel.CommissionSettings = listGrid;
             }));
 
-            // The save is always sent with the Insert action, whether the rule was newly entered
+            // The save is always sent with the Add action, whether the rule was newly entered
             // or loaded.
-            saveResult = new AlriVikService().HR_CommissionSettings_Save(_ViewModel, Model.Enums.EnumOperationAction.Insert);
+            saveResult = new AlriVikService().HR_CommissionSettings_Save(_ViewModel, Model.Enums.EnumOperationAction.Add);
             #endregion
             base.Save();
         }

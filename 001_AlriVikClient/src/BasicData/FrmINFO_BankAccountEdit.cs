@@ -107,7 +107,7 @@ namespace AlriVik.Client.BasicData
                 // and its text is copied here by hand.
                 this._ViewModel.AccountType = this.cboAccountType.Text;
             } ) );
-            saveResult = new AlriVik.RestWrapper.AlriVikService().INFO_BankAccount_Save( _ViewModel, EnumOperationAction.Create );
+            saveResult = new AlriVik.RestWrapper.AlriVikService().INFO_BankAccount_Save( _ViewModel, EnumOperationAction.Add );
             base.Save();
         }
         protected override void SaveInvoke()

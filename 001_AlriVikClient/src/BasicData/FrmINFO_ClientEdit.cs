@@ -33,7 +33,7 @@ namespace AlriVik.Client.BasicData
         /// </summary>
         protected override void ViewLoadEvent()
         {
-            this.ctrlCustomClass1.DataType = AlriVik.Model.Enums.EnumCustomClassType.客户分类;
+            this.ctrlCustomClass1.DataType = AlriVik.Model.Enums.EnumCustomClassType.Client;
             this.ctrlCustomClass1.RefreshData();
 
             cboHandler.DataSource = DictionaryBind.EmployeeBindList(true);

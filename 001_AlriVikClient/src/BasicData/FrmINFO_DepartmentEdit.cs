@@ -137,7 +137,7 @@ namespace AlriVik.Client.BasicData
                 _ViewModel.Level = level;
             }));
             
-            saveResult = new AlriVikService().INFO_Department_Save(_ViewModel, EnumOperationAction.Default);
+            saveResult = new AlriVikService().INFO_Department_Save(_ViewModel, EnumOperationAction.None);
             base.Save();
         }
         

@@ -8,7 +8,6 @@ using AlriVik.Model;
 using AlriVik.RestWrapper;
 using YCMIS.Controls;
 using AlriVik.Model.Enums;
-using AlriVik.Model.QueryParam;
 using AlriVik.Client.DataDict;
 
 namespace AlriVik.Client.BasicData
@@ -237,7 +236,7 @@ namespace AlriVik.Client.BasicData
         protected override void Save()
         {
             // A fresh model is built on every save, and it is always sent with
-            // EnumOperationAction.Insert.
+            // EnumOperationAction.Add.
             _ViewModel = new INFO_Employee();
             _ViewModel.OrgID = Constant.LoginUser.OrgID;
             _ViewModel.User = Constant.LoginUser.UserName;
@@ -306,7 +305,7 @@ namespace AlriVik.Client.BasicData
                 }
             }
             ));
-            saveResult = new AlriVikService().INFO_Employee_Save(_ViewModel, EnumOperationAction.Insert);
+            saveResult = new AlriVikService().INFO_Employee_Save(_ViewModel, EnumOperationAction.Add);
             base.Save();
         }
 

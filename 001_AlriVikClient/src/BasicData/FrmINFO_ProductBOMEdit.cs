@@ -379,7 +379,7 @@ namespace AlriVik.Client.BasicData
             // The selector's ProductID field is mapped onto ChildrenID, so picked products become
             // component rows.
             dic.Add("ProductID", "ChildrenID");
-            List<INFO_ProductBOM> list = 选择Frm.GetDetails<INFO_ProductBOM>(EnumBizType.No_Stock, dic);
+            List<INFO_ProductBOM> list = 选择Frm.GetDetails<INFO_ProductBOM>(EnumBizType.Null, dic);
             if (list != null)
             {
                 foreach (INFO_ProductBOM item in list)

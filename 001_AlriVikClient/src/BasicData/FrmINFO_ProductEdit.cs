@@ -336,8 +336,8 @@ namespace AlriVik.Client.BasicData
             }));
             #endregion
 
-            // The request is sent with EnumOperationAction.AddNew.
-            saveResult = new AlriVikService().INFO_Product_Save(_ViewModel, EnumOperationAction.AddNew);
+            // The request is sent with EnumOperationAction.Add.
+            saveResult = new AlriVikService().INFO_Product_Save(_ViewModel, EnumOperationAction.Add);
 
             base.Save();
         }
@@ -1755,7 +1755,7 @@ namespace AlriVik.Client.BasicData
             // ctrlCustomClass1
             // 
             this.ctrlCustomClass1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.ctrlCustomClass1.DataType = AlriVik.Model.Enums.EnumCustomClassType.Customer;
+            this.ctrlCustomClass1.DataType = AlriVik.Model.Enums.EnumCustomClassType.Product;
             this.ctrlCustomClass1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctrlCustomClass1.Location = new System.Drawing.Point(0, 0);
             this.ctrlCustomClass1.MultiCheck = true;

@@ -189,9 +189,9 @@ namespace AlriVik.Client.BasicData
                 }
             }));
 
-            // The call sends EnumOperationAction.Unknow, so the service is not told whether this
+            // The call sends EnumOperationAction.None, so the service is not told whether this
             // is an insert or an update.
-            this.saveResult = new AlriVikService().INFO_Supply_Save(this._ViewModel, EnumOperationAction.Unknow);
+            this.saveResult = new AlriVikService().INFO_Supply_Save(this._ViewModel, EnumOperationAction.None);
 
             base.Save();
         }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RENTEBEX.Controls;
+using YCMIS.Controls;
 using AlriVik.RestWrapper;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
@@ -141,7 +141,7 @@ namespace AlriVik.Client.BasicData
                 // Binding matches each control's DataField to the model property of the same name,
                 // so renaming a property or a DataField breaks the binding for that field without
                 // a compile error.
-                RENTEBEX.Controls.ControlUtility.BindData(this, _ViewModel);
+                YCMIS.Controls.ControlUtility.BindData(this, _ViewModel);
 
                 base.GetModelByIDInvoke();
             }
@@ -156,7 +156,7 @@ namespace AlriVik.Client.BasicData
         {
             string resultMsg=string.Empty;
             //检查 View 合法性
-            if (!RENTEBEX.Controls.ControlUtility.CheckBaseProc(this, null, ref resultMsg))
+            if (!YCMIS.Controls.ControlUtility.CheckBaseProc(this, null, ref resultMsg))
             {
                 Message(resultMsg, MessageBoxIcon.Warning);
                 return false;
@@ -258,37 +258,37 @@ namespace AlriVik.Client.BasicData
         private void InitializeComponent()
         {
             this.lblOrgName = new System.Windows.Forms.Label();
-            this.txtOrgName = new RENTEBEX.Controls.YCTextBox();
+            this.txtOrgName = new YCMIS.Controls.YCTextBox();
             this.lblOrgSimpleName = new System.Windows.Forms.Label();
-            this.txtOrgSimpleName = new RENTEBEX.Controls.YCTextBox();
+            this.txtOrgSimpleName = new YCMIS.Controls.YCTextBox();
             this.lblLoginName = new System.Windows.Forms.Label();
-            this.txtLoginName = new RENTEBEX.Controls.YCTextBox();
+            this.txtLoginName = new YCMIS.Controls.YCTextBox();
             this.lblAddress = new System.Windows.Forms.Label();
-            this.txtAddress = new RENTEBEX.Controls.YCTextBox();
+            this.txtAddress = new YCMIS.Controls.YCTextBox();
             this.lblTel = new System.Windows.Forms.Label();
-            this.txtTel = new RENTEBEX.Controls.YCTextBox();
+            this.txtTel = new YCMIS.Controls.YCTextBox();
             this.lblFax = new System.Windows.Forms.Label();
-            this.txtFax = new RENTEBEX.Controls.YCTextBox();
+            this.txtFax = new YCMIS.Controls.YCTextBox();
             this.lblEMail = new System.Windows.Forms.Label();
-            this.txtEMail = new RENTEBEX.Controls.YCTextBox();
+            this.txtEMail = new YCMIS.Controls.YCTextBox();
             this.lblWebSite = new System.Windows.Forms.Label();
-            this.txtWebSite = new RENTEBEX.Controls.YCTextBox();
+            this.txtWebSite = new YCMIS.Controls.YCTextBox();
             this.lblPostCode = new System.Windows.Forms.Label();
-            this.txtPostCode = new RENTEBEX.Controls.YCTextBox();
+            this.txtPostCode = new YCMIS.Controls.YCTextBox();
             this.lblBank = new System.Windows.Forms.Label();
-            this.txtBank = new RENTEBEX.Controls.YCTextBox();
+            this.txtBank = new YCMIS.Controls.YCTextBox();
             this.lblAccountNo = new System.Windows.Forms.Label();
-            this.txtAccountNo = new RENTEBEX.Controls.YCTextBox();
+            this.txtAccountNo = new YCMIS.Controls.YCTextBox();
             this.lblTaxNo = new System.Windows.Forms.Label();
-            this.txtTaxNo = new RENTEBEX.Controls.YCTextBox();
-            this.txtOrgENName = new RENTEBEX.Controls.YCTextBox();
+            this.txtTaxNo = new YCMIS.Controls.YCTextBox();
+            this.txtOrgENName = new YCMIS.Controls.YCTextBox();
             this.lblOrgENName = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtOrgID = new RENTEBEX.Controls.YCTextBox();
+            this.txtOrgID = new YCMIS.Controls.YCTextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtLinkMan = new RENTEBEX.Controls.YCTextBox();
+            this.txtLinkMan = new YCMIS.Controls.YCTextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtQQ = new RENTEBEX.Controls.YCTextBox();
+            this.txtQQ = new YCMIS.Controls.YCTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             ((System.ComponentModel.ISupportInitialize)(this.picProgress)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -720,7 +720,7 @@ namespace AlriVik.Client.BasicData
         /// </summary>
         private void d_Save()
         {
-            RENTEBEX.Controls.ControlUtility.ViewToModel(this, ref _ViewModel);           
+            YCMIS.Controls.ControlUtility.ViewToModel(this, ref _ViewModel);           
         }
         #endregion
 

@@ -77,6 +77,50 @@ namespace AlriVik.Client.CommonUI
             return GetDataTable(sheetName, this.FirstCol, this.ColCount, this.FirstDataRow);
         }
 
+        /// <summary>
+        /// 读取工作表数据, 列名为Excel列字母(如"A","B")
+        /// </summary>
+        /// <param name="sheetName">工作表名称, 为空时取第一个工作表</param>
+        /// <param name="firstCol">起始列字母</param>
+        /// <param name="colCount">列数</param>
+        /// <param name="firstDataRow">起始数据行(从1开始的Excel行号)</param>
+        public DataTable GetDataTable(string sheetName, string firstCol, int colCount, int firstDataRow)
+        {
+            ISheet sheet = string.IsNullOrEmpty(sheetName) ? hssfworkbook.GetSheetAt(0) : hssfworkbook.GetSheet(sheetName);
+            if (sheet == null)
+            {
+                throw new ArgumentException("Excel文件中没有工作表:" + sheetName);
+            }
+            // Column letters are 1-based (A = 1); NPOI indexes cells and rows from 0.
+            int startCol = Math.Max(FromNumberSystem26(firstCol), 1);
+            DataTable table = new DataTable(sheet.SheetName);
+            for (int c = 0; c < colCount; c++)
+            {
+                table.Columns.Add(ToNumberSystem26(startCol + c), typeof(string));
+            }
+
+            DataFormatter formatter = new DataFormatter();
+            for (int r = Math.Max(firstDataRow, 1) - 1; r <= sheet.LastRowNum; r++)
+            {
+                IRow row = sheet.GetRow(r);
+                if (row == null) continue;
+                DataRow dataRow = table.NewRow();
+                bool isEmpty = true;
+                for (int c = 0; c < colCount; c++)
+                {
+                    ICell cell = row.GetCell(startCol - 1 + c);
+                    // Formulas are shown as their cached result, other cells as the text Excel shows.
+                    string text = cell == null ? string.Empty
+                        : (cell.CellType == CellType.Formula ? formatter.FormatCellValue(cell, hssfworkbook.GetCreationHelper().CreateFormulaEvaluator()) : formatter.FormatCellValue(cell));
+                    dataRow[c] = text.Trim();
+                    isEmpty = isEmpty && string.IsNullOrEmpty(text.Trim());
+                }
+                // Blank lines (often left below the data) are skipped.
+                if (!isEmpty) table.Rows.Add(dataRow);
+            }
+            return table;
+        }
+
 
 
         public static int FromNumberSystem26(string s)

@@ -77,7 +77,7 @@ namespace AlriVik.Client.CommonUI
         {
             pager1.PageSize = Constant.PageSize;
 
-            if(ClientType == EnumClientType.Supply)
+            if(ClientType == EnumClientType.供应商)
             {//供应商
                 this.Text = "供应商选择";
                 btnAddNew.Text = "添加新供应商";
@@ -88,7 +88,7 @@ namespace AlriVik.Client.CommonUI
                 // tree remains and it becomes the selected tab.
                 Client.Parent = null;//把一些客户的tab移掉
             }
-            else if(ClientType == EnumClientType.Client)
+            else if(ClientType == EnumClientType.客户)
             {//客户
                 btnAddNew.Text = "添加新客户";
                 btnAddNew.Visible = true;
@@ -97,7 +97,7 @@ namespace AlriVik.Client.CommonUI
                 // Same as above for the supplier tab, leaving only the client tree.
                 Supply.Parent = null;//把一些货源的tab移掉
             }
-            else if (ClientType == EnumClientType.ClientAndSupply)
+            else if (ClientType == EnumClientType.None)
             {//全部
                 ctrlSupplyClass.DataType = EnumCustomClassType.Supply;
                 ctrlSupplyClass.RefreshData();
@@ -290,7 +290,7 @@ namespace AlriVik.Client.CommonUI
             if (customClass != null)
             {
  
-                CurClientType = customClass.DataType == EnumCustomClassType.Supply ? EnumClientType.Supply : EnumClientType.Client;
+                CurClientType = customClass.DataType == EnumCustomClassType.Supply ? EnumClientType.供应商 : EnumClientType.客户;
                 //加入查询条件客户类型
                 para = new FilterPara();
                 para.ParaName = "ClientType";
@@ -398,7 +398,7 @@ namespace AlriVik.Client.CommonUI
         private void tbtnAdd_Click(object sender, EventArgs e)
         { 
             FrmBasicInfo frm = null;
-            if (CurClientType == EnumClientType.Supply)
+            if (CurClientType == EnumClientType.供应商)
             {
                 frm = new AlriVik.Client.BasicData.FrmINFO_SupplyEdit();
             }
@@ -431,7 +431,7 @@ namespace AlriVik.Client.CommonUI
             }
 
             FrmBasicInfo frmBasic = null;
-            if (CurClientType == EnumClientType.Supply)
+            if (CurClientType == EnumClientType.供应商)
             {
                 frmBasic = new AlriVik.Client.BasicData.FrmINFO_SupplyEdit();
             }

@@ -71,7 +71,7 @@ namespace AlriVik.Client.CommonUI
         {
             ctrlCustomClass1.TreeViewControl.BackColor = this.BackColor;
             ctrlCustomClass1.TreeViewControl.CheckBoxes = false;
-            ctrlCustomClass1.DataType = EnumCustomClassType.INFO_Product_Class;
+            ctrlCustomClass1.DataType = EnumCustomClassType.Product;
             ctrlCustomClass1.RefreshData();
 
             pager1.PageSize = Constant.PageSize;
@@ -366,15 +366,15 @@ namespace AlriVik.Client.CommonUI
                 {
                     detail.CostPrice = m.LatestBuyPrice ?? m.BuyPrice;
                 }
-                // Cost pricing uses the cost price resolved above. LatestSale falls back to the
+                // Cost pricing uses the cost price resolved above. LatestSalePrice falls back to the
                 // reference sale price when no latest price exists. Any other price type keeps
                 // LatestSalePrice, which may be null.
                 switch (this.PriceType)
                 {
-                    case EnumPriceType.Cost:
+                    case EnumPriceType.CostPrice:
                         detail.Price = detail.CostPrice;
                         break;
-                    case EnumPriceType.LatestSale:
+                    case EnumPriceType.LatestSalePrice:
                         detail.Price = m.LatestSalePrice ?? m.SalePrice;
                         break;
                 }

@@ -15,7 +15,7 @@ namespace AlriVik.Client.DataDict
 
         private void InitializeComponent()
         {
-            this.tabDataDict = new RENTEBEX.Controls.YCTabControl();
+            this.tabDataDict = new YCMIS.Controls.YCTabControl();
             this.tab票据种类 = new System.Windows.Forms.TabPage();
             this.ctrlBASE_InvoiceType1 = new ctrlBASE_InvoiceType();
             this.tab收入支出种类 = new System.Windows.Forms.TabPage();
@@ -248,7 +248,7 @@ namespace AlriVik.Client.DataDict
 
         }
 
-        private RENTEBEX.Controls.YCTabControl tabDataDict;
+        private YCMIS.Controls.YCTabControl tabDataDict;
         private System.Windows.Forms.TabPage tab票据种类;
         private System.Windows.Forms.TabPage tab收入支出种类;
         private System.Windows.Forms.TabPage tab收付款方式;

@@ -196,9 +196,9 @@ namespace AlriVik.Client.Finance
 			string clientId = accounts[0].ClientID;
 			accounts = accounts.FindAll((ZK_AccountChanges filter) => string.Equals(filter.ClientID, clientId));
 			// The account type of the first kept row decides receipt or payment; a null type
-			// counts as 0 and the method returns when it maps to 无.
+			// counts as 0 and the method returns when it maps to None.
 			EnumAccountType accountType = (EnumAccountType)(accounts[0].AccountType ?? 0);
-			if (accountType == EnumAccountType.无)
+			if (accountType == EnumAccountType.None)
 			{
 				return;
 			}
@@ -365,8 +365,8 @@ namespace AlriVik.Client.Finance
 			List<ViewFilterPara> validParas = new List<ViewFilterPara>
 			{
 				SearchBarHelper.NewBillID("BillID", "BillID"),
-				SearchBarHelper.NewTextClientID(EnumClientType.无),
-				SearchBarHelper.NewTextClientName(EnumClientType.无),
+				SearchBarHelper.NewTextClientID(EnumClientType.None),
+				SearchBarHelper.NewTextClientName(EnumClientType.None),
 				SearchBarHelper.NewBizType(null),
 				SearchBarHelper.NewBillCode(),
 				SearchBarHelper.NewBeginDate(),
@@ -394,10 +394,10 @@ namespace AlriVik.Client.Finance
 				ParaText = "账款数据",
 				ParaName = "OnlyAccounts",
 				Column = string.Empty,
-				DefaultOper = EnumFilterOper.等于,
+				DefaultOper = EnumFilterOper.Equal,
 				WithOpers = new EnumFilterOper[]
 				{
-					EnumFilterOper.等于
+					EnumFilterOper.Equal
 				},
 				ValueType = TypeCode.String,
 				OrderNo = 4,
@@ -426,7 +426,7 @@ namespace AlriVik.Client.Finance
 				{
 					ParaName = "BillID",
 					Column = "",
-					Oper = EnumFilterOper.等于,
+					Oper = EnumFilterOper.Equal,
 					Value = this.gridView1.GetFocusedRowCellValue(this.keyBillID),
 					Text = "核销单号"
 				});

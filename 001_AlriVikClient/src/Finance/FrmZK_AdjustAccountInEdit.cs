@@ -19,7 +19,6 @@ using AlriVik.Client.BasicData;
 using AlriVik.Client.Utility;
 using AlriVik.ClientModel;
 using AlriVik.Model.Enums;
-using AlriVik.ClientModel.Utility;
 using AlriVik.Client.CommonUI;
 using AlriVik.RestWrapper;
 
@@ -71,6 +70,8 @@ namespace AlriVik.Client.Finance
         public FrmZK_AdjustAccountInEdit()
         {
             InitializeComponent();
+            // The payable adjustment editor derives from this form and sets its own type after this.
+            this.BizType = EnumBizType.应收帐款调整;
         }
         #region 窗体处理
 
@@ -95,9 +96,9 @@ namespace AlriVik.Client.Finance
 
         protected virtual void IniBizType()
         {
-            // This screen offers only the two receivable adjustment types; subclasses can override
-            // IniBizType to offer others.
-            EnumBizType[] types =new EnumBizType[]{ EnumBizType.应收账款应收增加,EnumBizType.应收账款应收减少};
+            // This screen offers only the receivable adjustment type (an increase or a decrease is
+            // the sign of the amount); subclasses can override IniBizType to offer others.
+            EnumBizType[] types =new EnumBizType[]{ EnumBizType.应收帐款调整};
             cboBizType.DataSource = DictionaryBind.BizTypeBindList(true,types);
         }
 
@@ -325,7 +326,7 @@ namespace AlriVik.Client.Finance
             _ViewModel.Auditor =  Constant.JoinEmployeeStr( Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            saveResult = new AlriVikService().ZK_AdjustAccount_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().ZK_AdjustAccount_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -361,7 +362,7 @@ namespace AlriVik.Client.Finance
             // screen back into it.
             _ViewModel.User = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().ZK_AdjustAccount_Save(_ViewModel, EnumOperationAction.ReAudit);
+            saveResult = new AlriVikService().ZK_AdjustAccount_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 
@@ -524,13 +525,13 @@ namespace AlriVik.Client.Finance
             Frm客户选择 dlg = new Frm客户选择();
             // Sale-side types pick from customers, payable-side types from suppliers; any other
             // type leaves the dialog's default client type.
-            if (BizType == EnumBizType.应收账款应收增加 || BizType == EnumBizType.销售产品出库)
+            if (BizType == EnumBizType.应收帐款调整 || BizType == EnumBizType.销售出库)
             {
-                dlg.ClientType = EnumClientType.Clients;
+                dlg.ClientType = EnumClientType.客户;
             }
-            else if (BizType == EnumBizType.应付账款应付增加 || BizType == EnumBizType.订单预付款增加)
+            else if (BizType == EnumBizType.应付帐款调整 || BizType == EnumBizType.预付款)
             {
-                dlg.ClientType = EnumClientType.Supplier;
+                dlg.ClientType = EnumClientType.供应商;
             }
 
             dlg.IsMultiSelect = true;

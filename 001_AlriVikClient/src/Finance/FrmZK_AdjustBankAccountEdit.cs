@@ -34,8 +34,8 @@ namespace AlriVik.Client.Finance
             this.cboHandler.DataSource = DictionaryBind.EmployeeBindList(true);
 
             cboBizType.DataSource = DictionaryBind.BizTypeBindList(true, new EnumBizType[] {
-                EnumBizType.XZ, 
-                EnumBizType.TZ
+                EnumBizType.账户初始化, 
+                EnumBizType.账户调整
             });
 
             // A business type passed in by the caller overrides the default selection.
@@ -69,8 +69,8 @@ namespace AlriVik.Client.Finance
             }
             else
             {
-                // With no caller-supplied type, new bills default to the TZ business type.
-                this.cboBizType.Text = EnumBizType.TZ.ToString();
+                // With no caller-supplied type, new bills default to the 账户调整 business type.
+                this.cboBizType.Text = EnumBizType.账户调整.ToString();
             }
 
             // The account defaults to the finance default setting and the handler to the logged-in
@@ -243,7 +243,7 @@ namespace AlriVik.Client.Finance
             this._ViewModel.BizType = (int)this.cboBizType.SelectedValue;
             this._ViewModel.Auditor = Utility.Constant.JoinEmployeeStr(Utility.Constant.LoginUser.EmployID, Utility.Constant.LoginUser.EmployName);
             this._ViewModel.Modifier = AlriVik.Client.Utility.Constant.LoginUser.UserName;
-            this.saveResult = new AlriVikService().ZK_AdjustBankAccount_Save(_ViewModel, EnumOperationAction.Audit);
+            this.saveResult = new AlriVikService().ZK_AdjustBankAccount_Save(_ViewModel, EnumOperationAction.Check);
 
             return base.Audit();
         }
@@ -278,7 +278,7 @@ namespace AlriVik.Client.Finance
         {
             this._ViewModel.Modifier = AlriVik.Client.Utility.Constant.LoginUser.UserName;
             this._ViewModel.BizType = (int)this.cboBizType.SelectedValue;
-            this.saveResult = new AlriVikService().ZK_AdjustBankAccount_Save(_ViewModel, EnumOperationAction.UnAudit);
+            this.saveResult = new AlriVikService().ZK_AdjustBankAccount_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }

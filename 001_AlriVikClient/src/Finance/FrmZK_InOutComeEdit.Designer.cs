@@ -604,7 +604,7 @@ namespace AlriVik.Client.Finance
             // 
             this.txtClientID.AllowNull = false;
             this.txtClientID.BackColor = System.Drawing.Color.Azure;
-            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.Customer;
+            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.客户;
             this.txtClientID.Code = "";
             this.txtClientID.CodeTextVisible = true;
             this.txtClientID.CodeTextWidth = 63;

@@ -47,10 +47,17 @@ namespace AlriVik.Client.Finance
 
         private bool checkStatus = false;        //明细列表全选标志
 
+        public FrmZK_InOutComeEdit()
+        {
+            InitializeComponent();
+            // The expense editor derives from this form and sets its own type after this.
+            this.BizType = EnumBizType.其它收入;
+        }
+
         private void FrmZK_InOutComeEdit_Load(object sender, System.EventArgs e)
         {
             // The client picker is limited to customers for this form.
-            this.txtClientID.ClientType = EnumClientType.Customer;
+            this.txtClientID.ClientType = EnumClientType.客户;
         }
         protected override void ViewLoadEvent()
         {
@@ -270,7 +277,7 @@ namespace AlriVik.Client.Finance
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            saveResult = new AlriVikService().ZK_InOutCome_Save(_ViewModel, EnumOperationAction.Approve);
+            saveResult = new AlriVikService().ZK_InOutCome_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
         protected override void AuditInvoke()
@@ -296,7 +303,7 @@ namespace AlriVik.Client.Finance
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            saveResult = new AlriVikService().ZK_InOutCome_Save(_ViewModel, EnumOperationAction.UnApprove);
+            saveResult = new AlriVikService().ZK_InOutCome_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
         protected override void UnAuditInvoke()
@@ -432,10 +439,10 @@ namespace AlriVik.Client.Finance
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
             FrmSelectInOutComes searchWin = new FrmSelectInOutComes();
-            // 统收 bills open the picker on Out items and 统付 bills on In items. Any other BizType
+            // 其它收入 bills open the picker on Out items and 费用支出 bills on In items. Any other BizType
             // leaves the picker's default.
-            if (this.BizType == EnumBizType.统收类型) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.Out;
-            else if (this.BizType == EnumBizType.统付类型) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.In;
+            if (this.BizType == EnumBizType.其它收入) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.Out;
+            else if (this.BizType == EnumBizType.费用支出) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.In;
 
             if (searchWin.ShowDialog(this) == DialogResult.Cancel) return;
 

@@ -92,6 +92,8 @@ namespace AlriVik.Client.Finance
 		{
             //初始化界面组件
 			InitializeComponent();
+            // The purchase payment editor derives from this form and sets its own type after this.
+            this.BizType = Model.Enums.EnumBizType.销售收款;
 		}
         #endregion
 
@@ -108,7 +110,7 @@ namespace AlriVik.Client.Finance
             ctrlPaymentBillDetail1.BizType = this.BizType;
             // Per-detail settlement is offered only for the sales expense bill type. For every
             // other type the checkbox stays hidden and the per-bill grid is used.
-            chkBalanceDetail.Visible = ((this.BizType == Model.Enums.EnumBizType.销售费用单));
+            chkBalanceDetail.Visible = ((this.BizType == Model.Enums.EnumBizType.销售收款));
             chkShowSNo.Visible = chkBalanceDetail.Visible && chkBalanceDetail.Checked;
             ctrlPaymentBillDetail1.Visible = false;
             ctrlPaymentDetails1.Visible = true;
@@ -154,9 +156,9 @@ namespace AlriVik.Client.Finance
             ControlUtility.ClearUI(this, null);
             // New bills start with the default account and payment type from the finance settings,
             // and with the logged-in employee as handler.
-            cboAccountID.SelectedValue = DefaultSettings.GetValue(Model.Enums.EnumDefaultSettingsGroup.Finance, Model.Enums.EnumDefaultSettingsItem.AccountID);
+            cboAccountID.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Finance, EnumDefaultSettingsItem.AccountID);
             cboHandler.SelectedValue = Constant.LoginUser.EmployID;
-            cboPaymentType.SelectedValue = DefaultSettings.GetValue(Model.Enums.EnumDefaultSettingsGroup.Finance, Model.Enums.EnumDefaultSettingsItem.PaymentType);
+            cboPaymentType.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Finance, EnumDefaultSettingsItem.PaymentType);
             ctrlPaymentDetails1.GridList = new List<ZK_PaymentDetail>();
             ctrlPaymentBillDetail1.GridList = new List<ZK_PaymentBillDetail>();
             txtBarChecker.Text = string.Empty;
@@ -470,7 +472,7 @@ namespace AlriVik.Client.Finance
             this._ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID,
                     Constant.LoginUser.EmployName);//审核人，只审核后产生
             this._ViewModel.Modifier = Constant.LoginUser.UserName;//修改人ID
-            saveResult = new AlriVikService().ZK_Payment_Save(this._ViewModel, Model.Enums.EnumOperationAction.BillAudit);
+            saveResult = new AlriVikService().ZK_Payment_Save(this._ViewModel, Model.Enums.EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -512,7 +514,7 @@ namespace AlriVik.Client.Finance
             // user and business type are refreshed.
             this._ViewModel.User = Constant.LoginUser.UserName;
             this._ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().ZK_Payment_Save(this._ViewModel, Model.Enums.EnumOperationAction.BillUnAudit);
+            saveResult = new AlriVikService().ZK_Payment_Save(this._ViewModel, Model.Enums.EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using AlriVik.Client.AccessControl;
 using AlriVik.Client.BaseUI;
 using AlriVik.Client.Utility;
-using AlriVik.Client.RefBills;
 using AlriVik.Client.UserControls;
 using AlriVik.ClientModel;
 using AlriVik.Model;
@@ -31,6 +30,12 @@ namespace AlriVik.Client.Finance
         ResultInfoExt<ZK_Payment> modelResult;
         ResultInfoExt<ZK_Payment> saveResult;
         List<ResultInfoExt<ZK_Payment>> deleteResultList;
+
+        public FrmZK_PaymentPreEdit() {
+            InitializeComponent();
+            // The advance payment editor derives from this form and sets its own type after this.
+            this.BizType = EnumBizType.预收款;
+        }
         /* -------------------辅助区域：其它数据设定、绑定----------------- */
         private void FrmZK_PaymentPreEdit_Load(object sender, EventArgs e) {
         }
@@ -177,7 +182,7 @@ namespace AlriVik.Client.Finance
         protected override bool Save() {
             GenBillModel();
             //保存数据模型到数据库
-            saveResult = new AlriVikService().ZK_Payment_Save(_ViewModel, EnumOperationAction.Submit);
+            saveResult = new AlriVikService().ZK_Payment_Save(_ViewModel, EnumOperationAction.Save);
             // Save succeeds only when the service returned a result whose ID is 0 and the base
             // save also passes; a null result from the service counts as failure, so SaveInvoke is
             // not reached with a null result.
@@ -217,7 +222,7 @@ namespace AlriVik.Client.Finance
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             //当前操作状态：审核提交
-            saveResult = new AlriVikService().ZK_Payment_Save(_ViewModel, EnumOperationAction.AuditSubmit);
+            saveResult = new AlriVikService().ZK_Payment_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -247,7 +252,7 @@ namespace AlriVik.Client.Finance
             // only the loaded model with the modifier and business type is submitted.
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().ZK_Payment_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().ZK_Payment_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 

@@ -218,8 +218,8 @@ namespace AlriVik.Client.Finance
         protected override bool Save()
         {
             GenBillModel();
-            saveResult = new AlriVikService().ZK_TransBankAccount_Save(_ViewModel, EnumOperationAction.CheckOnly);
-            // Save goes on only when the check-only service call returned a result whose ID is 0.
+            saveResult = new AlriVikService().ZK_TransBankAccount_Save(_ViewModel, EnumOperationAction.Save);
+            // Save goes on only when the save service call returned a result whose ID is 0.
             // A null result or any other ID stops the save before base.Save runs.
             return (saveResult != null && saveResult.ID == 0) && base.Save();
         }
@@ -260,11 +260,11 @@ namespace AlriVik.Client.Finance
         protected override bool Audit()
         {
             GenBillModel();
-            // The approver is recorded as the current user on the model sent with the Approve
+            // The approver is recorded as the current user on the model sent with the Check
             // action.
             this._ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().ZK_TransBankAccount_Save(this._ViewModel, EnumOperationAction.Approve);
+            saveResult = new AlriVikService().ZK_TransBankAccount_Save(this._ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -300,7 +300,7 @@ namespace AlriVik.Client.Finance
             // sent as last loaded or saved, with only Modifier and BizType updated.
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().ZK_TransBankAccount_Save(this._ViewModel, EnumOperationAction.UnApprove);
+            saveResult = new AlriVikService().ZK_TransBankAccount_Save(this._ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 

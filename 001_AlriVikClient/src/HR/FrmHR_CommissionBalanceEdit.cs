@@ -13,6 +13,7 @@ using AlriVik.Client.AccessControl;
 using AlriVik.Client.BasicData;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
+using YCMIS.Controls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -307,7 +308,7 @@ namespace AlriVik.Client.HR
         protected override bool Save()
         {
             GenBillModel();    // 从界面读取数据
-            saveResult = new AlriVikService().HR_CommissionBalance_Save(_ViewModel, EnumOperationAction.New | EnumOperationAction.Save);
+            saveResult = new AlriVikService().HR_CommissionBalance_Save(_ViewModel, EnumOperationAction.Save);
 
             // Only a result whose ID is 0 is treated as success. The base save runs only after the
             // service call meets that condition.
@@ -356,7 +357,7 @@ namespace AlriVik.Client.HR
             _ViewModel.Auditor = Constant.LoginUser.UserName;
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            saveResult = new AlriVikService().HR_CommissionBalance_Save(_ViewModel, EnumOperationAction.Audit | EnumOperationAction.Save);
+            saveResult = new AlriVikService().HR_CommissionBalance_Save(_ViewModel, EnumOperationAction.Check);
 
             return base.Audit();
         }
@@ -388,7 +389,7 @@ namespace AlriVik.Client.HR
 
             // Reversing an audit sends the model as it was last loaded or saved, without
             // re-reading the form.
-            saveResult = new AlriVikService().HR_CommissionBalance_Save(_ViewModel, EnumOperationAction.UnAudit | EnumOperationAction.Save);
+            saveResult = new AlriVikService().HR_CommissionBalance_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
         protected override void UnAuditInvoke()

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Threading;
 using AlriVik.Client.Utility;
-using AlriVik.Client.ModuleUtility;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
 using AlriVik.RestWrapper;
@@ -98,7 +97,7 @@ namespace AlriVik.Client.HR
                 OrderNo = 1,
                 FormulaType = (short)EnumSalaryFormulaType.Fixed,
             });
-            // Commission is added only when system settings turn it on, as a Manual item that
+            // Commission is added only when system settings turn it on, as a Normal item that
             // shares OrderNo 1 with base pay.
             if (Constant.SYSSettings != null && Constant.SYSSettings.IncludeCommission == true)
             {
@@ -112,7 +111,7 @@ namespace AlriVik.Client.HR
                     User = Constant.LoginUser.UserName,
                     SalaryItemName = "销售提成",
                     OrderNo = 1,
-                    FormulaType = (short)EnumSalaryFormulaType.Manual,
+                    FormulaType = (short)EnumSalaryFormulaType.Normal,
                 });
             }
             // Only 基本工资 is registered, so the commission item's name is not replaced in dependent
@@ -259,7 +258,7 @@ namespace AlriVik.Client.HR
 
             #endregion
 
-            saveResult = new AlriVikService().HR_SalaryAccount_Save(_ViewModel, EnumOperationAction.Default);
+            saveResult = new AlriVikService().HR_SalaryAccount_Save(_ViewModel, EnumOperationAction.None);
 
             base.Save();
         }
@@ -399,8 +398,8 @@ namespace AlriVik.Client.HR
             EnumSalaryFormulaType type = (EnumSalaryFormulaType)(module.FormulaType ?? 0);
             if (e.Column == colOrderNo)
             {
-                // Only Manual items show an order number. Fixed and Sum rows leave the cell blank.
-                if (type == EnumSalaryFormulaType.Manual)
+                // Only Normal items show an order number. Fixed and Sum rows leave the cell blank.
+                if (type == EnumSalaryFormulaType.Normal)
                 {//手动公式，提成
                     e.Value = module.OrderNo;
                 }
@@ -556,9 +555,9 @@ namespace AlriVik.Client.HR
             {
                 return;
             }
-            // Items added through the dialog are always Manual, so they can be edited, checked and
+            // Items added through the dialog are always Normal, so they can be edited, checked and
             // deleted, unlike Fixed and Sum rows.
-            frmEdit._ViewModel.FormulaType = (short)EnumSalaryFormulaType.Manual;
+            frmEdit._ViewModel.FormulaType = (short)EnumSalaryFormulaType.Normal;
             _ViewModel.Details.Add(frmEdit._ViewModel);
             dicItemFormula[frmEdit._ViewModel.SalaryItemName] = frmEdit._ViewModel.Formula;
             // Order of steps: sort, then rebuild the total from the new list, then refresh
@@ -606,7 +605,7 @@ namespace AlriVik.Client.HR
         }
 
         /// <summary>
-        /// Returns false when another Manual item's display text has [itemName], so an item still
+        /// Returns false when another Normal item's display text has [itemName], so an item still
         /// used by a formula cannot be removed. Fixed and Sum rows are not checked; the total is
         /// rebuilt later anyway.
         /// </summary>
@@ -627,7 +626,7 @@ namespace AlriVik.Client.HR
                     continue;
                 }
                 EnumSalaryFormulaType type = (EnumSalaryFormulaType)(module.FormulaType ?? 0);
-                if (type != EnumSalaryFormulaType.Manual)
+                if (type != EnumSalaryFormulaType.Normal)
                 {
                     continue;
                 }

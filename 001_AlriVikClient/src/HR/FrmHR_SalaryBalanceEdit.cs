@@ -24,7 +24,6 @@ using AlriVik.Client.BaseUI;
 using AlriVik.Client.BasicData;
 using AlriVik.Client.CommonUI;
 using AlriVik.Client.Utility;
-using AlriVik.Client.WorkFlow;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
 using AlriVik.RestWrapper;
@@ -389,7 +388,7 @@ namespace AlriVik.Client.HR
             GenBillModel();
             _ViewModel.Auditor = Constant.LoginUser.UserName;
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().HR_SalaryBalance_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().HR_SalaryBalance_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -419,7 +418,7 @@ namespace AlriVik.Client.HR
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int) BizType;
-            saveResult = new AlriVikService().HR_SalaryBalance_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().HR_SalaryBalance_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 
@@ -629,6 +628,35 @@ namespace AlriVik.Client.HR
             picProgress.Left = (Width - picProgress.Width) / 2;
             picProgress.Top = (Height - picProgress.Height) / 2;
             picProgress.Visible = !value;
+        }
+
+        /// <summary>
+        /// 按工资月份和工资账套生成工资表数据(后台线程)
+        /// </summary>
+        private void GenSalaryData()
+        {
+            try
+            {
+                HR_SalaryBalance model = new HR_SalaryBalance();
+                model.OrgID = Constant.LoginUser.OrgID;
+                model.User = Constant.LoginUser.UserName;
+                // The month and the salary account are read on the UI thread.
+                this.Invoke(new InvokeHandler(delegate()
+                {
+                    model.SalaryMonth = dtpSalaryMonth.Value.ToString("yyyy-MM");
+                    model.SalaryAccount = cboSalaryAccount.SelectedValue + string.Empty;
+                }));
+                salaryDataInfo = new AlriVikService().HR_SalaryBalance_GenSalary(model);
+                this.Invoke(new InvokeHandler(ShowSalaryData));
+            }
+            catch (Exception ex)
+            {
+                MessageThread(this, ex, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                this.Invoke(new InvokeHandler(delegate() { EnabledControl(true); }));
+            }
         }
 
         /// <summary>

@@ -77,6 +77,14 @@ namespace AlriVik.Client.OtherBiz
         private GridColumn colNewPrice;
         private Label lblBarCode;
 
+        public FrmBIZ_AdjustPriceEdit()
+        {
+            this.InitializeComponent();
+            // The purchase price adjustment editor derives from this form and sets its own type
+            // after this.
+            base.BizType = EnumBizType.销售调价;
+        }
+
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
             CommonUI.Frm商品选择 frm商品选择 = new CommonUI.Frm商品选择();
@@ -483,7 +491,7 @@ namespace AlriVik.Client.OtherBiz
             this._ViewModel.Modifier = Constant.LoginUser.UserName;
             // The audit result goes into saveResult, the same field Save uses; AuditInvoke reads
             // it afterwards, so nothing between the two calls may overwrite it.
-            this.saveResult = new AlriVikService().BIZ_AdjustPrice_Save(this._ViewModel, EnumOperationAction.Audit);
+            this.saveResult = new AlriVikService().BIZ_AdjustPrice_Save(this._ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -515,7 +523,7 @@ namespace AlriVik.Client.OtherBiz
             this._ViewModel.BizType = new int?((int) base.BizType);
             // UnAudit does not call GenBillModel; it sends the model as last loaded or saved, with
             // only Modifier and BizType refreshed, so unsaved edits on screen are not included.
-            this.saveResult = new AlriVikService().BIZ_AdjustPrice_Save(this._ViewModel, EnumOperationAction.UnAudit);
+            this.saveResult = new AlriVikService().BIZ_AdjustPrice_Save(this._ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 
@@ -626,7 +634,7 @@ namespace AlriVik.Client.OtherBiz
             this.lblPaidAmount = new Label();
             this.txtClientID = new UserControls.ctrlClientSelector();
             this.lblBarCode = new Label();
-            this.picProgress.BeginInit();
+            ((ISupportInitialize)this.picProgress).BeginInit();
             this.gridInfoDetail.BeginInit();
             this.gridViewDetail.BeginInit();
             this.chkCellCheckBox.BeginInit();
@@ -1247,7 +1255,7 @@ namespace AlriVik.Client.OtherBiz
             this.lblPaidAmount.Text = "实际金额:";
             this.txtClientID.AllowNull = false;
             this.txtClientID.BackColor = Color.Azure;
-            this.txtClientID.ClientType = EnumClientType.CustomerFlag;
+            this.txtClientID.ClientType = EnumClientType.客户;
             this.txtClientID.Code = "";
             this.txtClientID.CodeTextVisible = true;
             this.txtClientID.CodeTextWidth = 0x3f;
@@ -1297,7 +1305,7 @@ namespace AlriVik.Client.OtherBiz
             base.Controls.SetChildIndex(this.gridInfoDetail, 0);
             base.Controls.SetChildIndex(this.groupBox1, 0);
             base.Controls.SetChildIndex(this.lblBarCode, 0);
-            this.picProgress.EndInit();
+            ((ISupportInitialize)this.picProgress).EndInit();
             this.gridInfoDetail.EndInit();
             this.gridViewDetail.EndInit();
             this.chkCellCheckBox.EndInit();
@@ -1348,13 +1356,13 @@ namespace AlriVik.Client.OtherBiz
             this.checkStatus = false;
             // Default account and payment type come from the Sale or Purchase settings group,
             // chosen by BizType; any other bill type keeps whatever ClearUI left.
-            if (this.BizType == EnumBizType.销售调价单)
+            if (this.BizType == EnumBizType.销售调价)
             {
                 this.cboAccountID.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Sale, EnumDefaultSettingsItem.AccountID);
                 this.cboHandler.SelectedValue = Constant.LoginUser.EmployID;
                 this.cboPaymentType.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Sale, EnumDefaultSettingsItem.PaymentType);
             }
-            else if (this.BizType == EnumBizType.采购调价单)
+            else if (this.BizType == EnumBizType.采购调价)
             {
                 this.cboAccountID.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Purchase, EnumDefaultSettingsItem.AccountID);
                 this.cboHandler.SelectedValue = Constant.LoginUser.EmployID;

@@ -79,13 +79,13 @@ namespace AlriVik.Client.OtherBiz
             checkStatus = false;
             // Defaults are filled only for the two rebate bill types. Any other type leaves the
             // combos cleared.
-            if (this.BizType == EnumBizType.销售返利单)
+            if (this.BizType == EnumBizType.销售返利)
             {
                 cboAccountID.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Sale, EnumDefaultSettingsItem.AccountID);
                 cboHandler.SelectedValue = Constant.LoginUser.EmployID;
                 cboPaymentType.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Sale, EnumDefaultSettingsItem.PaymentType); ;
             }
-            else if (this.BizType == EnumBizType.采购返利单)
+            else if (this.BizType == EnumBizType.采购返利)
             {
                 cboAccountID.SelectedValue = DefaultSettings.GetValue(EnumDefaultSettingsGroup.Purchase, EnumDefaultSettingsItem.AccountID);
                 cboHandler.SelectedValue = Constant.LoginUser.EmployID;
@@ -160,7 +160,7 @@ namespace AlriVik.Client.OtherBiz
 
         private void BindData()
         {
-            this.BindData(_ViewModel);
+            ControlUtility.BindData(this, _ViewModel);
             cboHandler.SelectedValue = _ViewModel.HandlerID;
 
             this.txtBarChecker.Text = _ViewModel.AuditorName;
@@ -323,7 +323,7 @@ namespace AlriVik.Client.OtherBiz
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            saveResult = new AlriVikService().BIZ_ReturnProfit_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().BIZ_ReturnProfit_Save(_ViewModel, EnumOperationAction.Check);
 
             return base.Audit();
         }
@@ -361,7 +361,7 @@ namespace AlriVik.Client.OtherBiz
             // Unlike Audit, this sends the model as it stands, without reading the form again.
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)this.BizType;
-            saveResult = new AlriVikService().BIZ_ReturnProfit_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().BIZ_ReturnProfit_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }

@@ -26,10 +26,10 @@ namespace AlriVik.Client.OtherBiz
             // The base form shared with the other rebate form is retargeted here: the bill type,
             // the client selector limited to suppliers, and the paid amount hint are all set after
             // InitializeComponent.
-            this.BizType = EnumBizType.采购返利单;
+            this.BizType = EnumBizType.采购返利;
             // The lookup lists only suppliers, which matches the supplier label set in
             // InitializeComponent.
-            this.txtClientID.ClientType = EnumClientType.VEN;
+            this.txtClientID.ClientType = EnumClientType.供应商;
             this.txtPaidAmount.PlaceHolder = "返利实付金额";
         }
 

@@ -52,9 +52,9 @@ namespace AlriVik.Client.Points
         /// </summary>
         protected override void ViewLoadEvent()
         {
-            // Only the customer and supplier point adjustment types are offered.
+            // Only the point adjustment type is offered; points are kept for customers only.
             cboBizType.DataSource = DictionaryBind.BizTypeBindList(true, 
-                EnumBizType.客户积分调整, EnumBizType.供应商积分调整);
+                new EnumBizType[] { EnumBizType.积分调整 });
             cboHandler.DataSource = DictionaryBind.EmployeeBindList(true);
 
             base.ViewLoadEvent();
@@ -212,7 +212,7 @@ namespace AlriVik.Client.Points
         protected override bool Save()
         {
             this.GenBillModel();
-            saveResult = new AlriVikService().CM_PointAdjust_Save(_ViewModel, EnumOperationAction.修改);
+            saveResult = new AlriVikService().CM_PointAdjust_Save(_ViewModel, EnumOperationAction.Update);
             // The base save flow continues only when the service returns an ID of 0; a null result
             // or any other ID makes Save return false.
             if (saveResult != null && saveResult.ID == 0)
@@ -267,7 +267,7 @@ namespace AlriVik.Client.Points
             this.GenBillModel();
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().CM_PointAdjust_Save(_ViewModel, EnumOperationAction.审核);
+            saveResult = new AlriVikService().CM_PointAdjust_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -311,7 +311,7 @@ namespace AlriVik.Client.Points
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             // BizType comes from the form's BizType property, not from the combo box.
             _ViewModel.BizType = (int)this.BizType;
-            saveResult = new AlriVikService().CM_PointAdjust_Save(_ViewModel, EnumOperationAction.反审核);
+            saveResult = new AlriVikService().CM_PointAdjust_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }
@@ -503,7 +503,7 @@ namespace AlriVik.Client.Points
             // 
             this.txtClientID.AllowNull = false;
             this.txtClientID.BackColor = System.Drawing.Color.Azure;
-            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.CUS;
+            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.客户;
             this.txtClientID.Code = "";
             this.txtClientID.CodeTextVisible = true;
             this.txtClientID.CodeTextWidth = 140;

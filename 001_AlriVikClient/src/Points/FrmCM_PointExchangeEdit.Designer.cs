@@ -231,7 +231,7 @@ namespace AlriVik.Client.Points
             // 
             this.txtClientID.AllowNull = false;
             this.txtClientID.BackColor = System.Drawing.Color.Azure;
-            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.Company;
+            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.客户;
             this.txtClientID.Code = "";
             this.txtClientID.CodeTextVisible = true;
             this.txtClientID.CodeTextWidth = 140;

@@ -304,7 +304,7 @@ namespace AlriVik.Client.Points
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
 
-            saveResult = new AlriVikService().CM_PointExchange_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().CM_PointExchange_Save(_ViewModel, EnumOperationAction.Check);
 
 
 
@@ -339,7 +339,7 @@ namespace AlriVik.Client.Points
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)this.BizType;
-            saveResult = new AlriVikService().CM_PointExchange_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().CM_PointExchange_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }

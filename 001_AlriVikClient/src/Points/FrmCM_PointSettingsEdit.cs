@@ -152,7 +152,7 @@ namespace AlriVik.Client.Points
                 }
                 catch { _ViewModel.Amount = null; }          
             }));
-            saveResult = new AlriVikService().CM_PointSettings_Save(_ViewModel, EnumOperationAction.AddAndUpdate);
+            saveResult = new AlriVikService().CM_PointSettings_Save(_ViewModel, EnumOperationAction.Save);
             base.Save();
         }
 

@@ -330,7 +330,7 @@ namespace AlriVik.Client.Purchase
 		{
 			GenBillModel();
 			saveResult = new AlriVikService().CG_EnterStore_Save(
-				_ViewModel, EnumOperationAction.InsertUpdateDetail);
+				_ViewModel, EnumOperationAction.Save);
             // The save counts as successful only when a result came back and its ID is 0. The base
             // Save is called only in that case, so a nonzero ID skips the base step.
             return saveResult != null && saveResult.ID == 0 && base.Save();
@@ -371,7 +371,7 @@ namespace AlriVik.Client.Purchase
 			_ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
 			_ViewModel.Modifier = Constant.LoginUser.UserName;
 			saveResult = new AlriVikService().CG_EnterStore_Save(
-				_ViewModel, EnumOperationAction.UpdateAudit);
+				_ViewModel, EnumOperationAction.Check);
 			// Unlike Save, the base Audit step runs regardless of the service result. Success or
 			// failure is reported later, in AuditInvoke.
 			return base.Audit();
@@ -407,7 +407,7 @@ namespace AlriVik.Client.Purchase
 			_ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
 			saveResult = new AlriVikService().CG_EnterStore_Save(
-				_ViewModel, EnumOperationAction.UpdateUnAudit);
+				_ViewModel, EnumOperationAction.UnCheck);
 			return base.UnAudit();
 		}
 		protected override void UnAuditInvoke()
@@ -624,7 +624,7 @@ namespace AlriVik.Client.Purchase
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
             Frm商品选择 frm = new Frm商品选择();
-            frm.PriceType = EnumPriceType.采购价;
+            frm.PriceType = EnumPriceType.BuyPrice;
             if (frm.ShowDialog(this) == DialogResult.Cancel)
             {
                 return;

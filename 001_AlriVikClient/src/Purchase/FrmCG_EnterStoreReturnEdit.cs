@@ -295,7 +295,7 @@ namespace AlriVik.Client.Purchase
         protected override bool Save()
         {
             GenBillModel();
-            saveResult = new AlriVikService().CG_EnterStore_Save(_ViewModel, EnumOperationAction.BillCreateModify);
+            saveResult = new AlriVikService().CG_EnterStore_Save(_ViewModel, EnumOperationAction.Save);
             // Success needs a non-null result with ID 0, and only then the base save. Any other ID
             // means the service reported a failure.
             return saveResult != null && saveResult.ID == 0 && base.Save();
@@ -334,7 +334,7 @@ namespace AlriVik.Client.Purchase
             GenBillModel();
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().CG_EnterStore_Save(_ViewModel, EnumOperationAction.BillAudit);
+            saveResult = new AlriVikService().CG_EnterStore_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
         protected override void AuditInvoke()
@@ -368,7 +368,7 @@ namespace AlriVik.Client.Purchase
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().CG_EnterStore_Save(_ViewModel, EnumOperationAction.BillUnAudit);
+            saveResult = new AlriVikService().CG_EnterStore_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
         protected override void UnAuditInvoke()
@@ -869,7 +869,7 @@ namespace AlriVik.Client.Purchase
             // 
             this.txtSupplyID.AllowNull = false;
             this.txtSupplyID.BackColor = System.Drawing.Color.Azure;
-            this.txtSupplyID.ClientType = AlriVik.Model.Enums.EnumClientType.Supplier;
+            this.txtSupplyID.ClientType = AlriVik.Model.Enums.EnumClientType.供应商;
             this.txtSupplyID.Code = "";
             this.txtSupplyID.CodeTextVisible = true;
             this.txtSupplyID.CodeTextWidth = 63;

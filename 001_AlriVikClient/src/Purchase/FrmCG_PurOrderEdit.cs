@@ -279,7 +279,7 @@ namespace AlriVik.Client.Purchase
         {
             GenBillModel();
             //保存
-            saveResult = new AlriVikService().CG_PurOrder_Save(_ViewModel, EnumOperationAction.ByWinClientForm);
+            saveResult = new AlriVikService().CG_PurOrder_Save(_ViewModel, EnumOperationAction.Save);
             // A save counts as successful only when a result came back and its ID is 0. Anything
             // else stops the base save chain.
             return saveResult != null && saveResult.ID == 0 && base.Save();
@@ -318,7 +318,7 @@ namespace AlriVik.Client.Purchase
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             //审核
-            saveResult = new AlriVikService().CG_PurOrder_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().CG_PurOrder_Save(_ViewModel, EnumOperationAction.Check);
             // The audit result is not checked here. AuditInvoke reports it and stops on failure.
             return base.Audit();
         }
@@ -350,7 +350,7 @@ namespace AlriVik.Client.Purchase
             // unsaved edits are not sent with a reversal.
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             //反审核
-            saveResult = new AlriVikService().CG_PurOrder_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().CG_PurOrder_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 
@@ -753,7 +753,7 @@ namespace AlriVik.Client.Purchase
             // 
             this.txtSupplyID.AllowNull = false;
             this.txtSupplyID.BackColor = System.Drawing.Color.Azure;
-            this.txtSupplyID.ClientType = AlriVik.Model.Enums.EnumClientType.Supply;
+            this.txtSupplyID.ClientType = AlriVik.Model.Enums.EnumClientType.供应商;
             this.txtSupplyID.Code = "";
             this.txtSupplyID.CodeTextVisible = true;
             this.txtSupplyID.CodeTextWidth = 63;

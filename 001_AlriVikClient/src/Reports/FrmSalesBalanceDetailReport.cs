@@ -14,8 +14,6 @@ using AlriVik.Client.BaseUI;
 using AlriVik.Client.Utility;
 using AlriVik.Model.Enums;
 using YCMIS.Controls;
-using AlriVik.Client.Basedata;
-using AlriVik.Client.Core;
 using AlriVik.Client.Sales;
 using AlriVik.Client.Purchase;
 using AlriVik.Client.Finance;
@@ -63,7 +61,7 @@ namespace AlriVik.Client.Reports
         protected override void tbtnOpen_Click(object sender, EventArgs e)
         {
             string s = this.gridView1.GetFocusedRowCellValue(colBizType) + string.Empty;
-            if (s == EnumBizType.销售出库退货.ToString())
+            if (s == EnumBizType.销售退货.ToString())
             {
                 EditForm = new FrmXS_OutStoreReturnEdit();
             }
@@ -196,7 +194,7 @@ namespace AlriVik.Client.Reports
             ZK_AccountChangesDetail row = obj as ZK_AccountChangesDetail;
             if (row == null) return;
 
-            int isIn = (row.BizType == (int)EnumBizType.销售出库退货) ? -1 : 1;
+            int isIn = (row.BizType == (int)EnumBizType.销售退货) ? -1 : 1;
 
             if (e.Column == colBizType)
             {
@@ -244,10 +242,10 @@ namespace AlriVik.Client.Reports
         private void IniFilterBar()
         {
             List<ViewFilterPara> list = new List<ViewFilterPara>();
-            list.Add(SearchBarHelper.NewBillID());// 单据编号
+            list.Add(SearchBarHelper.NewBillID("BillID", "BillID"));// 单据编号
 
             // 业务类型
-            list.Add(SearchBarHelper.NewBizType(EnumBizType.销售出库, EnumBizType.销售出库退货));
+            list.Add(SearchBarHelper.NewBizType(EnumBizType.销售出库, EnumBizType.销售退货));
 
             list.Add(SearchBarHelper.NewBillCode());// 单据编号
             list.Add(SearchBarHelper.NewBeginDate());// 日期起始
@@ -264,8 +262,8 @@ namespace AlriVik.Client.Reports
                     ParaText = "序 列 号",
                     ParaName = "",
                     Column = "",
-                    DefaultOper = EnumFilterOper.等于,
-                    WithOpers = new EnumFilterOper[] { EnumFilterOper.等于 },
+                    DefaultOper = EnumFilterOper.Equal,
+                    WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal },
                     ValueType = TypeCode.Boolean,
                     OrderNo = 8,
                     ControlType = "CheckBox",
@@ -276,8 +274,8 @@ namespace AlriVik.Client.Reports
                     ParaText = "",
                     ParaName = "SerialNoList",
                     Column = "",
-                    DefaultOper = EnumFilterOper.等于,
-                    WithOpers = new EnumFilterOper[] { EnumFilterOper.等于 },
+                    DefaultOper = EnumFilterOper.Equal,
+                    WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal },
 
                     ValueType = TypeCode.String,
                     OrderNo = 8,
@@ -290,8 +288,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "商品编号",
                 ParaName = "ProductID",
                 Column = "ProductID",
-                DefaultOper = EnumFilterOper.包含,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.包含, EnumFilterOper.右包含, EnumFilterOper.不包含 },
+                DefaultOper = EnumFilterOper.Contain,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.Contain, EnumFilterOper.EndsWith, EnumFilterOper.NotContain },
 
                 ValueType = TypeCode.String,
                 OrderNo = 1,
@@ -302,8 +300,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "商品名称",
                 ParaName = "ProductName",
                 Column = "ProductName",
-                DefaultOper = EnumFilterOper.左包含,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.包含, EnumFilterOper.右包含 },
+                DefaultOper = EnumFilterOper.StartsWith,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.Contain, EnumFilterOper.EndsWith },
 
                 ValueType = TypeCode.String,
                 OrderNo = 2,
@@ -314,8 +312,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "拼 音 码",
                 ParaName = "PYCode",
                 Column = "PYCode",
-                DefaultOper = EnumFilterOper.左包含,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.不等于, EnumFilterOper.不包含 },
+                DefaultOper = EnumFilterOper.StartsWith,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.NotEqual, EnumFilterOper.NotContain },
 
                 ValueType = TypeCode.String,
                 OrderNo = 3,
@@ -327,8 +325,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "规    格",
                 ParaName = "Spec",
                 Column = "Spec",
-                DefaultOper = EnumFilterOper.左包含,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.包含, EnumFilterOper.右包含 },
+                DefaultOper = EnumFilterOper.StartsWith,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.Contain, EnumFilterOper.EndsWith },
 
                 ValueType = TypeCode.String,
                 OrderNo = 5,
@@ -339,8 +337,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "型    号",
                 ParaName = "ModelNo",
                 Column = "ModelNo",
-                DefaultOper = EnumFilterOper.左包含,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.包含, EnumFilterOper.右包含 },
+                DefaultOper = EnumFilterOper.StartsWith,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.Contain, EnumFilterOper.EndsWith },
 
                 ValueType = TypeCode.String,
                 OrderNo = 6,
@@ -351,8 +349,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "单    位",
                 ParaName = "Unit",
                 Column = "Unit",
-                DefaultOper = EnumFilterOper.等于,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.包含, EnumFilterOper.右包含 },
+                DefaultOper = EnumFilterOper.Equal,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.Contain, EnumFilterOper.EndsWith },
 
                 ValueType = TypeCode.String,
                 OrderNo = 7,
@@ -363,8 +361,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "商品条码",
                 ParaName = "BarCode",
                 Column = "BarCode",
-                DefaultOper = EnumFilterOper.包含,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于, EnumFilterOper.左包含, EnumFilterOper.包含, EnumFilterOper.右包含 },
+                DefaultOper = EnumFilterOper.Contain,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.StartsWith, EnumFilterOper.Contain, EnumFilterOper.EndsWith },
 
                 ValueType = TypeCode.String,
                 OrderNo = 8,
@@ -384,8 +382,8 @@ namespace AlriVik.Client.Reports
                 ParaText = "账款数据",
                 ParaName = "OnlyAccounts",
                 Column = string.Empty,
-                DefaultOper = EnumFilterOper.等于,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.等于 },
+                DefaultOper = EnumFilterOper.Equal,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal },
 
                 ValueType = TypeCode.String,
                 OrderNo = 4,
@@ -546,7 +544,7 @@ namespace AlriVik.Client.Reports
                 Program.frmMain.ShowDockForm(frmPaymentDetailReport);
 
                 FilterInfo filter = this.SearchBar.Filter;
-                filter.Paras.Add(new FilterPara{ParaName = "BillID", Column = "", Oper = EnumFilterOper.等于, Value = gridView1.GetFocusedRowCellValue(keyBillID), Text = "核销单号" });
+                filter.Paras.Add(new FilterPara{ParaName = "BillID", Column = "", Oper = EnumFilterOper.Equal, Value = gridView1.GetFocusedRowCellValue(keyBillID), Text = "核销单号" });
 
                 frmPaymentDetailReport.RefreshData(filter);
             }

@@ -62,7 +62,7 @@ namespace AlriVik.Client.Reports
             // Appending string.Empty turns a null cell value into an empty string, so with no
             // focused row the comparison fails and the outbound form is used.
             var bizType = gridView1.GetFocusedRowCellValue(colBizType) + string.Empty;
-            if (EnumBizType.XS_OutStoreReturn.ToString()==bizType) 
+            if (EnumBizType.销售退货.ToString()==bizType) 
             {
                 EditForm = new FrmXS_OutStoreReturnEdit();
             }
@@ -208,7 +208,7 @@ namespace AlriVik.Client.Reports
             }
 
             // Shows the enum member name of BizType; tbtnOpen_Click compares this same text
-            // against EnumBizType.XS_OutStoreReturn.ToString(), so both sides must keep using the
+            // against EnumBizType.销售退货.ToString(), so both sides must keep using the
             // enum name.
             if (e.Column == colBizType)
             {
@@ -232,9 +232,9 @@ namespace AlriVik.Client.Reports
             List<ViewFilterPara> paras = new List<ViewFilterPara>()
             {
                 SearchBarHelper.NewBillID("OutStoreID","OutStoreID"),
-                SearchBarHelper.NewTextClientID(EnumClientType.Customer),
-                SearchBarHelper.NewTextClientName(EnumClientType.Customer),
-                SearchBarHelper.NewBizType(EnumBizType.XS_OutStore,EnumBizType.XS_OutStoreReturn),
+                SearchBarHelper.NewTextClientID(EnumClientType.客户),
+                SearchBarHelper.NewTextClientName(EnumClientType.客户),
+                SearchBarHelper.NewBizType(EnumBizType.销售出库,EnumBizType.销售退货),
                 SearchBarHelper.NewWH(),
                 SearchBarHelper.NewBillCode(),
                 SearchBarHelper.NewBeginDate(),
@@ -256,8 +256,8 @@ namespace AlriVik.Client.Reports
                                                ParaText = "序 列 号", 
                                                ParaName = "",
                                                Column = "", 
-                                               DefaultOper = EnumFilterOper.NONE,
-                                               WithOpers = new[] {EnumFilterOper.NONE},
+                                               DefaultOper = EnumFilterOper.None,
+                                               WithOpers = new[] {EnumFilterOper.None},
                                                ValueType = TypeCode.Boolean, 
                                                OrderNo = 8, 
                                                ControlType = "CheckBox",
@@ -268,8 +268,8 @@ namespace AlriVik.Client.Reports
                                                ParaText = "", 
                                                ParaName = "SerialNoList",
                                                Column = "", 
-                                               DefaultOper = EnumFilterOper.NONE,
-                                               WithOpers = new[] {EnumFilterOper.NONE},
+                                               DefaultOper = EnumFilterOper.None,
+                                               WithOpers = new[] {EnumFilterOper.None},
                                                ValueType = TypeCode.String, 
                                                OrderNo = 9, 
                                                ControlType = "TextBox",
@@ -284,12 +284,12 @@ namespace AlriVik.Client.Reports
                                            ParaText = "商品编号", 
                                            ParaName = "ProductID",
                                            Column = "ProductID", 
-                                           DefaultOper = EnumFilterOper.Hyponymy,
+                                           DefaultOper = EnumFilterOper.Contain,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Hyponymy, EnumFilterOper.StartWith,
-                                                               EnumFilterOper.EndLike,
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.StartsWith,
+                                                               EnumFilterOper.EndsWith,
                                                            },
                                            ValueType = TypeCode.String, OrderNo = 1, 
                                            ControlType = "TextBox",
@@ -299,11 +299,11 @@ namespace AlriVik.Client.Reports
                                            ParaText = "商品名称", 
                                            ParaName = "ProductName",
                                            Column = "ProductName", 
-                                           DefaultOper = EnumFilterOper.EqualTo,
+                                           DefaultOper = EnumFilterOper.Equal,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Hyponymy, EnumFilterOper.StartWith,
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.StartsWith,
                                                            },
                                            ValueType = TypeCode.String, 
                                            OrderNo = 2, 
@@ -314,11 +314,11 @@ namespace AlriVik.Client.Reports
                                            ParaText = "拼 音 码", 
                                            ParaName = "PYCode",
                                            Column = "PYCode", 
-                                           DefaultOper = EnumFilterOper.EqualTo,
+                                           DefaultOper = EnumFilterOper.Equal,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Like, EnumFilterOper.EndLike
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.EndsWith
                                                            },
                                            ValueType = TypeCode.String, 
                                            OrderNo = 3, 
@@ -330,11 +330,11 @@ namespace AlriVik.Client.Reports
                                            ParaText = "规    格", 
                                            ParaName = "Spec",
                                            Column = "Spec", 
-                                           DefaultOper = EnumFilterOper.EqualTo,
+                                           DefaultOper = EnumFilterOper.Equal,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Hyponymy, EnumFilterOper.StartWith,
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.StartsWith,
                                                            },
                                            ValueType = TypeCode.String, OrderNo = 5, 
                                            ControlType = "TextBox",
@@ -344,11 +344,11 @@ namespace AlriVik.Client.Reports
                                            ParaText = "型    号", 
                                            ParaName = "ModelNo",
                                            Column = "ModelNo", 
-                                           DefaultOper = EnumFilterOper.EqualTo,
+                                           DefaultOper = EnumFilterOper.Equal,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Hyponymy, EnumFilterOper.StartWith,
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.StartsWith,
                                                            },
                                            ValueType = TypeCode.String, OrderNo = 6, 
                                            ControlType = "TextBox",
@@ -358,11 +358,11 @@ namespace AlriVik.Client.Reports
                                            ParaText = "单    位", 
                                            ParaName = "Unit",
                                            Column = "Unit", 
-                                           DefaultOper = EnumFilterOper.NONE,
+                                           DefaultOper = EnumFilterOper.None,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Hyponymy, EnumFilterOper.StartWith,
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.StartsWith,
                                                            },
                                            ValueType = TypeCode.String, 
                                            OrderNo = 7, 
@@ -373,11 +373,11 @@ namespace AlriVik.Client.Reports
                                            ParaText = "商品条码", 
                                            ParaName = "BarCode",
                                            Column = "BarCode", 
-                                           DefaultOper = EnumFilterOper.Hyponymy,
+                                           DefaultOper = EnumFilterOper.Contain,
                                            WithOpers = new[]
                                                            {
-                                                               EnumFilterOper.NONE, EnumFilterOper.EqualTo,
-                                                               EnumFilterOper.Hyponymy, EnumFilterOper.StartWith,
+                                                               EnumFilterOper.None, EnumFilterOper.Equal,
+                                                               EnumFilterOper.Contain, EnumFilterOper.StartsWith,
                                                            },
                                            ValueType = TypeCode.String, OrderNo = 8, 
                                            ControlType = "TextBox",

@@ -94,6 +94,14 @@ namespace AlriVik.Client.Sales
         private GridColumn colSerialNoList;
         private RepositoryItemMemoEdit tmemoSNoList;
 
+        public FrmXS_OutStoreEdit()
+        {
+            InitializeComponent();
+            // The sales return editor derives from this form and sets its own type after this.
+            this.BizType = EnumBizType.销售出库;
+            this.MasterFormType = typeof(FrmXS_OutStoreList);
+        }
+
         private void FrmXS_OutStoreEdit_Load(object sender, EventArgs e)
         {
             // Serial-number features and the serial search mode appear only when Constant.AllowSNo
@@ -224,6 +232,20 @@ namespace AlriVik.Client.Sales
             txtBarModifyTime.Text = (_ViewModel.ModifyTime ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss");
 
             gridInfoDetail.DataSource = _ViewModel.Details;
+        }
+
+        /// <summary>
+        /// 刷新数据: 以传入的单据(如报表中勾选的出库明细生成的退货单)填充新单据
+        /// </summary>
+        public void RefreshData(XS_OutStore model)
+        {
+            ClearView();
+            _ViewModel = model;
+            txtClientID.SetValue(_ViewModel.ClientID);
+            txtClientID.SetText(_ViewModel.ClientName);
+            // The bill stays new (no ID), so saving posts it as a new bill of this form's type.
+            gridInfoDetail.DataSource = _ViewModel.Details;
+            base.RefreshData();
         }
 
         protected override bool CheckSaveProcess()
@@ -396,7 +418,7 @@ namespace AlriVik.Client.Sales
 
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID,Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().XS_OutStore_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().XS_OutStore_Save(_ViewModel, EnumOperationAction.Check);
 
             return base.Audit();
         }
@@ -433,7 +455,7 @@ namespace AlriVik.Client.Sales
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().XS_OutStore_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().XS_OutStore_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }
@@ -650,7 +672,7 @@ namespace AlriVik.Client.Sales
             // Products are offered at the wholesale price for the chosen warehouse. The grid is
             // bound lazily because ClearView sets the data source to null.
             frm.WHID = cboWHID.SelectedValue + string.Empty;
-            frm.PriceType = EnumPriceType.批发价; 
+            frm.PriceType = EnumPriceType.SalePrice; 
             if (frm.ShowDialog(this) == DialogResult.Cancel)
             {
                 return;

@@ -65,7 +65,7 @@ namespace AlriVik.Client.Sales
             this.tbtnAdd.DropDownItems.Clear();
             this.tbtnAdd.DropDownItems.AddRange(new ToolStripMenuItem[] {
                 new ToolStripMenuItem(EnumBizType.销售出库.ToString(),null,menuBizType_Click),
-                new ToolStripMenuItem(EnumBizType.销售出库返回单.ToString(),null,menuBizType_Click),
+                new ToolStripMenuItem(EnumBizType.销售退货.ToString(),null,menuBizType_Click),
             });
         }
 
@@ -80,7 +80,7 @@ namespace AlriVik.Client.Sales
             {
                 this.EditForm = new FrmXS_OutStoreEdit();
             }
-            else if (item.Text == EnumBizType.销售出库返回单.ToString())
+            else if (item.Text == EnumBizType.销售退货.ToString())
             {
                 this.EditForm = new FrmXS_OutStoreReturnEdit();
             }
@@ -94,7 +94,7 @@ namespace AlriVik.Client.Sales
             // The edit form is chosen from the focused row's biz type text. Anything other than
             // the return type, including an empty row, opens the delivery edit form.
             string colBizTypeValue = (gridView1.GetFocusedRowCellValue(colBizType) + string.Empty);
-            if (colBizTypeValue == EnumBizType.销售出库返回单.ToString())
+            if (colBizTypeValue == EnumBizType.销售退货.ToString())
             {
                 this.EditForm = new FrmXS_OutStoreReturnEdit();
             }
@@ -275,8 +275,8 @@ namespace AlriVik.Client.Sales
             int bizType = model.BizType.Value;
             // Return bills get symbol −1 and every other biz type gets +1. The cell-data handler
             // repeats this rule, so the two must change together.
-            int symbol = ((int)EnumBizType.销售出库返回单).Equals(model.BizType) ? -1 : 1;// 源单方向符号 若为负则为销售出库返回单，一般用来把负数标红
-            if (symbol < 0) // 若为负则为销售出库返回单，一般用来把负数标红
+            int symbol = ((int)EnumBizType.销售退货).Equals(model.BizType) ? -1 : 1;// 源单方向符号 若为负则为销售退货单，一般用来把负数标红
+            if (symbol < 0) // 若为负则为销售退货单，一般用来把负数标红
             {
                 if (e.Column == colQuantity
                     || e.Column == colAmount
@@ -294,7 +294,7 @@ namespace AlriVik.Client.Sales
             // saved delivery bill is red too.
             if (model.Status != null)
             {
-                if (model.Status.Value == (int)EnumBillStatus.保存)
+                if (model.Status.Value == (int)EnumBillStatus.待审核)
                 {
                     e.Appearance.ForeColor = Color.Red;
                 }
@@ -315,7 +315,7 @@ namespace AlriVik.Client.Sales
             if (model == null)
                 return;
             int bizType = model.BizType.Value;
-            int symbol = ((int)EnumBizType.销售出库返回单).Equals(model.BizType) ? -1 : 1;// 源单方向符号 若为负则为销售出库返回单，一般用来把负数标红
+            int symbol = ((int)EnumBizType.销售退货).Equals(model.BizType) ? -1 : 1;// 源单方向符号 若为负则为销售退货单，一般用来把负数标红
             if (e.Column == colBizType)
             {
                 e.Value = Enum.GetName(typeof(EnumBizType), model.BizType);
@@ -401,9 +401,9 @@ namespace AlriVik.Client.Sales
         {
             List<ViewFilterPara> listPara = new List<ViewFilterPara>();
             listPara.Add(SearchBarHelper.NewBillID("OutStoreID", "OutStoreID"));
-            listPara.Add(SearchBarHelper.NewTextClientID(EnumClientType.普通客户));
-            listPara.Add(SearchBarHelper.NewTextClientName(EnumClientType.普通客户));
-            listPara.Add(SearchBarHelper.NewBizType(EnumBizType.销售出库, EnumBizType.销售出库返回单));
+            listPara.Add(SearchBarHelper.NewTextClientID(EnumClientType.客户));
+            listPara.Add(SearchBarHelper.NewTextClientName(EnumClientType.客户));
+            listPara.Add(SearchBarHelper.NewBizType(EnumBizType.销售出库, EnumBizType.销售退货));
             listPara.Add(SearchBarHelper.NewWH());
             listPara.Add(SearchBarHelper.NewBillCode());
             listPara.Add(SearchBarHelper.NewBeginDate());

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Threading;
 using System.Drawing;
 using AlriVik.Client.BasicData;
-using RENTEBEX.Controls;
+using YCMIS.Controls;
 using AlriVik.Client.BaseUI;
 using AlriVik.Model.Enums;
 using AlriVik.Model;
@@ -232,7 +232,7 @@ namespace AlriVik.Client.Sales
         {
             GenBillModel();
            
-            saveResult = new AlriVikService().XS_SaleOrder_Save(_ViewModel, EnumOperationAction.Edit);
+            saveResult = new AlriVikService().XS_SaleOrder_Save(_ViewModel, EnumOperationAction.Update);
             return (saveResult != null && saveResult.ID == 0 && base.Save());
         }
 
@@ -274,7 +274,7 @@ namespace AlriVik.Client.Sales
             GenBillModel();
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().XS_SaleOrder_Save(_ViewModel, EnumOperationAction.ChangeStatus);
+            saveResult = new AlriVikService().XS_SaleOrder_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -310,7 +310,7 @@ namespace AlriVik.Client.Sales
         {
             //单据信息维护
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().XS_SaleOrder_Save(_ViewModel, EnumOperationAction.UnStatus);
+            saveResult = new AlriVikService().XS_SaleOrder_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 
@@ -511,7 +511,7 @@ namespace AlriVik.Client.Sales
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
             Frm商品选择 frm = new Frm商品选择();
-            frm.PriceType = EnumPriceType.xsjhj;
+            frm.PriceType = EnumPriceType.SalePrice;
             if (frm.ShowDialog(this) == DialogResult.Cancel)
             {
                 return;
@@ -638,23 +638,23 @@ namespace AlriVik.Client.Sales
         private void InitializeComponent()
         {
             this.lblOrderID = new System.Windows.Forms.Label();
-            this.txtOrderID = new RENTEBEX.Controls.YCTextBox();
+            this.txtOrderID = new YCMIS.Controls.YCTextBox();
             this.lblClientID = new System.Windows.Forms.Label();
             this.txtClientID = new AlriVik.Client.UserControls.ctrlClientSelector();
             this.lblBillCode = new System.Windows.Forms.Label();
-            this.txtBillCode = new RENTEBEX.Controls.YCTextBox();
+            this.txtBillCode = new YCMIS.Controls.YCTextBox();
             this.lblBackBillCode = new System.Windows.Forms.Label();
-            this.txtBackBillCode = new RENTEBEX.Controls.YCTextBox();
+            this.txtBackBillCode = new YCMIS.Controls.YCTextBox();
             this.lblBillDate = new System.Windows.Forms.Label();
-            this.dtpBillDate = new RENTEBEX.Controls.YCDateTimePicker();
+            this.dtpBillDate = new YCMIS.Controls.YCDateTimePicker();
             this.lblHandler = new System.Windows.Forms.Label();
-            this.cboHandler = new RENTEBEX.Controls.YCComboBox();
+            this.cboHandler = new YCMIS.Controls.YCComboBox();
             this.lblDeliveryDate = new System.Windows.Forms.Label();
-            this.dtpDeliveryDate = new RENTEBEX.Controls.YCDateTimePicker();
+            this.dtpDeliveryDate = new YCMIS.Controls.YCDateTimePicker();
             this.lblDeliveryAddress = new System.Windows.Forms.Label();
-            this.txtDeliveryAddress = new RENTEBEX.Controls.YCTextBox();
+            this.txtDeliveryAddress = new YCMIS.Controls.YCTextBox();
             this.lblMemo = new System.Windows.Forms.Label();
-            this.txtMemo = new RENTEBEX.Controls.YCTextBox();
+            this.txtMemo = new YCMIS.Controls.YCTextBox();
             this.btnAddDetail = new System.Windows.Forms.Button();
             this.btnDelDetail = new System.Windows.Forms.Button();
             this.btnImportDetail = new System.Windows.Forms.Button();
@@ -732,7 +732,7 @@ namespace AlriVik.Client.Sales
             // 
             this.txtClientID.AllowNull = false;
             this.txtClientID.BackColor = System.Drawing.Color.Azure;
-            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.Customer;
+            this.txtClientID.ClientType = AlriVik.Model.Enums.EnumClientType.客户;
             this.txtClientID.Code = "";
             this.txtClientID.CodeTextVisible = true;
             this.txtClientID.CodeTextWidth = 63;
@@ -1507,23 +1507,23 @@ namespace AlriVik.Client.Sales
         #endregion
 
         private System.Windows.Forms.Label lblOrderID;
-        private RENTEBEX.Controls.YCTextBox txtOrderID;
+        private YCMIS.Controls.YCTextBox txtOrderID;
         private System.Windows.Forms.Label lblClientID;
         private AlriVik.Client.UserControls.ctrlClientSelector txtClientID;
         private System.Windows.Forms.Label lblBillCode;
-        private RENTEBEX.Controls.YCTextBox txtBillCode;
+        private YCMIS.Controls.YCTextBox txtBillCode;
         private System.Windows.Forms.Label lblBackBillCode;
-        private RENTEBEX.Controls.YCTextBox txtBackBillCode;
+        private YCMIS.Controls.YCTextBox txtBackBillCode;
         private System.Windows.Forms.Label lblBillDate;
-        private RENTEBEX.Controls.YCDateTimePicker dtpBillDate;
+        private YCMIS.Controls.YCDateTimePicker dtpBillDate;
         private System.Windows.Forms.Label lblHandler;
-        private RENTEBEX.Controls.YCComboBox cboHandler;
+        private YCMIS.Controls.YCComboBox cboHandler;
         private System.Windows.Forms.Label lblDeliveryDate;
-        private RENTEBEX.Controls.YCDateTimePicker dtpDeliveryDate;
+        private YCMIS.Controls.YCDateTimePicker dtpDeliveryDate;
         private System.Windows.Forms.Label lblDeliveryAddress;
-        private RENTEBEX.Controls.YCTextBox txtDeliveryAddress;
+        private YCMIS.Controls.YCTextBox txtDeliveryAddress;
         private System.Windows.Forms.Label lblMemo;
-        private RENTEBEX.Controls.YCTextBox txtMemo;
+        private YCMIS.Controls.YCTextBox txtMemo;
         private System.Windows.Forms.Button btnAddDetail;
         private System.Windows.Forms.Button btnDelDetail;
         private System.Windows.Forms.Button btnImportDetail;

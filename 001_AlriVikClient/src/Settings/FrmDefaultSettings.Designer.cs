@@ -17,34 +17,34 @@ namespace AlriVik.Client.Settings
 
         private void InitializeComponent()
         {
-            this.ycTabControl1 = new RENTEBEX.Controls.YCTabControl();
+            this.ycTabControl1 = new YCMIS.Controls.YCTabControl();
             this.tab采购业务 = new System.Windows.Forms.TabPage();
-            this.cboCGInvoiceType = new RENTEBEX.Controls.YCComboBox();
+            this.cboCGInvoiceType = new YCMIS.Controls.YCComboBox();
             this.lblPaymentType = new System.Windows.Forms.Label();
-            this.cboCGPaymentType = new RENTEBEX.Controls.YCComboBox();
+            this.cboCGPaymentType = new YCMIS.Controls.YCComboBox();
             this.lblInvoiceType = new System.Windows.Forms.Label();
             this.lblWHID = new System.Windows.Forms.Label();
-            this.cboCGAccountID = new RENTEBEX.Controls.YCComboBox();
-            this.cboCGWHID = new RENTEBEX.Controls.YCComboBox();
+            this.cboCGAccountID = new YCMIS.Controls.YCComboBox();
+            this.cboCGWHID = new YCMIS.Controls.YCComboBox();
             this.lblAccountID = new System.Windows.Forms.Label();
             this.tab销售业务 = new System.Windows.Forms.TabPage();
-            this.cboXSInvoiceType = new RENTEBEX.Controls.YCComboBox();
+            this.cboXSInvoiceType = new YCMIS.Controls.YCComboBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.cboXSPaymentType = new RENTEBEX.Controls.YCComboBox();
+            this.cboXSPaymentType = new YCMIS.Controls.YCComboBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.cboXSAccountID = new RENTEBEX.Controls.YCComboBox();
-            this.cboXSWHID = new RENTEBEX.Controls.YCComboBox();
+            this.cboXSAccountID = new YCMIS.Controls.YCComboBox();
+            this.cboXSWHID = new YCMIS.Controls.YCComboBox();
             this.label4 = new System.Windows.Forms.Label();
             this.tab仓库管理 = new System.Windows.Forms.TabPage();
             this.label5 = new System.Windows.Forms.Label();
-            this.cboCKWHID = new RENTEBEX.Controls.YCComboBox();
+            this.cboCKWHID = new YCMIS.Controls.YCComboBox();
             this.tab财务收支 = new System.Windows.Forms.TabPage();
-            this.cboCWInvoiceType = new RENTEBEX.Controls.YCComboBox();
+            this.cboCWInvoiceType = new YCMIS.Controls.YCComboBox();
             this.label8 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.cboCWPaymentType = new RENTEBEX.Controls.YCComboBox();
-            this.cboCWAccountID = new RENTEBEX.Controls.YCComboBox();
+            this.cboCWPaymentType = new YCMIS.Controls.YCComboBox();
+            this.cboCWAccountID = new YCMIS.Controls.YCComboBox();
             this.label7 = new System.Windows.Forms.Label();
             this.btnSubmit = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
@@ -534,36 +534,36 @@ namespace AlriVik.Client.Settings
 
         #endregion
 
-        private RENTEBEX.Controls.YCTabControl ycTabControl1;
+        private YCMIS.Controls.YCTabControl ycTabControl1;
         private System.Windows.Forms.TabPage tab采购业务;
         private System.Windows.Forms.TabPage tab销售业务;
         private System.Windows.Forms.TabPage tab仓库管理;
         private System.Windows.Forms.TabPage tab财务收支;
-        private RENTEBEX.Controls.YCComboBox cboCGInvoiceType;
+        private YCMIS.Controls.YCComboBox cboCGInvoiceType;
         private System.Windows.Forms.Label lblPaymentType;
-        private RENTEBEX.Controls.YCComboBox cboCGPaymentType;
+        private YCMIS.Controls.YCComboBox cboCGPaymentType;
         private System.Windows.Forms.Label lblInvoiceType;
         private System.Windows.Forms.Label lblWHID;
-        private RENTEBEX.Controls.YCComboBox cboCGAccountID;
-        private RENTEBEX.Controls.YCComboBox cboCGWHID;
+        private YCMIS.Controls.YCComboBox cboCGAccountID;
+        private YCMIS.Controls.YCComboBox cboCGWHID;
         private System.Windows.Forms.Label lblAccountID;
         private System.Windows.Forms.Button btnSubmit;
         private System.Windows.Forms.Button btnCancel;
-        private RENTEBEX.Controls.YCComboBox cboXSInvoiceType;
+        private YCMIS.Controls.YCComboBox cboXSInvoiceType;
         private System.Windows.Forms.Label label1;
-        private RENTEBEX.Controls.YCComboBox cboXSPaymentType;
+        private YCMIS.Controls.YCComboBox cboXSPaymentType;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
-        private RENTEBEX.Controls.YCComboBox cboXSAccountID;
-        private RENTEBEX.Controls.YCComboBox cboXSWHID;
+        private YCMIS.Controls.YCComboBox cboXSAccountID;
+        private YCMIS.Controls.YCComboBox cboXSWHID;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
-        private RENTEBEX.Controls.YCComboBox cboCKWHID;
+        private YCMIS.Controls.YCComboBox cboCKWHID;
         private System.Windows.Forms.Label label6;
-        private RENTEBEX.Controls.YCComboBox cboCWPaymentType;
-        private RENTEBEX.Controls.YCComboBox cboCWAccountID;
+        private YCMIS.Controls.YCComboBox cboCWPaymentType;
+        private YCMIS.Controls.YCComboBox cboCWAccountID;
         private System.Windows.Forms.Label label7;
-        private RENTEBEX.Controls.YCComboBox cboCWInvoiceType;
+        private YCMIS.Controls.YCComboBox cboCWInvoiceType;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
     }

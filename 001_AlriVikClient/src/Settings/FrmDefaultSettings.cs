@@ -168,7 +168,7 @@ namespace AlriVik.Client.Settings
                 // Called on the worker thread. It only reads combo box values.
                 List<SYS_DefaultValue> listTemp = GetModelForSave();
                 SystemService service = new SystemService();
-                saveResult = service.SYS_DefaultValue_SaveList(listTemp, Model.Enums.EnumOperationAction.Edit);
+                saveResult = service.SYS_DefaultValue_SaveList(listTemp, Model.Enums.EnumOperationAction.Update);
                 this.Invoke(new InvokeHandler(delegate()
                 {
                     if (ProcResultMsg(searchResult))

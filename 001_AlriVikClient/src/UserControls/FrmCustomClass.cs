@@ -175,7 +175,7 @@ namespace AlriVik.Client.UserControls
             ));
 
             saveResult = new AlriVikService().BASE_CustomClass_Save(_ViewModel
-                , EnumOperationAction.UnDefined);
+                , EnumOperationAction.None);
 
             base.Save();
         }

@@ -307,8 +307,8 @@ namespace AlriVik.Client.UserControls
                 // EndWith lets a partial serial match a full one, which is why KeyDown demands at
                 // least 4 characters in serial mode. Quantity greater than 0 keeps only serials
                 // still in stock.
-                filter.Paras.Add(new FilterPara() { ParaName = "SerialNo", Column = "SerialNo", Oper = EnumFilterOper.EndWith, Value = txtCode.Text.Trim(), OrderNo = 1 });
-                filter.Paras.Add(new FilterPara() { ParaName = "Quantity", Column = "Quantity", Oper = EnumFilterOper.Larger, Value = 0, OrderNo = 2 });
+                filter.Paras.Add(new FilterPara() { ParaName = "SerialNo", Column = "SerialNo", Oper = EnumFilterOper.EndsWith, Value = txtCode.Text.Trim(), OrderNo = 1 });
+                filter.Paras.Add(new FilterPara() { ParaName = "Quantity", Column = "Quantity", Oper = EnumFilterOper.Greater, Value = 0, OrderNo = 2 });
                 
                 searchSNoResult = null;
                 listSNoGrid = null;
@@ -396,7 +396,7 @@ namespace AlriVik.Client.UserControls
                     filter.Paras.Add(new FilterPara()
                     {
                         Column = "BillDate",
-                        Oper = EnumFilterOper.LargerOrEqual,
+                        Oper = EnumFilterOper.GreaterEqual,
                         ParaName = "BillDateBegin",
                         Value = BillDateBegin.Value.Date,
                         OrderNo = 2
@@ -408,7 +408,7 @@ namespace AlriVik.Client.UserControls
                     filter.Paras.Add(new FilterPara()
                     {
                         Column = "BillDate",
-                        Oper = EnumFilterOper.SmallerOrEqual,
+                        Oper = EnumFilterOper.LessEqual,
                         ParaName = "BillDateTo",
                         Value = BillDateEnd.Value.Date,
                         OrderNo = 3
@@ -531,6 +531,85 @@ namespace AlriVik.Client.UserControls
     
 
         #region 开单明细中是否已经存在指定的商品
+        /// <summary>
+        /// 把扫描到的商品(CurProduct)或序列号(CurSNo)更新到单据明细: 已有该商品时累加数量或追加序列号, 否则新增一行
+        /// </summary>
+        /// <param name="details">单据明细列表</param>
+        /// <param name="bizType">业务种类, 决定新增行的默认单价</param>
+        /// <returns>新增或更新的明细行, 没有扫描结果时返回null</returns>
+        public T UpdateDetail<T>(List<T> details, AlriVik.Model.Enums.EnumBizType bizType) where T : BillProdDetail, new()
+        {
+            if (details == null || (CurProduct == null && CurSNo == null))
+            {
+                return null;
+            }
+            string productId = CurSNo != null ? CurSNo.ProductID : CurProduct.ProductID;
+            T detail = details.Find(item => item != null && string.Equals(item.ProductID, productId));
+
+            if (detail == null)
+            {
+                detail = new T();
+                // Copies the product or serial fields by name; the stock quantity, memo and ids
+                // that come along with them are reset below.
+                Constant.ObjectSetValue(CurSNo != null ? (object)CurSNo : CurProduct, detail);
+                detail.ID = null;
+                detail.BillID = null;
+                detail.Memo = string.Empty;
+                detail.Quantity = CurSNo != null ? 0 : 1;
+                detail.Price = DefaultPrice(bizType);
+                details.Add(detail);
+            }
+            else if (CurSNo == null && !(detail.IsSerialNo ?? false))
+            {
+                // A product without serials scanned again counts one more.
+                detail.Quantity = (detail.Quantity ?? 0) + 1;
+            }
+
+            if (CurSNo != null && !string.IsNullOrEmpty(CurSNo.SerialNo))
+            {
+                // A serial already on the line is not added twice; the quantity follows the list.
+                detail.IsSerialNo = true;
+                if (!detail.HasSNo(CurSNo.SerialNo, Constant.SerialNo_Flag))
+                {
+                    detail.AddSNo(CurSNo.SerialNo, Constant.SerialNo_Flag);
+                }
+                detail.Quantity = detail.GetSNoCount(Constant.SerialNo_Flag);
+            }
+            detail.Amount = (detail.Quantity ?? 0) * (detail.Price ?? 0);
+            return detail;
+        }
+
+        /// <summary>
+        /// 新增明细行的默认单价: 采购类取最近进价, 销售类取销售价, 其它取成本价
+        /// </summary>
+        private decimal? DefaultPrice(AlriVik.Model.Enums.EnumBizType bizType)
+        {
+            switch (bizType)
+            {
+                case AlriVik.Model.Enums.EnumBizType.采购入库:
+                case AlriVik.Model.Enums.EnumBizType.采购退货:
+                case AlriVik.Model.Enums.EnumBizType.采购订货:
+                case AlriVik.Model.Enums.EnumBizType.采购换货:
+                case AlriVik.Model.Enums.EnumBizType.采购换入:
+                case AlriVik.Model.Enums.EnumBizType.采购换出:
+                case AlriVik.Model.Enums.EnumBizType.采购调价:
+                case AlriVik.Model.Enums.EnumBizType.采购返利:
+                    return CurSNo != null ? CurSNo.CostPrice : (CurProduct.LatestBuyPrice ?? CurProduct.BuyPrice);
+                case AlriVik.Model.Enums.EnumBizType.销售出库:
+                case AlriVik.Model.Enums.EnumBizType.零售出库:
+                case AlriVik.Model.Enums.EnumBizType.销售退货:
+                case AlriVik.Model.Enums.EnumBizType.销售订货:
+                case AlriVik.Model.Enums.EnumBizType.销售换货:
+                case AlriVik.Model.Enums.EnumBizType.销售换入:
+                case AlriVik.Model.Enums.EnumBizType.销售换出:
+                case AlriVik.Model.Enums.EnumBizType.销售调价:
+                case AlriVik.Model.Enums.EnumBizType.销售返利:
+                    return CurSNo != null ? CurSNo.SalePrice : CurProduct.SalePrice;
+                default:
+                    return CurSNo != null ? CurSNo.CostPrice : CurProduct.CostPrice;
+            }
+        }
+
         private List<BillProdDetail> _Detail;
 
         private List<INFO_Product> listGrid;

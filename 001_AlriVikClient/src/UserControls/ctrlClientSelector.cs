@@ -17,7 +17,7 @@ namespace AlriVik.Client.UserControls
     /// </summary>
     public class ctrlClientSelector : ctrlTextButton
     {
-        private EnumClientType _ClientType = EnumClientType.Customer;
+        private EnumClientType _ClientType = EnumClientType.客户;
 
         /// <summary>
         /// The empty-input hint is the only setup done here; this constructor never calls
@@ -123,7 +123,7 @@ namespace AlriVik.Client.UserControls
             if (!string.IsNullOrEmpty(this.Text))
                 filter.Paras.Add(new FilterPara() { ParaName = "FuzzyValue", Column = string.Empty,
                     Oper = EnumFilterOper.Equal, Value = objValue, OrderNo = 1 });
-            if (this.ClientType != EnumClientType.Unkonw)
+            if (this.ClientType != EnumClientType.None)
                 filter.Paras.Add(new FilterPara() { ParaName = "ClientType", Column = "ClientType",
                     Oper = EnumFilterOper.Equal, Value = (short)this.ClientType, OrderNo = 2 });
 

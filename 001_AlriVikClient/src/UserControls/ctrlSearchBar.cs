@@ -315,14 +315,14 @@ namespace AlriVik.Client.UserControls
                                 // is matched as a whole delimited item rather than as a substring.
                                 para.Value = string.Format("{0}{1}{0}", tag.FilterPara.ValueSplit, val);
                             }
-                            else if (tag.CurOper == EnumFilterOper.Starts)
+                            else if (tag.CurOper == EnumFilterOper.StartsWith)
                             {
-                                // Starts appends the separator after the value: "A" becomes "A,".
+                                // StartsWith appends the separator after the value: "A" becomes "A,".
                                 para.Value = string.Format("{1}{0}", tag.FilterPara.ValueSplit, val);
                             }
-                            else if (tag.CurOper == EnumFilterOper.Ends)
+                            else if (tag.CurOper == EnumFilterOper.EndsWith)
                             {
-                                // Ends puts the separator before the value: "A" becomes ",A".
+                                // EndsWith puts the separator before the value: "A" becomes ",A".
                                 para.Value = string.Format("{0}{1}", tag.FilterPara.ValueSplit, val);
                             }
                         }
@@ -449,31 +449,37 @@ namespace AlriVik.Client.UserControls
                 case EnumFilterOper.Contain:
                     text = "包含";
                     break;
-                case EnumFilterOper.Ends:
+                case EnumFilterOper.EndsWith:
                     text = "止于";
                     break;
                 case EnumFilterOper.Equal:
                     text = "等于";
                     break;
-                case EnumFilterOper.GreaterThan:
+                case EnumFilterOper.Greater:
                    text = "大于";
                     break;
-                case EnumFilterOper.GreaterThanOrEqual:
+                case EnumFilterOper.GreaterEqual:
                     text = "大于等于";
                     break;
                 case EnumFilterOper.In:
                     text = "属于";
                     break;
-                case EnumFilterOper.LessThan:
+                case EnumFilterOper.Less:
                     text = "小于";
                     break;
-                case EnumFilterOper.LessThanOrEqual:
+                case EnumFilterOper.LessEqual:
                     text = "小于等于";
                     break;
                 case EnumFilterOper.NotEqual:
                     text = "不等于";
                     break;
-                case EnumFilterOper.Starts:
+                case EnumFilterOper.NotContain:
+                    text = "不包含";
+                    break;
+                case EnumFilterOper.None:
+                    text = "不限";
+                    break;
+                case EnumFilterOper.StartsWith:
                     text = "始于";
                     break;
             }

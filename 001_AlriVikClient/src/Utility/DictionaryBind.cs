@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Linq;
 
 using AlriVik.Client;
-using AlriVik.ServiceInterface;
 using AlriVik.Model;
-using AlriVik.Model.SYSEnum;
 using YCMIS.Controls;
 using AlriVik.Model.Enums;
 

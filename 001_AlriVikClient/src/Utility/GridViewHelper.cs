@@ -18,7 +18,7 @@ namespace AlriVik.Client.Utility
     /// Static helpers that style, lock, size and export DevExpress grid views and fill Grid++Report
     /// detail grids.
     /// </summary>
-    public class GridViewHelper
+    public static class GridViewHelper
     {
         /// <summary>
         /// 超次链接单元标志
@@ -28,7 +28,7 @@ namespace AlriVik.Client.Utility
         /// 超链接单元格样式应用
         /// </summary>
         /// <param name="arrayColumns"></param>
-        public static void HyperLink(GridColumn[] arrayColumns)
+        public static void HyperLink(params GridColumn[] arrayColumns)
         {
             if ((arrayColumns == null) || (arrayColumns.Length == 0))
             {
@@ -134,7 +134,7 @@ namespace AlriVik.Client.Utility
         /// <param name="gridView"></param>
         /// <param name="rowHandle"></param>
         /// <param name="focusColumn"></param>
-        public static void FocusGridCell(GridView gridView, int rowHandle, GridColumn focusColumn)
+        public static void FocusGridCell(this GridView gridView, int rowHandle, GridColumn focusColumn)
         {
             if (gridView == null)
             {
@@ -154,7 +154,7 @@ namespace AlriVik.Client.Utility
         /// <param name="gridView"></param>
         /// <param name="readOnly"></param>
         /// <param name="ignoredCol"></param>
-        public static void ReadOnly(GridView gridView, bool readOnly, string[] ignoredCol)
+        public static void ReadOnly(GridView gridView, bool readOnly, params string[] ignoredCol)
         {
             if (gridView == null || gridView.Columns.Count == 0)
             {
@@ -199,7 +199,7 @@ namespace AlriVik.Client.Utility
         /// </summary>
         /// <param name="gridView"></param>
         /// <param name="ignoredCol"></param>
-        public static void BestFit(GridView gridView, string[] ignoredCol)
+        public static void BestFit(this GridView gridView, params string[] ignoredCol)
         {
             // gridView is not checked for null here, unlike the other helpers.
             List<string> lstIgnoreColName = new List<string>();

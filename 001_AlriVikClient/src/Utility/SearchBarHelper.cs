@@ -28,7 +28,7 @@ namespace AlriVik.Client.Utility
                 ParaName = paraName,
                 Column = column,
                 DefaultOper = EnumFilterOper.Equal,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.like },
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.Contain },
                 ValueType = System.TypeCode.Int64,
                 OrderNo = 1,
                 ControlType = "TextBox",
@@ -47,11 +47,11 @@ namespace AlriVik.Client.Utility
                 ParaName = "SupplyID",
                 Column = "SupplyID",
                 DefaultOper = EnumFilterOper.Equal,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.like },
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.Contain },
                 ValueType = System.TypeCode.String,
                 OrderNo = 2,
                 ControlType = "TextBox",
-                Control = new ctrlClientSelector { CodeTextVisible = false, ClientType = EnumClientType.Supply }
+                Control = new ctrlClientSelector { CodeTextVisible = false, ClientType = EnumClientType.供应商 }
             };
         }
 
@@ -60,7 +60,7 @@ namespace AlriVik.Client.Utility
         /// </summary>
         public static ViewFilterPara NewClientID()
         {
-            return NewClientID(EnumClientType.Client, false);
+            return NewClientID(EnumClientType.客户, false);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace AlriVik.Client.Utility
                 ParaName = "ClientID",
                 Column = "ClientID",
                 DefaultOper = EnumFilterOper.Equal,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.like },
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.Contain },
                 ValueType = System.TypeCode.String,
                 OrderNo = 3,
                 ControlType = "TextBox",
@@ -84,7 +84,7 @@ namespace AlriVik.Client.Utility
         }
 
         /// <summary>
-        /// Any type other than Supply maps to the ClientID column; only Supply switches to
+        /// Any type other than 供应商 maps to the ClientID column; only 供应商 switches to
         /// SupplyID.
         /// </summary>
         public static ViewFilterPara NewTextClientID(EnumClientType clientType)
@@ -92,10 +92,10 @@ namespace AlriVik.Client.Utility
             return new ViewFilterPara()
             {
                 ParaText = "客户编号",
-                ParaName = clientType == EnumClientType.Supply ? "SupplyID" : "ClientID",
-                Column = clientType == EnumClientType.Supply ? "SupplyID" : "ClientID",
-                DefaultOper = EnumFilterOper.LikeEnd,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.In, EnumFilterOper.LikeEnd, EnumFilterOper.Equal, EnumFilterOper.like },
+                ParaName = clientType == EnumClientType.供应商 ? "SupplyID" : "ClientID",
+                Column = clientType == EnumClientType.供应商 ? "SupplyID" : "ClientID",
+                DefaultOper = EnumFilterOper.StartsWith,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.In, EnumFilterOper.StartsWith, EnumFilterOper.Equal, EnumFilterOper.Contain },
                 ValueType = System.TypeCode.String,
                 OrderNo = 3,
                 ControlType = "TextBox",
@@ -110,10 +110,10 @@ namespace AlriVik.Client.Utility
             return new ViewFilterPara()
             {
                 ParaText = "客户名称",
-                ParaName = clientType == EnumClientType.Supply ? "SupplyName" : "ClientName",
-                Column = clientType == EnumClientType.Supply ? "SupplyName" : "ClientName",
-                DefaultOper = EnumFilterOper.LikeFront,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.In, EnumFilterOper.LikeEnd, EnumFilterOper.Equal, EnumFilterOper.like, EnumFilterOper.LikeFront },
+                ParaName = clientType == EnumClientType.供应商 ? "SupplyName" : "ClientName",
+                Column = clientType == EnumClientType.供应商 ? "SupplyName" : "ClientName",
+                DefaultOper = EnumFilterOper.EndsWith,
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.In, EnumFilterOper.StartsWith, EnumFilterOper.Equal, EnumFilterOper.Contain, EnumFilterOper.EndsWith },
                 ValueType = System.TypeCode.String,
                 OrderNo = 3,
                 ControlType = "TextBox",
@@ -267,7 +267,7 @@ namespace AlriVik.Client.Utility
                 ParaName = "BillCode",
                 Column = "BillCode",
                 DefaultOper = EnumFilterOper.Equal,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.LikeFront, EnumFilterOper.like },
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.EndsWith, EnumFilterOper.Contain },
                 ValueType = System.TypeCode.String,
                 OrderNo = 5,
                 ControlType = "TextBox",
@@ -278,7 +278,7 @@ namespace AlriVik.Client.Utility
         /// The bizTypes array is passed to the bind list to choose the listed types; the value is
         /// read as Int32.
         /// </summary>
-        public static ViewFilterPara NewBizType(EnumBizType[] bizTypes)
+        public static ViewFilterPara NewBizType(params EnumBizType[] bizTypes)
         {
             YCComboBox cbo = new YCComboBox()
             {
@@ -538,7 +538,7 @@ namespace AlriVik.Client.Utility
                 ParaName = "Brand",
                 Column = "Brand",
                 DefaultOper = EnumFilterOper.Equal,
-                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.LikeFront, EnumFilterOper.LikeEnd, EnumFilterOper.In },
+                WithOpers = new EnumFilterOper[] { EnumFilterOper.Equal, EnumFilterOper.EndsWith, EnumFilterOper.StartsWith, EnumFilterOper.In },
                 ValueType = System.TypeCode.String,
                 OrderNo = 4,
                 ControlType = "YCComboBox",

@@ -301,7 +301,7 @@ namespace AlriVik.Client.WM
         protected override bool Save()
         {
             GenBillModel();
-            saveResult = new AlriVikService().BIZ_AdjustPrice_Save(_ViewModel, EnumOperationAction.SaveAndSubmit);
+            saveResult = new AlriVikService().BIZ_AdjustPrice_Save(_ViewModel, EnumOperationAction.Save);
             // Saving counts as successful only when a result comes back with ID 0 and the base
             // save also succeeds.
             return (saveResult != null && saveResult.ID == 0 && base.Save());
@@ -353,7 +353,7 @@ namespace AlriVik.Client.WM
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            saveResult = new AlriVikService().BIZ_AdjustPrice_Save(_ViewModel, EnumOperationAction.SaveAndAudit);
+            saveResult = new AlriVikService().BIZ_AdjustPrice_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -396,7 +396,7 @@ namespace AlriVik.Client.WM
             // into it first.
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)this.BizType;
-            saveResult = new AlriVikService().BIZ_AdjustPrice_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().BIZ_AdjustPrice_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 

@@ -19,6 +19,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace AlriVik.Client.WM
 {
@@ -387,7 +388,7 @@ namespace AlriVik.Client.WM
 
             // The audit result is stored in saveResult, which AuditInvoke reads. Save, audit and
             // un-audit therefore share that one field.
-            saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.SetAudit);
+            saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.Check);
 
             return base.Audit();
         }
@@ -427,7 +428,7 @@ namespace AlriVik.Client.WM
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)BizType;
 
-            saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.CancelAudit);
+            saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }
@@ -707,7 +708,7 @@ namespace AlriVik.Client.WM
 
             Frm商品选择 frmProduct = new Frm商品选择();
             frmProduct.WHID = cboWHID.SelectedValue + string.Empty;
-            frmProduct.PriceType = EnumPriceType.销售价;//不用它，为了避免触发一些规则
+            frmProduct.PriceType = EnumPriceType.SalePrice;//不用它，为了避免触发一些规则
             if (frmProduct.ShowDialog(this) == DialogResult.Cancel)
             {
                 return;

@@ -19,14 +19,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using YCMIS.Controls;
 using AlriVik;
 using AlriVik.Model;
-using AlriVik.Interface;
 using AlriVik.Client.UserControls;
 using AlriVik.Client.Utility;
 using AlriVik.Client.AccessControl;
 using AlriVik.Client.BaseUI;
 using AlriVik.Client.CommonUI;
 using AlriVik.Client.BasicData;
-using AlriVik.Model.Constant;
 using AlriVik.Model.Enums;
 using AlriVik.RestWrapper;
 
@@ -42,6 +40,14 @@ namespace AlriVik.Client.WM
         private List<ResultInfoExt<WM_AdjustStorage>> deleteResultList;
         private bool checkStatus = false;
         #endregion 变量
+
+        public FrmWM_AdjustStorageEdit()
+        {
+            InitializeComponent();
+            // The requisition and return editors derive from this form and set their own type
+            // after this.
+            this.BizType = EnumBizType.库存初始化;
+        }
 
         #region 权限控制
         [UIACFunction("成本价格", EnumUIACFunctionType.Operation)]
@@ -313,7 +319,7 @@ namespace AlriVik.Client.WM
             this.GenBillModel();
 
             //保存基础方法
-            this.saveResult = new AlriVikService().WM_AdjustStorage_Save(this._ViewModel, EnumOperationAction.SaveOnly);
+            this.saveResult = new AlriVikService().WM_AdjustStorage_Save(this._ViewModel, EnumOperationAction.Save);
 
             // The service signals success with ID equal to 0. Any other ID, or a null result, ends
             // the save here, so base.Save() and SaveInvoke's write-back only run after a
@@ -365,7 +371,7 @@ namespace AlriVik.Client.WM
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
 
-            this.saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.AuditAdjust);
+            this.saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.Check);
 
             return base.Audit();
         }
@@ -408,7 +414,7 @@ namespace AlriVik.Client.WM
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)this.BizType;
 
-            this.saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.UnAuditAdjust);
+            this.saveResult = new AlriVikService().WM_AdjustStorage_Save(_ViewModel, EnumOperationAction.UnCheck);
 
             return base.UnAudit();
         }
@@ -592,7 +598,7 @@ namespace AlriVik.Client.WM
             Frm商品串号 frm = new Frm商品串号();
             frm.ReadOnly = this.colQuantity.ReadOnly;
             frm.SerialNoList = this._ViewModel.Details[ri].SerialNoList ?? string.Empty;
-            if (this.BizType == EnumBizType.I)
+            if (this.BizType == EnumBizType.仓库领料)
             {
                 frm.WHID = this.cboWHID.SelectedValue + string.Empty;
                 frm.ProductID = this._ViewModel.Details[ri].ProductID;

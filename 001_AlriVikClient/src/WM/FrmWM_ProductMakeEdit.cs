@@ -60,6 +60,13 @@ namespace AlriVik.Client.WM
         /// </summary>
         private bool checkStatus;
 
+        public FrmWM_ProductMakeEdit()
+        {
+            InitializeComponent();
+            // The disassembly editor derives from this form and sets its own type after this.
+            this.BizType = EnumBizType.商品组装;
+        }
+
         #region Method
         private void FrmWM_ProductMakeEdit_Load(object sender, EventArgs e)
         {
@@ -70,7 +77,7 @@ namespace AlriVik.Client.WM
             // Assembly prices the finished product in the header and locks the part cost column.
             // Disassembly does the reverse: the header cost is locked and each part's cost is
             // entered in the grid.
-            if (BizType == EnumBizType.组装单)
+            if (BizType == EnumBizType.商品组装)
             {
                 this.grpDetail.Text = "组装明细商品";
                 this.grpMaster.Text = "组装商品";
@@ -78,7 +85,7 @@ namespace AlriVik.Client.WM
                 this.colCostPriceFormat.OptionsColumn.ReadOnly = true;
                 this.txtCostPrice.ReadOnly = false;
             }
-            else if (BizType == EnumBizType.拆卸单)
+            else if (BizType == EnumBizType.商品拆卸)
             {
                 this.grpDetail.Text = "拆卸明细商品";
                 this.grpMaster.Text = "拆卸商品";
@@ -387,7 +394,7 @@ namespace AlriVik.Client.WM
             // from the form.
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().WM_ProductMake_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().WM_ProductMake_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
         protected override void AuditInvoke()
@@ -422,7 +429,7 @@ namespace AlriVik.Client.WM
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             // Un-audit sends the model as last loaded or saved, without rereading the form.
             _ViewModel.BizType = (int)BizType;
-            saveResult = new AlriVikService().WM_ProductMake_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().WM_ProductMake_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
         protected override void UnAuditInvoke()
@@ -704,7 +711,7 @@ namespace AlriVik.Client.WM
             this.txtCostPrice.Text = Math.Round(prod.CostPrice ?? 0, 2).ToString();
             // Assembly always restarts the quantity at 1 for a newly picked product. Disassembly
             // keeps an entered quantity and uses 1 only when the box is empty.
-            if (this.BizType == EnumBizType.组装单)
+            if (this.BizType == EnumBizType.商品组装)
             {
                 this.txtQuantity.Text = string.Empty;
 

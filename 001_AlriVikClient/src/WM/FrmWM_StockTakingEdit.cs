@@ -396,7 +396,7 @@ namespace AlriVik.Client.WM
             // them together with the current field values.
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().WM_StockTaking_Save(_ViewModel, EnumOperationAction.PostOrAudit);
+            saveResult = new AlriVikService().WM_StockTaking_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -426,7 +426,7 @@ namespace AlriVik.Client.WM
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)this.BizType;
-            saveResult = new AlriVikService().WM_StockTaking_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().WM_StockTaking_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
 
@@ -782,7 +782,7 @@ namespace AlriVik.Client.WM
         private void ctrlBarCodeTextBox1_GotBarCode(object sender, EventArgs e)
         {
             List<WM_StockTakingDetail> details = _ViewModel.Details;
-            ctrlBarCodeTextBox1.UpdateDetail<WM_StockTakingDetail>(details, EnumBizType.None);
+            ctrlBarCodeTextBox1.UpdateDetail<WM_StockTakingDetail>(details, EnumBizType.Null);
             if (gridInfoDetail.DataSource == null) gridInfoDetail.DataSource = _ViewModel.Details;
 
             gridViewDetail.RefreshData();

@@ -330,7 +330,7 @@ namespace AlriVik.Client.WM
             GenBillModel();
             _ViewModel.Auditor = Constant.JoinEmployeeStr(Constant.LoginUser.EmployID, Constant.LoginUser.EmployName);
             _ViewModel.Modifier = Constant.LoginUser.UserName;
-            saveResult = new AlriVikService().WM_TransWareHouse_Save(_ViewModel, EnumOperationAction.Audit);
+            saveResult = new AlriVikService().WM_TransWareHouse_Save(_ViewModel, EnumOperationAction.Check);
             return base.Audit();
         }
 
@@ -360,7 +360,7 @@ namespace AlriVik.Client.WM
         {
             _ViewModel.Modifier = Constant.LoginUser.UserName;
             _ViewModel.BizType = (int)this.BizType;
-            saveResult = new AlriVikService().WM_TransWareHouse_Save(_ViewModel, EnumOperationAction.UnAudit);
+            saveResult = new AlriVikService().WM_TransWareHouse_Save(_ViewModel, EnumOperationAction.UnCheck);
             return base.UnAudit();
         }
         #region 反审核成功提供重写方法 反审核成功
@@ -593,7 +593,7 @@ namespace AlriVik.Client.WM
 
             Frm商品选择 frmSelect = new Frm商品选择();                      //创建选择商品窗体
             frmSelect.WHID = this.cboOutWHID.SelectedValue + string.Empty;     //仓库编号过滤
-            frmSelect.PriceType = EnumPriceType.Buy;
+            frmSelect.PriceType = EnumPriceType.BuyPrice;
             if (frmSelect.ShowDialog(this) == DialogResult.Cancel) return;
             // Details or the grid binding may be null after a load without lines, so both are set
             // up before lines are appended.

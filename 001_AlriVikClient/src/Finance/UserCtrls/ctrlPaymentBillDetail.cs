@@ -254,7 +254,7 @@ namespace AlriVik.Client.Finance.UserCtrls
                     filter.Paras.Add(new FilterPara() { Column = "ClientID", Oper = EnumFilterOper.Equal, ParaName = "ClientID", Value = clientId, OrderNo = 2 });
 
                 if (this.BeginDate.HasValue)
-                    filter.Paras.Add(new FilterPara() { Column = "BillDate", Oper = EnumFilterOper.GreaterOrEqual, ParaName = "BillDateBegin", Value = this.BeginDate.Value.Date, OrderNo = 3 });
+                    filter.Paras.Add(new FilterPara() { Column = "BillDate", Oper = EnumFilterOper.GreaterEqual, ParaName = "BillDateBegin", Value = this.BeginDate.Value.Date, OrderNo = 3 });
 
                 if (this.EndDate.HasValue)
                     filter.Paras.Add(new FilterPara() { Column = "BillDate", Oper = EnumFilterOper.Less, ParaName = "BillDateTo", Value = this.EndDate.Value.Date, OrderNo = 4 });

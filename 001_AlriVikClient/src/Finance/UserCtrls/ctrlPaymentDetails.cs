@@ -263,12 +263,12 @@ namespace AlriVik.Client.Finance.UserCtrls
                     OrderNo = 4
                 });
                 short iAccount = 0;
-                // FK maps to 2, SK maps to 1, and any other business type sends 0.
-                if (BizType == EnumBizType.FK)
+                // 采购付款 maps to 2 (应付款), 销售收款 maps to 1 (应收款), and any other business type sends 0.
+                if (BizType == EnumBizType.采购付款)
                 {
                     iAccount = 2;
                 }
-                else if (BizType == EnumBizType.SK)
+                else if (BizType == EnumBizType.销售收款)
                 {
                     iAccount = 1;
                 }
