@@ -36,7 +36,7 @@ TraceSNo WM_TraceSNo; StorageDetail WM_StorageDetail; StorageChanges WM_StorageC
 StorageSerialNo WM_StorageSerialNo; TransWareHouse WM_TransWareHouse; StockTaking WM_StockTaking;
 Account ZK_Account; AccountChanges ZK_AccountChanges; AccountChangesDetail ZK_AccountChangesDetail;
 AdjustAccount ZK_AdjustAccount; BankAccount ZK_BankAccount; AdjustBankAccount ZK_AdjustBankAccount;
-BankAccountChanges ZK_BankAccountChanges; InOutCome ZK_InOutCome; Payment ZK_Payment;
+BankAccountChanges ZK_BankAccountChanges; InOutCome ZK_InOutCome; Payment ZK_Payment; TransBankAccount ZK_TransBankAccount;
 OrgInfo SYS_OrgInfo; SubOrgInfo SYS_SubOrgInfo; User SYS_User; Role SYS_Role; Role_User SYS_Role_User;
 Role_Function SYS_Role_Function; Role_ModuleGroup SYS_Role_ModuleGroup; Role_PriceType SYS_Role_PriceType;
 User_WareHouse SYS_User_WareHouse; Modules SYS_Modules; Functions SYS_Functions; ModuleGroup SYS_ModuleGroup;
