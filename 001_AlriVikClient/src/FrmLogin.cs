@@ -446,7 +446,10 @@ namespace AlriVik.Client
         private void FrmLogin_FormClosing(object sender, FormClosingEventArgs e)
         {
             //直接退出程序
-            Application.Exit();
+            // Closed by Application.Exit itself (e.g. from the main window): exiting again would
+            // recurse under Mono, which has no guard against a nested Exit.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void FrmLogin_KeyDown(object sender, KeyEventArgs e)

@@ -43,6 +43,7 @@ namespace RestService
             { "SalesProductSum", Sum<SalesProductSumReport>("SalesDetail", "ProductID") },
             { "InOutComeDetail", Lines<InOutComeDetailReport>("InOutCome") },
             { "InOutComeSum", Sum<InOutComeSumReport>("InOutComeDetail", "InOutItemID") },
+            { "PaymentDetail", Lines<PaymentDetailReport>("Payment") },
             { "CommissionReport", Lines<CommissionReport>("CommissionBalance") },
             { "SalaryReport", Lines<SalaryReport>("SalaryBalance") },
             { "StorageChangesSum", Balance<StorageChangesSumReport>((s, o) => Movements(s, o), new[] { "ProductID", "WHID" },

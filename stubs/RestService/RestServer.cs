@@ -40,6 +40,13 @@ namespace RestService
             new Thread(Loop) { IsBackground = true }.Start();
         }
 
+        /// <summary>The check code drawn for a token (null if none), for tests that type it in as a user reads it.</summary>
+        public string CheckCode(string token)
+        {
+            string code;
+            lock (Store.Sync) return checkCodes.TryGetValue(token ?? "", out code) ? code : null;
+        }
+
         public void Stop()
         {
             if (listener == null) return;
@@ -450,6 +457,7 @@ namespace RestService
             {
                 FilterInfo f = (FilterInfo)c.Body(typeof(FilterInfo));
                 List<object> rows = Store.Query(route, f);
+                if (route.Equals("Functions", StringComparison.OrdinalIgnoreCase)) rows = UserFunctions(rows, f);
                 if (verb == "ModelList") return Reply.Json(Json.Result(typeof(List<>).MakeGenericType(t), Json.List(t, rows), null, f.OrgID));
                 return Reply.Json(Json.Result(typeof(PageInfo<>).MakeGenericType(t), Store.Page(t, rows, f), null, f.OrgID));
             }
@@ -462,6 +470,20 @@ namespace RestService
             if (row == null)
                 return Reply.Json(Json.Result(t, null, "记录[" + string.Join(",", values) + "]不存在!", orgId));
             return Reply.Json(Json.Result(t, Decorate(route, Store.Output(row))));
+        }
+
+        /// <summary>
+        /// Functions/ModelList asked for a user who is not an administrator: only the functions of the
+        /// modules in which one of the user's roles has an enabled function (the client refuses the others' forms).
+        /// </summary>
+        List<object> UserFunctions(List<object> rows, FilterInfo f)
+        {
+            SYS_User user = Store.Org("User", f.OrgID).Cast<SYS_User>()
+                .FirstOrDefault(u => string.Equals(u.UserName, f.UserName, StringComparison.OrdinalIgnoreCase));
+            if (user == null || user.IsAdmin == true) return rows;
+            user = (SYS_User)Decorate("User", Json.Clone(user));
+            HashSet<string> modules = new HashSet<string>(user.Role_Functions.Where(r => r.Enable == true && r.ModuleName != null).Select(r => r.ModuleName));
+            return rows.Where(r => modules.Contains(((SYS_Functions)r).ModuleName)).ToList();
         }
 
         /// <summary>Saves and deletes of a view (ViewClient…) go to its source route; the answer keeps the view's type.</summary>

@@ -18,8 +18,8 @@ namespace AlriVik.Client.AccessControl
         private static readonly string UIPrefix = "Frm";
         private static readonly string FunPrefix = "AC";
         /// <summary>
-        /// Both caches only gain entries: setting FunctionList or Role_FunctionList again adds to
-        /// them and never clears them, so repeated functions build up in the per-module lists.
+        /// Both caches are rebuilt whenever FunctionList or Role_FunctionList is set, so a user who
+        /// logs in after another (lock, switch user) gets only their own rights.
         /// </summary>
         static Dictionary<string, List<SYS_Functions>> dicFunctions = new Dictionary<string, List<SYS_Functions>>();
         
@@ -36,6 +36,7 @@ namespace AlriVik.Client.AccessControl
             set
             {
                 _FunctionList = value;
+                dicFunctions.Clear();
                 if (value != null)
                 {
                     foreach (SYS_Functions fun in _FunctionList)
@@ -61,6 +62,7 @@ namespace AlriVik.Client.AccessControl
             set
             {
                 _Role_FunctionList = value;
+                dicPermission.Clear();
                 if (value != null)
                 {
                     foreach (SYS_Role_Function po in _Role_FunctionList)

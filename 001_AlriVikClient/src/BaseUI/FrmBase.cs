@@ -92,19 +92,23 @@ namespace AlriVik.Client.BaseUI
         private void FrmBase_Load(object sender, EventArgs e)
         {
 
-            // Set before the DesignMode return, so the designer renders with the same styles.
+            // Also runs in the designer, so it renders with the same styles.
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
-            if (DesignMode)
-            {
-                return;
-            }
+        }
 
+        /// <summary>
+        /// 没有权限时提示并关闭窗体；此时不再引发Load事件，派生窗体的载入处理（查询、取数线程）不会在已关闭的窗体上运行
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
             // The user sees the warning first, then the form closes from inside its own Load.
-            if (!UIACUtility.Permission(this))
+            if (!DesignMode && !UIACUtility.Permission(this))
             {
                 Message("当前用户没有该功能的权限", MessageBoxIcon.Warning);
                 this.Close();
+                return;
             }
+            base.OnLoad(e);
         }
 
         #region 是否显示进度条

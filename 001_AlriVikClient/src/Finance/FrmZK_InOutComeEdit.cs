@@ -439,10 +439,10 @@ namespace AlriVik.Client.Finance
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
             FrmSelectInOutComes searchWin = new FrmSelectInOutComes();
-            // 其它收入 bills open the picker on Out items and 费用支出 bills on In items. Any other BizType
+            // 其它收入 bills open the picker on In items and 费用支出 bills on Out items. Any other BizType
             // leaves the picker's default.
-            if (this.BizType == EnumBizType.其它收入) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.Out;
-            else if (this.BizType == EnumBizType.费用支出) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.In;
+            if (this.BizType == EnumBizType.其它收入) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.In;
+            else if (this.BizType == EnumBizType.费用支出) searchWin.InOutComesType = FrmSelectInOutComes.EnumInOutComesType.Out;
 
             if (searchWin.ShowDialog(this) == DialogResult.Cancel) return;
 

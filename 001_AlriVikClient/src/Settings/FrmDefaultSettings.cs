@@ -171,7 +171,7 @@ namespace AlriVik.Client.Settings
                 saveResult = service.SYS_DefaultValue_SaveList(listTemp, Model.Enums.EnumOperationAction.Update);
                 this.Invoke(new InvokeHandler(delegate()
                 {
-                    if (ProcResultMsg(searchResult))
+                    if (ProcResultMsg(saveResult))
                     {
                         // The in-memory list is set to exactly what was sent, so new documents
                         // pick up the new defaults without reloading from the service.

@@ -111,6 +111,16 @@ namespace AlriVik.Client.Settings
 
             return base.CheckSaveProcess();// 保存控件内容到实体
         }
+
+        /// <summary>
+        /// 把界面信息交换到实体，提交服务器保存
+        /// </summary>
+        protected override void Save()
+        {
+            this.Invoke(new InvokeHandler(() => YCMIS.Controls.ControlUtility.ViewToModel(this, ref _ViewModel)));
+            saveResult = new SystemService().SYS_Settings_Save(_ViewModel, AlriVik.Model.Enums.EnumOperationAction.Save, null);
+            base.Save();
+        }
         
         /// <summary>
         /// 将实体内容保存到数据库中。
