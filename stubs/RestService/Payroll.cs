@@ -1,3 +1,4 @@
+// Part of the stand-in for the product's server (see Program.cs): salary and commission generation.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,3 +1,4 @@
+// Part of the stand-in for the product's server (see Program.cs): the reports, computed from the stored bills.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+// Part of the stand-in for the product's server (see Program.cs): the table from route segment to model type.
 using System;
 using System.Collections.Generic;
 using System.Linq;

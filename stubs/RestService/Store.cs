@@ -1,3 +1,4 @@
+// Part of the stand-in for the product's server (see Program.cs): the generic in-memory store.
 using System;
 using System.Collections;
 using System.Collections.Generic;
