@@ -205,7 +205,9 @@ namespace AlriVik.Client
             sbarLoginTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             sbarUserName.Text = string.Format("{0} ({1})", Constant.LoginUser.UserName, Constant.LoginUser.EmployName);
             // The rest of the base data loads in the background, so the window becomes usable
-            // before permissions and lookup lists arrive.
+            // before permissions and lookup lists arrive. Its Invoke calls need the window handle,
+            // which the login window's Show of this form may not have made yet.
+            if (!IsHandleCreated) CreateHandle();
             new System.Threading.Thread(LoadData).Start();
             // Pings the server at once, then every 5 × 60 × 1000 = 300000 ms (5 minutes), on a
             // thread-pool thread.

@@ -176,6 +176,10 @@ namespace DevExpress.XtraGrid
             BackgroundColor = SystemColors.Window;
             RowHeadersWidth = 24;
             DoubleBuffered = true;
+            // Virtual mode has no DataSource to rebind: an own binding context keeps the form's
+            // new one from reaching the grid, whose rebind under Mono clears the selection while
+            // enumerating it.
+            BindingContext = new BindingContext();
         }
 
         internal GridControl Owner { get; }
