@@ -1,8 +1,5 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using grproLib;
 
@@ -13,7 +10,7 @@ namespace AlriVik.Client.BaseUI
     /// </summary>
     /// <remarks>
     /// 单据编辑界面载入模版并填好参数后调用 AttachReport，再以对话框显示。
-    /// 报表引擎没有可视化设计器，这里列出模版文件、报表参数的当前值和明细字段。
+    /// 报表引擎没有可视化设计器，这里列出模版文件和明细字段。
     /// </remarks>
     public class DesignForm : Form
     {
@@ -23,11 +20,10 @@ namespace AlriVik.Client.BaseUI
         }
 
         /// <summary>
-        /// 关联要设计的报表，显示它的模版和参数
+        /// 关联要设计的报表，显示它的模版和明细字段
         /// </summary>
         public void AttachReport(GridppReport report)
         {
-            lvParameters.Items.Clear();
             lvFields.Items.Clear();
             if (report == null)
             {
@@ -42,10 +38,6 @@ namespace AlriVik.Client.BaseUI
                 : File.Exists(template) ? "模版文件存在" : "模版文件不存在";
             btnOpenFolder.Enabled = !string.IsNullOrEmpty(template) && File.Exists(template);
 
-            foreach (KeyValuePair<string, object> item in GetParameters(report))
-            {
-                lvParameters.Items.Add(new ListViewItem(new string[] { item.Key, item.Value + string.Empty }));
-            }
             if (report.DetailGrid != null && report.DetailGrid.Recordset != null)
             {
                 foreach (IGRField field in report.DetailGrid.Recordset.Fields)
@@ -53,29 +45,6 @@ namespace AlriVik.Client.BaseUI
                     lvFields.Items.Add(new ListViewItem(new string[] { field.DBFieldName, field.DisplayText + string.Empty, field.Format + string.Empty }));
                 }
             }
-        }
-
-        /// <summary>
-        /// 报表中已设置的参数及其值
-        /// </summary>
-        /// <remarks>
-        /// The engine's interface names parameters only one at a time (ParameterByName), so the
-        /// parameters it holds are read from its parameter table, a dictionary from name to
-        /// IGRParameter.
-        /// </remarks>
-        private static IEnumerable<KeyValuePair<string, object>> GetParameters(GridppReport report)
-        {
-            List<KeyValuePair<string, object>> list = new List<KeyValuePair<string, object>>();
-            foreach (FieldInfo field in report.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-            {
-                IDictionary<string, IGRParameter> table = field.GetValue(report) as IDictionary<string, IGRParameter>;
-                if (table == null) continue;
-                foreach (KeyValuePair<string, IGRParameter> item in table)
-                {
-                    list.Add(new KeyValuePair<string, object>(item.Key, item.Value == null ? null : item.Value.Value));
-                }
-            }
-            return list;
         }
 
         private void btnOpenFolder_Click(object sender, EventArgs e)
@@ -101,8 +70,6 @@ namespace AlriVik.Client.BaseUI
         private TextBox txtTemplate;
         private Label lblTemplateState;
         private Button btnOpenFolder;
-        private Label lblParameters;
-        private ListView lvParameters;
         private Label lblFields;
         private ListView lvFields;
         private Button btnClose;
@@ -113,8 +80,6 @@ namespace AlriVik.Client.BaseUI
             this.txtTemplate = new System.Windows.Forms.TextBox();
             this.lblTemplateState = new System.Windows.Forms.Label();
             this.btnOpenFolder = new System.Windows.Forms.Button();
-            this.lblParameters = new System.Windows.Forms.Label();
-            this.lvParameters = new System.Windows.Forms.ListView();
             this.lblFields = new System.Windows.Forms.Label();
             this.lvFields = new System.Windows.Forms.ListView();
             this.btnClose = new System.Windows.Forms.Button();
@@ -151,29 +116,10 @@ namespace AlriVik.Client.BaseUI
             this.lblTemplateState.Location = new System.Drawing.Point(80, 38);
             this.lblTemplateState.Name = "lblTemplateState";
             // 
-            // lblParameters
-            // 
-            this.lblParameters.AutoSize = true;
-            this.lblParameters.Location = new System.Drawing.Point(12, 60);
-            this.lblParameters.Name = "lblParameters";
-            this.lblParameters.Text = "报表参数:";
-            // 
-            // lvParameters
-            // 
-            this.lvParameters.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.lvParameters.Columns.Add("参数", 150);
-            this.lvParameters.Columns.Add("当前值", 400);
-            this.lvParameters.FullRowSelect = true;
-            this.lvParameters.GridLines = true;
-            this.lvParameters.Location = new System.Drawing.Point(12, 78);
-            this.lvParameters.Name = "lvParameters";
-            this.lvParameters.Size = new System.Drawing.Size(578, 200);
-            this.lvParameters.View = System.Windows.Forms.View.Details;
-            // 
             // lblFields
             // 
             this.lblFields.AutoSize = true;
-            this.lblFields.Location = new System.Drawing.Point(12, 288);
+            this.lblFields.Location = new System.Drawing.Point(12, 60);
             this.lblFields.Name = "lblFields";
             this.lblFields.Text = "明细字段:";
             // 
@@ -185,9 +131,9 @@ namespace AlriVik.Client.BaseUI
             this.lvFields.Columns.Add("格式", 150);
             this.lvFields.FullRowSelect = true;
             this.lvFields.GridLines = true;
-            this.lvFields.Location = new System.Drawing.Point(12, 306);
+            this.lvFields.Location = new System.Drawing.Point(12, 78);
             this.lvFields.Name = "lvFields";
-            this.lvFields.Size = new System.Drawing.Size(578, 120);
+            this.lvFields.Size = new System.Drawing.Size(578, 348);
             this.lvFields.View = System.Windows.Forms.View.Details;
             // 
             // btnClose
@@ -211,8 +157,6 @@ namespace AlriVik.Client.BaseUI
             this.Controls.Add(this.txtTemplate);
             this.Controls.Add(this.btnOpenFolder);
             this.Controls.Add(this.lblTemplateState);
-            this.Controls.Add(this.lblParameters);
-            this.Controls.Add(this.lvParameters);
             this.Controls.Add(this.lblFields);
             this.Controls.Add(this.lvFields);
             this.Controls.Add(this.btnClose);
