@@ -19,23 +19,6 @@ namespace AlriVik.Tests
 
         public MainWindowTests(UiFixture fixture) { this.fixture = fixture; }
 
-        /// <summary>Waits until the main window's background load (rights, defaults, lookup lists) has ended.</summary>
-        static void WaitLoaded(FrmMain main)
-        {
-            UiDriver.WaitFor(() => UIACUtility.Role_FunctionList != null
-                && UiDriver.Get<ToolStripStatusLabel>(main, "sbarEmpty").Text == "", "the main window's background load");
-        }
-
-        static FrmMain LogInLoaded(string user, string password = "123456")
-        {
-            UIACUtility.Role_FunctionList = null;
-            FrmMain main = UiDriver.LogIn(user, password);
-            WaitLoaded(main);
-            return main;
-        }
-
-        static DockContent Active(FrmMain main) { return UiDriver.Get<DockPanel>(main, "dockPanel1").ActiveContent; }
-
         [Fact]
         public void ChangedPasswordLogsInAndTheOldOneIsRefused()
         {
@@ -43,7 +26,7 @@ namespace AlriVik.Tests
             fixture.Server.Store.Save("User", new SYS_User { OrgID = 1000, UserName = "pwuser", PassWord = ServerFixture.Password, EmployID = "002", RoleID = 2, IsAdmin = false }, "Add", "admin", out error);
             UiDriver.Run(() =>
             {
-                FrmMain main = LogInLoaded("pwuser");
+                FrmMain main = UiDriver.LogInLoaded("pwuser");
                 UiDriver.WhenShown<FrmSYS_UserUpdatePW>(dlg =>
                 {
                     UiDriver.SetText(dlg, "txtOldPW", "123456");
@@ -61,7 +44,7 @@ namespace AlriVik.Tests
                 UiDriver.Click(login, "lblLogin");
                 Assert.Equal("用户名或密码错误!", UiDriver.WaitMessage());
 
-                LogInLoaded("pwuser", "654321");
+                UiDriver.LogInLoaded("pwuser", "654321");
                 Assert.Equal("pwuser", Constant.LoginUser.UserName);
             });
         }
@@ -71,7 +54,7 @@ namespace AlriVik.Tests
         {
             UiDriver.Run(() =>
             {
-                FrmMain main = LogInLoaded("admin");
+                FrmMain main = UiDriver.LogInLoaded("admin");
                 UiDriver.Click(main, "menu系统锁定");
                 FrmLogin login = UiDriver.ProgramField<FrmLogin>("frmLogin");
                 Assert.True(login.Visible);
@@ -83,7 +66,7 @@ namespace AlriVik.Tests
                 UiDriver.SetText(login, "txtPW", "123456");
                 UiDriver.Click(login, "lblLogin");
                 UiDriver.WaitFor(() => main.Visible, "the main window");
-                WaitLoaded(main);
+                UiDriver.WaitLoaded(main);
                 Assert.Equal("clerk (李销售)", main.sbarUserName.Text);
 
                 // The administrator's rights to system settings went with him.
@@ -98,9 +81,9 @@ namespace AlriVik.Tests
         {
             UiDriver.Run(() =>
             {
-                FrmMain main = LogInLoaded("admin");
+                FrmMain main = UiDriver.LogInLoaded("admin");
                 UiDriver.Click(main, "menu职员资料管理");
-                FrmINFO_EmployeeList list = Assert.IsType<FrmINFO_EmployeeList>(Active(main));
+                FrmINFO_EmployeeList list = Assert.IsType<FrmINFO_EmployeeList>(UiDriver.Active(main));
                 DevExpress.XtraGrid.Views.Grid.GridView view = UiDriver.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 UiDriver.WaitFor(() => view.RowCount > 0 && UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled, "the employees");
                 Assert.Contains("李销售", Enumerable.Range(0, view.RowCount).Select(i => ((INFO_Employee)view.GetRow(i)).EmployName));
@@ -114,7 +97,7 @@ namespace AlriVik.Tests
         {
             UiDriver.Run(() =>
             {
-                FrmMain main = LogInLoaded("clerk");
+                FrmMain main = UiDriver.LogInLoaded("clerk");
                 UiDriver.Click(main, "menu银行账户管理");
                 Assert.Equal(new[] { NoRight }, UiDriver.Messages);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmINFO_BankAccountList && f.Visible);

@@ -10,7 +10,9 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using AlriVik.Client;
+using AlriVik.Client.AccessControl;
 using AlriVik.Client.Utility;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 // The forms' tests and the service tests share the RestWrapper's static session (HostUrl, OrgID, User),
@@ -266,6 +268,25 @@ namespace AlriVik.Tests
             WaitFor(() => !login.Visible && ProgramField<FrmMain>("frmMain").Visible, "the main window");
             return ProgramField<FrmMain>("frmMain");
         }
+
+        /// <summary>Waits until the main window's background load (rights, defaults, lookup lists) has ended.</summary>
+        public static void WaitLoaded(FrmMain main)
+        {
+            WaitFor(() => UIACUtility.Role_FunctionList != null
+                && Get<ToolStripStatusLabel>(main, "sbarEmpty").Text == "", "the main window's background load");
+        }
+
+        /// <summary>Logs in (rights read afresh) and waits for the main window's background load.</summary>
+        public static FrmMain LogInLoaded(string user, string password = "123456")
+        {
+            UIACUtility.Role_FunctionList = null;
+            FrmMain main = LogIn(user, password);
+            WaitLoaded(main);
+            return main;
+        }
+
+        /// <summary>The form docked in front in the main window.</summary>
+        public static DockContent Active(FrmMain main) { return Get<DockPanel>(main, "dockPanel1").ActiveContent; }
 
         /// <summary>Disposes every open form (without their closing handlers, which would end the program).</summary>
         public static void CloseAll()
