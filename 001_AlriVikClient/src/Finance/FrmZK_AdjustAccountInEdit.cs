@@ -72,6 +72,7 @@ namespace AlriVik.Client.Finance
             InitializeComponent();
             // The payable adjustment editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.应收帐款调整;
+            this.MasterFormType = typeof(FrmZK_AdjustAccountInList);
         }
         #region 窗体处理
 

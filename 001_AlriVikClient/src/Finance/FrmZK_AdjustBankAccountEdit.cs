@@ -28,6 +28,13 @@ namespace AlriVik.Client.Finance
         private List<ResultInfoExt<ZK_AdjustBankAccount>> deleteResultList;
         private System.ComponentModel.IContainer components;
 
+        public FrmZK_AdjustBankAccountEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.账户调整;
+            this.MasterFormType = typeof(FrmZK_AdjustBankAccountList);
+        }
+
         protected override void ViewLoadEvent()
         {
             this.cboAccountID.DataSource = DictionaryBind.BankAccountBindList(true);

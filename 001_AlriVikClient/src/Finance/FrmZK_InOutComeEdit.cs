@@ -52,6 +52,7 @@ namespace AlriVik.Client.Finance
             InitializeComponent();
             // The expense editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.其它收入;
+            this.MasterFormType = typeof(FrmZK_InOutComeList_In);
         }
 
         private void FrmZK_InOutComeEdit_Load(object sender, System.EventArgs e)

@@ -94,6 +94,7 @@ namespace AlriVik.Client.Finance
 			InitializeComponent();
             // The purchase payment editor derives from this form and sets its own type after this.
             this.BizType = Model.Enums.EnumBizType.销售收款;
+            this.MasterFormType = typeof(FrmZK_PaymentList);
 		}
         #endregion
 

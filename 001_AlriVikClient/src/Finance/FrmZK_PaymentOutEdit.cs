@@ -21,6 +21,7 @@ namespace AlriVik.Client.Finance
             // The base form's Load handler hands this type to the detail grids, which then list
             // the supplier's payable bills.
             this.BizType = EnumBizType.采购付款;
+            this.MasterFormType = typeof(FrmZK_PaymentOutList);
             // The lookup lists only suppliers, which matches the supplier label set in
             // InitializeComponent.
             this.txtClientID.ClientType = EnumClientType.供应商;

@@ -35,6 +35,7 @@ namespace AlriVik.Client.Finance
             InitializeComponent();
             // The advance payment editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.预收款;
+            this.MasterFormType = typeof(FrmZK_PaymentList);
         }
         /* -------------------辅助区域：其它数据设定、绑定----------------- */
         private void FrmZK_PaymentPreEdit_Load(object sender, EventArgs e) {

@@ -21,6 +21,7 @@ namespace AlriVik.Client.Finance
             // The advance is booked against the supplier as a prepayment instead of an advance
             // receipt.
             this.BizType = EnumBizType.预付款;
+            this.MasterFormType = typeof(FrmZK_PaymentOutList);
             // The lookup lists only suppliers, which matches the supplier label set in
             // InitializeComponent.
             this.txtClientID.ClientType = EnumClientType.供应商;

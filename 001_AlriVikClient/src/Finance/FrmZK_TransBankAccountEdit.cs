@@ -31,6 +31,13 @@ namespace AlriVik.Client.Finance
         private List<ResultInfoExt<ZK_TransBankAccount>> deleteResultList;
         #region 窗体构造: 构造函数 ViewLoad FormClosing 启用业务
 
+        public FrmZK_TransBankAccountEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.账户转帐;
+            this.MasterFormType = typeof(FrmZK_TransBankAccountList);
+        }
+
         private void FrmZK_TransBankAccountEdit_Load(object sender, EventArgs e)
         {
 

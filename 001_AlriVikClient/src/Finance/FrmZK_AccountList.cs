@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using AlriVik.Client.AccessControl;
+using AlriVik.Client.BaseUI;
+using AlriVik.Client.Utility;
+using AlriVik.Model;
+using AlriVik.Model.Enums;
+using AlriVik.Model.Views;
+using AlriVik.RestWrapper;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace AlriVik.Client.Finance
+{
+    /// <summary>
+    /// 账款汇总: 每个客户和供应商的应收应付余额
+    /// </summary>
+    [UIACModule("财务管理")]
+    public partial class FrmZK_AccountList : FrmSearchBase
+    {
+        private List<ZK_Account> listGrid;
+        private ResultInfoExt<PageInfo<ZK_Account>> searchResult;
+
+        public FrmZK_AccountList()
+        {
+            InitializeComponent();
+            Grid = gridInfo;
+            GridView = gridView1;
+            SearchBar = ctrlSearchBar1;
+            // The search button toggles the filter panel; the search bar's own button searches.
+            tbtnSearch.Click -= tbtnSearch_ButtonClick;
+            tbtnSearch.CheckStateChanged += tbtnSearch_CheckStateChanged;
+        }
+
+        private void FrmZK_AccountList_Load(object sender, EventArgs e)
+        {
+            pager1.PageSize = Constant.PageSize;
+            IniFilterBar();
+        }
+
+        private void ctrlSearchBar1_ClickSearch(object sender, EventArgs e)
+        {
+            // A new search starts again at page 1.
+            pager1.PageCurrent = 1;
+            this.tbtnSearch_ButtonClick(sender, e);
+        }
+
+        private void tbtnSearch_CheckStateChanged(object sender, EventArgs e)
+        {
+            splitContainer1.Panel1Collapsed = !tbtnSearch.Checked;
+        }
+
+        private void pager1_PageChanged(object sender, EventArgs e)
+        {
+            tbtnSearch_ButtonClick(sender, e);
+        }
+
+        /// <summary>
+        /// 查询过程
+        /// </summary>
+        protected override void Search()
+        {
+            FilterInfo filter = null;
+            searchResult = null;
+            listGrid = new List<ZK_Account>();
+            // Search runs off the UI thread, so the filter is read through Invoke.
+            this.Invoke(new InvokeHandler(() =>
+            {
+                filter = ctrlSearchBar1.Filter;
+            }));
+            if (filter != null)
+            {
+                filter.PageSize = pager1.PageSize;
+                filter.PageIndex = pager1.PageCurrent;
+                searchResult = new AlriVikService().ZK_Account_GetPageModelList(filter);
+            }
+            base.Search();
+        }
+
+        /// <summary>
+        /// 查询过程 之 UI交互
+        /// </summary>
+        protected override void SearchInvoke()
+        {
+            if (ProcResultMsg(searchResult))
+            {
+                PageInfo<ZK_Account> listPage = searchResult.DataExt;
+                if (listPage != null)
+                {
+                    pager1.PageCount = (int)listPage.TotalPages;
+                    pager1.ItemCount = (int)listPage.TotalItems;
+                    listGrid = listPage.Items;
+                    gridInfo.DataSource = listPage.Items;
+                }
+            }
+            base.SearchInvoke();
+        }
+
+        private void gridView1_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
+        {
+            if (e.RowHandle < 0)
+                return;
+            if (e.Column == clmSqNo)
+            {
+                e.Value = string.Format("{0}.", e.RowHandle + 1);
+            }
+            ZK_Account model = gridView1.GetRow(e.RowHandle) as ZK_Account;
+            if (model == null)
+                return;
+            if (e.Column == colAccountType)
+            {
+                e.Value = Enum.GetName(typeof(EnumAccountType), model.AccountType);
+            }
+        }
+
+        /// <summary>
+        /// 查询条件
+        /// </summary>
+        private void IniFilterBar()
+        {
+            List<ViewFilterPara> paras = new List<ViewFilterPara>()
+            {
+                SearchBarHelper.NewTextClientID(EnumClientType.None),
+                SearchBarHelper.NewTextClientName(EnumClientType.None),
+                SearchBarHelper.NewAccountType(true, new EnumAccountType[] { EnumAccountType.应收款, EnumAccountType.应付款 }),
+            };
+            ctrlSearchBar1.UIFilterConfigs = paras;
+        }
+    }
+}
