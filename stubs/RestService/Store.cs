@@ -202,6 +202,8 @@ namespace RestService
         public IEnumerable<object> Org(string route, long? org)
         {
             string source;
+            IEnumerable<object> money = Finance.Derived(this, route, org);
+            if (money != null) return money;
             if (Routes.Views.TryGetValue(route, out source))
             {
                 Type t = Routes.Types[route];
@@ -216,9 +218,12 @@ namespace RestService
             Meta m = Meta.Of(model.GetType());
             if (m.Keys.Count == 0) return null;
             if (m.IdKeys.Count == 0) return Org(route, OrgOf(model)).FirstOrDefault();
-            if (m.IdKeys.Any(k => V.Empty(k.GetValue(model, null)))) return null;
+            if (m.IdKeys.Any(k => NoKey(k.GetValue(model, null)))) return null;
             return Rows(route).FirstOrDefault(r => m.Keys.All(k => V.Same(k.GetValue(r, null), k.GetValue(model, null))));
         }
+
+        /// <summary>A key not yet given: empty, or the editors' mark of a new bill (-1).</summary>
+        static bool NoKey(object v) { return V.Empty(v) || V.Dec(v) < 0; }
 
         /// <summary>EnumOperationAction's number read by its member name.</summary>
         public static string ActionName(int action)
@@ -291,7 +296,7 @@ namespace RestService
         {
             foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
             {
-                if (!V.Empty(k.GetValue(model, null))) continue;
+                if (!NoKey(k.GetValue(model, null))) continue;
                 List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
                 long max = 0;
                 int width = 1;
@@ -332,7 +337,8 @@ namespace RestService
                 {
                     if (e == null) continue;
                     foreach (PropertyInfo k in pm.Keys) Meta.Set(e, k.Name, k.GetValue(parent, null));
-                    if (parent is BillInfo) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
+                    // a line's own BillID (the bill a receipt settles) stays
+                    if (parent is BillInfo && V.Empty(Meta.Get(e, "BillID"))) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
                 }
                 foreach (PropertyInfo k in em.IdKeys.Where(k => pm.Prop(k.Name) == null && k.PropertyType != typeof(string)))
                 {
@@ -433,7 +439,7 @@ namespace RestService
             List<object> rows = Org(route, f.OrgID).ToList();
             rows.ForEach(Lookup);
             rows = Filter(rows, f);
-            return rows;
+            return Finance.OnlyAccounts(route, rows, f);
         }
 
         public static List<object> Filter(IEnumerable<object> rows, FilterInfo f)
