@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AlriVik.Model;
+using AlriVik.Model.Enums;
 using AlriVik.Model.Reports;
 
 namespace RestService
@@ -192,12 +193,12 @@ namespace RestService
             return result;
         }
 
-        /// <summary>Stock movements of the stored bills (WM_StorageChanges rows, quantity signed: in positive, out negative).</summary>
+        /// <summary>Stock movements of the audited bills (WM_StorageChanges rows, quantity signed: in positive, out negative).</summary>
         public static List<object> Movements(Store s, long? org)
         {
             List<object> list = new List<object>();
             foreach (string route in new[] { "EnterStore", "OutStore", "AdjustStorage", "TransWareHouse" })
-                foreach (object bill in s.Org(route, org))
+                foreach (object bill in s.Org(route, org).Where(b => V.Dec(Meta.Get(b, "Status")) == (int)EnumBillStatus.已审核))
                 {
                     int biz = (int)V.Dec(Meta.Get(bill, "BizType") ?? (route == "OutStore" ? 6 : 0));
                     foreach (object line in (Meta.Get(bill, "Details") as System.Collections.IList) ?? new object[0])
@@ -252,6 +253,29 @@ namespace RestService
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>
+        /// Products asked WithStorage in a warehouse (the product picker with 显示库存): each with its stock there
+        /// (WHID, Quantity, CostPrice). That WHID names the stock shown, not a field of the product, so it filters nothing.
+        /// </summary>
+        public static List<object> WithStock(Store s, List<object> rows, FilterInfo f)
+        {
+            List<FilterPara> paras = f.Paras ?? new List<FilterPara>();
+            FilterPara with = paras.FirstOrDefault(p => p.ParaName == "WithStorage"), wh = paras.FirstOrDefault(p => p.ParaName == "WHID");
+            if (with == null || wh == null || !rows.All(r => r is INFO_Product)) return rows;
+            paras.Remove(with);
+            paras.Remove(wh);
+            List<WM_Storage> stock = Derived(s, "Storage", f.OrgID).Cast<WM_Storage>().Where(x => V.Same(x.WHID, wh.Value)).ToList();
+            return rows.Select(r =>
+            {
+                INFO_Product p = (INFO_Product)Json.Clone(r);
+                WM_Storage st = stock.FirstOrDefault(x => x.ProductID == p.ProductID);
+                p.WHID = V.Text(wh.Value);
+                p.Quantity = st == null ? 0 : st.Quantity ?? 0;
+                p.CostPrice = st == null ? null : st.CostPrice;
+                return (object)p;
+            }).ToList();
         }
 
         /// <summary>TraceSNo: the stock movements whose serial number list holds the number.</summary>

@@ -202,12 +202,32 @@ namespace RestService
         public IEnumerable<object> Org(string route, long? org)
         {
             string source;
+            if (route.Equals("ViewClient", StringComparison.OrdinalIgnoreCase)) return ClientView(org);
             if (Routes.Views.TryGetValue(route, out source))
             {
                 Type t = Routes.Types[route];
                 return Org(source, org).Select(r => { object v = Activator.CreateInstance(t); Meta.CopyTo(r, v, false); return v; }).ToList();
             }
             return Reports.Derived(this, route, org) ?? Rows(route).Where(r => org == null || V.Same(OrgOf(r), org));
+        }
+
+        /// <summary>VIEW_Client: clients (ClientType 客户) and suppliers (供应商; SupplyID, SupplyName and Tel as ClientID, ClientName and Telephone) together.</summary>
+        IEnumerable<object> ClientView(long? org)
+        {
+            List<object> rows = new List<object>();
+            foreach (object r in Org("Client", org))
+            {
+                VIEW_Client v = new VIEW_Client { ClientType = (long)EnumClientType.客户 };
+                Meta.CopyTo(r, v, true);
+                rows.Add(v);
+            }
+            foreach (INFO_Supply r in Org("Supply", org))
+            {
+                VIEW_Client v = new VIEW_Client { ClientType = (long)EnumClientType.供应商, ClientID = r.SupplyID, ClientName = r.SupplyName, Telephone = r.Tel };
+                Meta.CopyTo(r, v, true);
+                rows.Add(v);
+            }
+            return rows;
         }
 
         /// <summary>The stored row with the same key column values, or null.</summary>
@@ -231,7 +251,7 @@ namespace RestService
 
         /// <summary>
         /// Saves one model for an action (Add, Save, Delete, Check, UnCheck): new rows get their
-        /// keys and bill code, check/uncheck set the bill's Status (EnumBillStatus 已审核 / 待审核).
+        /// keys and bill code, an Add of a stored key saves that row (as the editors send Add for every save), check/uncheck set the bill's Status (EnumBillStatus 已审核 / 待审核).
         /// Returns the stored row, or null with an error message.
         /// </summary>
         public object Save(string route, object model, string action, string user, out string error)
@@ -246,11 +266,6 @@ namespace RestService
                 if (old == null) error = "记录不存在或已被删除!";
                 else rows.RemoveAt(rows.FindIndex(r => ReferenceEquals(r, old)));
                 return old;
-            }
-            if (action == "Add" && old != null && meta.IdKeys.Count > 0)
-            {
-                error = "编号为[" + string.Join(",", meta.IdKeys.Select(k => V.Text(k.GetValue(model, null)))) + "]的记录已存在!";
-                return null;
             }
             if (action == "Check" || action == "UnCheck")
             {
@@ -416,6 +431,8 @@ namespace RestService
             {
                 if (empty.Count == 0) return;
                 object key = Meta.Get(o, lk.Item2);
+                string alias;
+                if (V.Empty(key) && KeyAliases.TryGetValue(lk.Item2, out alias)) key = Meta.Get(o, alias);
                 if (V.Empty(key) || Routes.Types[lk.Item1] == o.GetType()) continue;
                 object src = Org(lk.Item1, OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, lk.Item2), key));
                 if (src == null) continue;
@@ -425,15 +442,23 @@ namespace RestService
                     if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
                 }
             }
+            // what no other route names comes from the row's own settings lines, as the view joins them (a product's commission type)
+            if (o is BillInfo) return;
+            foreach (PropertyInfo c in m.Children.Where(c => !Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType))))
+                foreach (object e in (c.GetValue(o, null) as IList) ?? new object[0])
+                    foreach (PropertyInfo p in empty.ToList())
+                        if (Meta.Get(e, p.Name) != null && Meta.Set(o, p.Name, Meta.Get(e, p.Name))) empty.Remove(p);
         }
+
+        /// <summary>Key columns that other models name otherwise: an employee's DepartID is the department's DeptID.</summary>
+        static readonly Dictionary<string, string> KeyAliases = new Dictionary<string, string> { { "DeptID", "DepartID" } };
 
         /// <summary>The rows of FilterInfo's organisation that pass all its Paras, names looked up first.</summary>
         public List<object> Query(string route, FilterInfo f)
         {
             List<object> rows = Org(route, f.OrgID).ToList();
             rows.ForEach(Lookup);
-            rows = Filter(rows, f);
-            return rows;
+            return Filter(Reports.WithStock(this, rows, f), f);
         }
 
         public static List<object> Filter(IEnumerable<object> rows, FilterInfo f)
