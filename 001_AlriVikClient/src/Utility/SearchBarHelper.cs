@@ -275,6 +275,42 @@ namespace AlriVik.Client.Utility
         }
 
         /// <summary>
+        /// 商品编号，可包含、前缀或精确匹配
+        /// </summary>
+        public static ViewFilterPara NewProductID()
+        {
+            return new ViewFilterPara
+            {
+                ParaText = "商品编号",
+                ParaName = "ProductID",
+                Column = "ProductID",
+                DefaultOper = EnumFilterOper.Contain,
+                WithOpers = new[] { EnumFilterOper.None, EnumFilterOper.Equal, EnumFilterOper.Contain, EnumFilterOper.StartsWith },
+                ValueType = TypeCode.String,
+                OrderNo = 7,
+                ControlType = "TextBox",
+            };
+        }
+
+        /// <summary>
+        /// 商品名称，可包含、前缀或精确匹配
+        /// </summary>
+        public static ViewFilterPara NewProductName()
+        {
+            return new ViewFilterPara
+            {
+                ParaText = "商品名称",
+                ParaName = "ProductName",
+                Column = "ProductName",
+                DefaultOper = EnumFilterOper.Contain,
+                WithOpers = new[] { EnumFilterOper.None, EnumFilterOper.Equal, EnumFilterOper.Contain, EnumFilterOper.StartsWith },
+                ValueType = TypeCode.String,
+                OrderNo = 8,
+                ControlType = "TextBox",
+            };
+        }
+
+        /// <summary>
         /// The bizTypes array is passed to the bind list to choose the listed types; the value is
         /// read as Int32.
         /// </summary>

@@ -1,0 +1,87 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using AlriVik.Client;
+using AlriVik.Client.BaseUI;
+using AlriVik.Model;
+using DevExpress.XtraGrid.Columns;
+using Xunit;
+
+namespace AlriVik.Tests
+{
+    /// <summary>The report forms, opened from their menu items, on bills saved and checked first.</summary>
+    [Collection("ui")]
+    public class ReportTests
+    {
+        readonly UiFixture fixture;
+
+        public ReportTests(UiFixture fixture) { this.fixture = fixture; }
+
+        /// <summary>Stores a row as the server's Add action does; returns the stored row.</summary>
+        T Add<T>(string route, T model)
+        {
+            string error;
+            object row = fixture.Server.Store.Save(route, model, "Add", "admin", out error);
+            Assert.Null(error);
+            return (T)row;
+        }
+
+        /// <summary>Saves a bill and checks it, as its editor's save and check buttons do.</summary>
+        void Checked(string route, object bill)
+        {
+            string error;
+            object row = fixture.Server.Store.Save(route, bill, "Save", "admin", out error);
+            Assert.Null(error);
+            fixture.Server.Store.Save(route, row, "Check", "admin", out error);
+            Assert.Null(error);
+        }
+
+        string NewProduct()
+        {
+            return Add("Product", new INFO_Product { OrgID = 1000, ProductName = "报表商品" + Guid.NewGuid().ToString("N").Substring(0, 8), Unit = "个" }).ProductID;
+        }
+
+        /// <summary>Opens the report by its menu item, types the filter values and searches; returns the form.</summary>
+        static FrmSearchBase Open(FrmMain main, string menu, params string[] filters)
+        {
+            UiDriver.Click(main, menu);
+            FrmSearchBase form = (FrmSearchBase)UiDriver.Active(main);
+            for (int i = 0; i < filters.Length; i += 2)
+                form.SearchBar.Controls.Find("value_" + filters[i], true).Single().Text = filters[i + 1];
+            UiDriver.Click(form.SearchBar, "btnSearch");
+            UiDriver.WaitFor(() => form.Grid.DataSource != null, "the rows of " + form.Text);
+            return form;
+        }
+
+        static IList Rows(FrmSearchBase form) { return (IList)form.Grid.DataSource; }
+
+        static decimal Total(FrmSearchBase form, string column)
+        {
+            return Convert.ToDecimal(UiDriver.Get<GridColumn>(form, column).SummaryItem.SummaryValue);
+        }
+
+        [Fact]
+        public void PurchaseDetailShowsTheLinesOfTheProductsPurchasesAndTheirTotal()
+        {
+            string product = NewProduct();
+            foreach (decimal quantity in new[] { 5m, 2m })
+                Checked("EnterStore", new CG_EnterStore
+                {
+                    OrgID = 1000, BizType = 0, SupplyID = "0001", WHID = "01", BillDate = DateTime.Today, Handler = "002,李销售",
+                    Details = new List<CG_EnterStoreDetail> { new CG_EnterStoreDetail { ProductID = product, Quantity = quantity, Price = 8, Amount = quantity * 8 } }
+                });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "采购明细报表ToolStripMenuItem", "ProductID", product);
+                Assert.Equal(2, Rows(form).Count);
+                Assert.Equal(7m, Total(form, "colQuantity"));
+                Assert.Equal(56m, Total(form, "colAmount"));
+                Assert.All(Rows(form).Cast<AlriVik.Model.Reports.PurchaseDetailReport>(), r => Assert.Equal("示例供应商", r.SupplyName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+    }
+}
