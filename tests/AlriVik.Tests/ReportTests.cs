@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using AlriVik.Client;
 using AlriVik.Client.BaseUI;
 using AlriVik.Model;
+using AlriVik.Model.Reports;
 using DevExpress.XtraGrid.Columns;
 using Xunit;
 
@@ -79,7 +80,41 @@ namespace AlriVik.Tests
                 Assert.Equal(2, Rows(form).Count);
                 Assert.Equal(7m, Total(form, "colQuantity"));
                 Assert.Equal(56m, Total(form, "colAmount"));
-                Assert.All(Rows(form).Cast<AlriVik.Model.Reports.PurchaseDetailReport>(), r => Assert.Equal("示例供应商", r.SupplyName));
+                Assert.All(Rows(form).Cast<PurchaseDetailReport>(), r => Assert.Equal("示例供应商", r.SupplyName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static T Row<T>(FrmSearchBase form, Func<T, bool> which)
+        {
+            return Rows(form).Cast<T>().Single(which);
+        }
+
+        static CG_EnterStore Purchase(int bizType, string supply, string handler, string product, decimal quantity)
+        {
+            // 10 a piece with 25 % tax: the line amount holds the tax.
+            return new CG_EnterStore
+            {
+                OrgID = 1000, BizType = bizType, SupplyID = supply, WHID = "01", BillDate = DateTime.Today, Handler = handler,
+                Details = new List<CG_EnterStoreDetail> { new CG_EnterStoreDetail { ProductID = product, Quantity = quantity, Price = 10, Cess = 0.25m, Amount = quantity * 12.5m } }
+            };
+        }
+
+        [Fact]
+        public void PurchaseSumsAddUpThePurchasesLessTheReturnPerSupplier()
+        {
+            string supply = Add("Supply", new INFO_Supply { OrgID = 1000, SupplyName = "汇总供应商" + Guid.NewGuid().ToString("N").Substring(0, 8) }).SupplyID;
+            string handler = "h" + Guid.NewGuid().ToString("N").Substring(0, 8) + ",采购员";
+            string product = NewProduct();
+            Checked("EnterStore", Purchase(0, supply, handler, product, 5));
+            Checked("EnterStore", Purchase(0, supply, handler, product, 3));
+            Checked("EnterStore", Purchase(1, supply, handler, product, 1));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "供应商采购汇总报表ToolStripMenuItem", "SupplyID", supply);
+                PurchaseSupplySumReport bySupply = Row<PurchaseSupplySumReport>(form, r => r.SupplyID == supply);
+                Assert.Equal(new decimal?[] { 7, 87.5m, 17.5m, 70 }, new[] { bySupply.Quantity, bySupply.PurchaseAmount, bySupply.TaxAmount, bySupply.CostAmount });
                 Assert.Empty(UiDriver.Errors);
             });
         }
