@@ -101,7 +101,7 @@ namespace AlriVik.Tests
         }
 
         [Fact]
-        public void PurchaseSumsAddUpThePurchasesLessTheReturnPerSupplier()
+        public void PurchaseSumsAddUpThePurchasesLessTheReturnPerSupplierHandlerAndProduct()
         {
             string supply = Add("Supply", new INFO_Supply { OrgID = 1000, SupplyName = "汇总供应商" + Guid.NewGuid().ToString("N").Substring(0, 8) }).SupplyID;
             string handler = "h" + Guid.NewGuid().ToString("N").Substring(0, 8) + ",采购员";
@@ -115,6 +115,15 @@ namespace AlriVik.Tests
                 FrmSearchBase form = Open(main, "供应商采购汇总报表ToolStripMenuItem", "SupplyID", supply);
                 PurchaseSupplySumReport bySupply = Row<PurchaseSupplySumReport>(form, r => r.SupplyID == supply);
                 Assert.Equal(new decimal?[] { 7, 87.5m, 17.5m, 70 }, new[] { bySupply.Quantity, bySupply.PurchaseAmount, bySupply.TaxAmount, bySupply.CostAmount });
+
+                form = Open(main, "业务员采购汇总报表ToolStripMenuItem");
+                PurchaseHandlerSumReport byHandler = Row<PurchaseHandlerSumReport>(form, r => r.Handler == handler);
+                Assert.Equal(new decimal?[] { 7, 87.5m }, new[] { byHandler.Quantity, byHandler.PurchaseAmount });
+
+                form = Open(main, "商品采购汇总报表ToolStripMenuItem", "ProductID", product);
+                PurchaseProductSumReport byProduct = Row<PurchaseProductSumReport>(form, r => true);
+                Assert.Equal(new decimal?[] { 7, 87.5m }, new[] { byProduct.Quantity, byProduct.PurchaseAmount });
+                Assert.Equal(87.5m, Total(form, "colPurchaseAmount"));
                 Assert.Empty(UiDriver.Errors);
             });
         }
