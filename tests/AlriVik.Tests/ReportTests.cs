@@ -127,5 +127,42 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        static XS_OutStore Sale(int bizType, string client, string handler, string product, decimal quantity)
+        {
+            return new XS_OutStore
+            {
+                OrgID = 1000, BizType = bizType, ClientID = client, WHID = "01", BillDate = DateTime.Today, Handler = handler,
+                Details = new List<XS_OutStoreDetail> { new XS_OutStoreDetail { ProductID = product, Quantity = quantity, Price = 10, Cess = 0.25m, CostPrice = 6, Amount = quantity * 12.5m } }
+            };
+        }
+
+        [Fact]
+        public void SalesSumsAddUpTheSalesLessTheReturnPerClientHandlerAndProduct()
+        {
+            string client = Add("Client", new INFO_Client { OrgID = 1000, ClientName = "汇总客户" + Guid.NewGuid().ToString("N").Substring(0, 8) }).ClientID;
+            string handler = "s" + Guid.NewGuid().ToString("N").Substring(0, 8) + ",销售员";
+            string product = NewProduct();
+            Checked("OutStore", Sale(6, client, handler, product, 4));
+            Checked("OutStore", Sale(6, client, handler, product, 2));
+            Checked("OutStore", Sale(8, client, handler, product, 1));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu客户销售汇总报表", "ClientID", client);
+                SalesClientSumReport byClient = Row<SalesClientSumReport>(form, r => r.ClientID == client);
+                Assert.Equal(new decimal?[] { 5, 62.5m, 12.5m, 30 }, new[] { byClient.Quantity, byClient.SaleAmount, byClient.TaxAmount, byClient.CostAmount });
+
+                form = Open(main, "menu业务员销售汇总报表");
+                SalesHandlerSumReport byHandler = Row<SalesHandlerSumReport>(form, r => r.Handler == handler);
+                Assert.Equal(new decimal?[] { 5, 62.5m }, new[] { byHandler.Quantity, byHandler.SaleAmount });
+
+                form = Open(main, "menu商品销售汇总报表", "ProductID", product);
+                SalesProductSumReport byProduct = Row<SalesProductSumReport>(form, r => true);
+                Assert.Equal(new decimal?[] { 5, 62.5m }, new[] { byProduct.Quantity, byProduct.SaleAmount });
+                Assert.Equal(30m, Total(form, "colCostAmount"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
