@@ -165,22 +165,27 @@ namespace AlriVik.Tests
             });
         }
 
+        static ZK_InOutCome Income(long? item, params decimal[] amounts)
+        {
+            return new ZK_InOutCome
+            {
+                OrgID = 1000, BizType = 51, AccountID = "01", ClientID = "0001", BillDate = DateTime.Today, Handler = "001,张经理", Amount = amounts.Sum(),
+                Details = amounts.Select(a => new ZK_InOutComeDetail { InOutItemID = item, Amount = a }).ToList()
+            };
+        }
+
         [Fact]
-        public void InOutComeDetailShowsTheItemsLinesAndARowOpensItsBill()
+        public void InOutComeReportsShowTheItemsLinesAndTheirSumAndARowOpensItsBill()
         {
             BASE_InOutComeType item = Add("InOutComeType", new BASE_InOutComeType { OrgID = 1000, InOutCome = "收入", TypeName = "租金" + Guid.NewGuid().ToString("N").Substring(0, 8) });
-            ZK_InOutCome bill = new ZK_InOutCome
-            {
-                OrgID = 1000, BizType = 51, AccountID = "01", ClientID = "0001", BillDate = DateTime.Today, Handler = "001,张经理", Amount = 500,
-                Details = new List<ZK_InOutComeDetail> { new ZK_InOutComeDetail { InOutItemID = item.ID, Amount = 300 }, new ZK_InOutComeDetail { InOutItemID = item.ID, Amount = 200 } }
-            };
-            Checked("InOutCome", bill);
+            Checked("InOutCome", Income(item.ID, 300, 200));
+            Checked("InOutCome", Income(item.ID, 150));
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 FrmSearchBase form = Open(main, "其它收支明细报表ToolStripMenuItem", "InOutComeName", item.TypeName);
-                Assert.Equal(2, Rows(form).Count);
-                Assert.Equal(500m, Total(form, "colAmount"));
+                Assert.Equal(3, Rows(form).Count);
+                Assert.Equal(650m, Total(form, "colAmount"));
                 InOutComeDetailReport row = Row<InOutComeDetailReport>(form, r => r.Amount == 300);
                 Assert.Equal(new[] { "收入", "现金", "示例客户" }, new[] { row.TypeName, row.AccountName, row.ClientName });
 
@@ -188,6 +193,9 @@ namespace AlriVik.Tests
                 UiDriver.WhenShown<AlriVik.Client.Finance.FrmZK_InOutComeEdit>(dlg => { opened = dlg.ModelID; dlg.Close(); });
                 UiDriver.Call(form, "gridView1_DoubleClick");
                 Assert.Equal(row.InOutID, Convert.ToInt64(opened));
+
+                form = Open(main, "其它收支汇总报表ToolStripMenuItem");
+                Assert.Equal(650m, Row<InOutComeSumReport>(form, r => r.InOutItemID == item.ID).Amount);
                 Assert.Empty(UiDriver.Errors);
             });
         }
