@@ -151,7 +151,8 @@ namespace RestService
                 ? V.Dec(Meta.Get(r, "Quantity")) * V.Dec(Meta.Get(r, "CostPrice")) : amount(r) - tax(r);
             Meta.Set(row, "Quantity", sum(r => V.Dec(Meta.Get(r, "Quantity"))));
             Meta.Set(row, "Amount", sum(amount));
-            Meta.Set(row, "SaleAmount", sum(amount));
+            // 销售金额 is before tax, as the sales detail report shows it (quantity x price x discount)
+            Meta.Set(row, "SaleAmount", sum(r => amount(r) - tax(r)));
             Meta.Set(row, "PurchaseAmount", sum(amount));
             Meta.Set(row, "TaxAmount", sum(tax));
             Meta.Set(row, "CostAmount", sum(cost));

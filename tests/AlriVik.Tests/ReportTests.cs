@@ -151,15 +151,15 @@ namespace AlriVik.Tests
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 FrmSearchBase form = Open(main, "menu客户销售汇总报表", "ClientID", client);
                 SalesClientSumReport byClient = Row<SalesClientSumReport>(form, r => r.ClientID == client);
-                Assert.Equal(new decimal?[] { 5, 62.5m, 12.5m, 30 }, new[] { byClient.Quantity, byClient.SaleAmount, byClient.TaxAmount, byClient.CostAmount });
+                Assert.Equal(new decimal?[] { 5, 50, 12.5m, 30 }, new[] { byClient.Quantity, byClient.SaleAmount, byClient.TaxAmount, byClient.CostAmount });
 
                 form = Open(main, "menu业务员销售汇总报表");
                 SalesHandlerSumReport byHandler = Row<SalesHandlerSumReport>(form, r => r.Handler == handler);
-                Assert.Equal(new decimal?[] { 5, 62.5m }, new[] { byHandler.Quantity, byHandler.SaleAmount });
+                Assert.Equal(new decimal?[] { 5, 50 }, new[] { byHandler.Quantity, byHandler.SaleAmount });
 
                 form = Open(main, "menu商品销售汇总报表", "ProductID", product);
                 SalesProductSumReport byProduct = Row<SalesProductSumReport>(form, r => true);
-                Assert.Equal(new decimal?[] { 5, 62.5m }, new[] { byProduct.Quantity, byProduct.SaleAmount });
+                Assert.Equal(new decimal?[] { 5, 50 }, new[] { byProduct.Quantity, byProduct.SaleAmount });
                 Assert.Equal(30m, Total(form, "colCostAmount"));
                 Assert.Empty(UiDriver.Errors);
             });
