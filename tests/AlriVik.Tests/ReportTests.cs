@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using AlriVik.Client;
 using AlriVik.Client.BaseUI;
 using AlriVik.Model;
