@@ -604,6 +604,15 @@ namespace AlriVik.RestWrapper
             return result;
         }
 
+        //ZK_TransBankAccount 获取PageModelList
+        public ResultInfoExt<PageInfo<ZK_TransBankAccount>> ZK_TransBankAccount_GetPageModelList(FilterInfo filter)
+        {
+            var path = "TransBankAccount/PageModelList";
+            var request = CreateRequest(path, "POST", filter);
+            var result = Execute<ResultInfoExt<PageInfo<ZK_TransBankAccount>>>(request);
+            return result;
+        }
+
         //ZK_TransBankAccount 获取Model
         public ResultInfoExt<ZK_TransBankAccount> ZK_TransBankAccount_GetModel(long OrgID, long TransAccountID, string LoginUser, bool IsWithCache)
         {

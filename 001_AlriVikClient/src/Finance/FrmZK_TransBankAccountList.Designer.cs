@@ -26,15 +26,20 @@ namespace AlriVik.Client.Finance
             this.gridInfo = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.clmSqNo = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.keyBillID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.keyTransAccountID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBizType = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBillCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBillDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colAccountID = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colAccountName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFromAccountID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colToAccountID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colHandlerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFeeAccountID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFeeAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMemo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colHandlerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBillMakerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAuditorName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ctrlSearchBar1 = new AlriVik.Client.UserControls.ctrlSearchBar();
             this.pager1 = new AlriVik.Client.UserControls.Pager();
@@ -62,15 +67,20 @@ namespace AlriVik.Client.Finance
             this.gridView1.ColumnPanelRowHeight = 25;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.clmSqNo,
-            this.keyBillID,
+            this.keyTransAccountID,
             this.colBizType,
             this.colBillCode,
             this.colBillDate,
-            this.colAccountID,
-            this.colAccountName,
+            this.colFromAccountID,
+            this.colToAccountID,
             this.colAmount,
+            this.colFeeAccountID,
+            this.colFeeAmount,
+            this.colMemo,
             this.colHandlerName,
-            this.colMemo});
+            this.colStatus,
+            this.colBillMakerName,
+            this.colAuditorName});
             this.gridView1.GridControl = this.gridInfo;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsSelection.MultiSelect = true;
@@ -91,16 +101,16 @@ namespace AlriVik.Client.Finance
             this.clmSqNo.VisibleIndex = 0;
             this.clmSqNo.Width = 40;
             // 
-            // keyBillID
+            // keyTransAccountID
             // 
-            this.keyBillID.Caption = "单据编号";
-            this.keyBillID.FieldName = "BillID";
-            this.keyBillID.Name = "keyBillID";
-            this.keyBillID.OptionsColumn.AllowEdit = false;
-            this.keyBillID.OptionsColumn.ReadOnly = true;
-            this.keyBillID.Visible = true;
-            this.keyBillID.VisibleIndex = 1;
-            this.keyBillID.Width = 80;
+            this.keyTransAccountID.Caption = "单据编号";
+            this.keyTransAccountID.FieldName = "TransAccountID";
+            this.keyTransAccountID.Name = "keyTransAccountID";
+            this.keyTransAccountID.OptionsColumn.AllowEdit = false;
+            this.keyTransAccountID.OptionsColumn.ReadOnly = true;
+            this.keyTransAccountID.Visible = true;
+            this.keyTransAccountID.VisibleIndex = 1;
+            this.keyTransAccountID.Width = 80;
             // 
             // colBizType
             // 
@@ -136,29 +146,29 @@ namespace AlriVik.Client.Finance
             this.colBillDate.Visible = true;
             this.colBillDate.VisibleIndex = 4;
             // 
-            // colAccountID
+            // colFromAccountID
             // 
-            this.colAccountID.Caption = "账户编号";
-            this.colAccountID.FieldName = "AccountID";
-            this.colAccountID.Name = "colAccountID";
-            this.colAccountID.OptionsColumn.AllowEdit = false;
-            this.colAccountID.OptionsColumn.ReadOnly = true;
-            this.colAccountID.Visible = true;
-            this.colAccountID.VisibleIndex = 5;
+            this.colFromAccountID.Caption = "转出账户";
+            this.colFromAccountID.FieldName = "FromAccountID";
+            this.colFromAccountID.Name = "colFromAccountID";
+            this.colFromAccountID.OptionsColumn.AllowEdit = false;
+            this.colFromAccountID.OptionsColumn.ReadOnly = true;
+            this.colFromAccountID.Visible = true;
+            this.colFromAccountID.VisibleIndex = 5;
             // 
-            // colAccountName
+            // colToAccountID
             // 
-            this.colAccountName.Caption = "账户名称";
-            this.colAccountName.FieldName = "AccountName";
-            this.colAccountName.Name = "colAccountName";
-            this.colAccountName.OptionsColumn.AllowEdit = false;
-            this.colAccountName.OptionsColumn.ReadOnly = true;
-            this.colAccountName.Visible = true;
-            this.colAccountName.VisibleIndex = 6;
+            this.colToAccountID.Caption = "转入账户";
+            this.colToAccountID.FieldName = "ToAccountID";
+            this.colToAccountID.Name = "colToAccountID";
+            this.colToAccountID.OptionsColumn.AllowEdit = false;
+            this.colToAccountID.OptionsColumn.ReadOnly = true;
+            this.colToAccountID.Visible = true;
+            this.colToAccountID.VisibleIndex = 6;
             // 
             // colAmount
             // 
-            this.colAmount.Caption = "变动金额";
+            this.colAmount.Caption = "转账金额";
             this.colAmount.DisplayFormat.FormatString = "{0:C2}";
             this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colAmount.FieldName = "Amount";
@@ -171,15 +181,30 @@ namespace AlriVik.Client.Finance
             this.colAmount.Visible = true;
             this.colAmount.VisibleIndex = 7;
             // 
-            // colHandlerName
+            // colFeeAccountID
             // 
-            this.colHandlerName.Caption = "经手人";
-            this.colHandlerName.FieldName = "HandlerName";
-            this.colHandlerName.Name = "colHandlerName";
-            this.colHandlerName.OptionsColumn.AllowEdit = false;
-            this.colHandlerName.OptionsColumn.ReadOnly = true;
-            this.colHandlerName.Visible = true;
-            this.colHandlerName.VisibleIndex = 8;
+            this.colFeeAccountID.Caption = "付费账户";
+            this.colFeeAccountID.FieldName = "FeeAccountID";
+            this.colFeeAccountID.Name = "colFeeAccountID";
+            this.colFeeAccountID.OptionsColumn.AllowEdit = false;
+            this.colFeeAccountID.OptionsColumn.ReadOnly = true;
+            this.colFeeAccountID.Visible = true;
+            this.colFeeAccountID.VisibleIndex = 8;
+            // 
+            // colFeeAmount
+            // 
+            this.colFeeAmount.Caption = "存取费用";
+            this.colFeeAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colFeeAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colFeeAmount.FieldName = "FeeAmount";
+            this.colFeeAmount.Name = "colFeeAmount";
+            this.colFeeAmount.OptionsColumn.AllowEdit = false;
+            this.colFeeAmount.OptionsColumn.ReadOnly = true;
+            this.colFeeAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colFeeAmount.SummaryItem.FieldName = "FeeAmount";
+            this.colFeeAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colFeeAmount.Visible = true;
+            this.colFeeAmount.VisibleIndex = 9;
             // 
             // colMemo
             // 
@@ -189,7 +214,49 @@ namespace AlriVik.Client.Finance
             this.colMemo.OptionsColumn.AllowEdit = false;
             this.colMemo.OptionsColumn.ReadOnly = true;
             this.colMemo.Visible = true;
-            this.colMemo.VisibleIndex = 9;
+            this.colMemo.VisibleIndex = 10;
+            // 
+            // colHandlerName
+            // 
+            this.colHandlerName.Caption = "经手人";
+            this.colHandlerName.FieldName = "HandlerName";
+            this.colHandlerName.Name = "colHandlerName";
+            this.colHandlerName.OptionsColumn.AllowEdit = false;
+            this.colHandlerName.OptionsColumn.ReadOnly = true;
+            this.colHandlerName.Visible = true;
+            this.colHandlerName.VisibleIndex = 11;
+            // 
+            // colStatus
+            // 
+            this.colStatus.Caption = "状态";
+            this.colStatus.FieldName = "Status;";
+            this.colStatus.Name = "colStatus";
+            this.colStatus.OptionsColumn.AllowEdit = false;
+            this.colStatus.OptionsColumn.ReadOnly = true;
+            this.colStatus.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colStatus.Visible = true;
+            this.colStatus.VisibleIndex = 12;
+            this.colStatus.Width = 52;
+            // 
+            // colBillMakerName
+            // 
+            this.colBillMakerName.Caption = "制单人";
+            this.colBillMakerName.FieldName = "BillMakerName";
+            this.colBillMakerName.Name = "colBillMakerName";
+            this.colBillMakerName.OptionsColumn.AllowEdit = false;
+            this.colBillMakerName.OptionsColumn.ReadOnly = true;
+            this.colBillMakerName.Visible = true;
+            this.colBillMakerName.VisibleIndex = 13;
+            // 
+            // colAuditorName
+            // 
+            this.colAuditorName.Caption = "审核人";
+            this.colAuditorName.FieldName = "AuditorName";
+            this.colAuditorName.Name = "colAuditorName";
+            this.colAuditorName.OptionsColumn.AllowEdit = false;
+            this.colAuditorName.OptionsColumn.ReadOnly = true;
+            this.colAuditorName.Visible = true;
+            this.colAuditorName.VisibleIndex = 14;
             // 
             // splitContainer1
             // 
@@ -270,15 +337,20 @@ namespace AlriVik.Client.Finance
         private DevExpress.XtraGrid.GridControl gridInfo;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.Columns.GridColumn clmSqNo;
-        private DevExpress.XtraGrid.Columns.GridColumn keyBillID;
+        private DevExpress.XtraGrid.Columns.GridColumn keyTransAccountID;
         private DevExpress.XtraGrid.Columns.GridColumn colBizType;
         private DevExpress.XtraGrid.Columns.GridColumn colBillCode;
         private DevExpress.XtraGrid.Columns.GridColumn colBillDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colAccountID;
-        private DevExpress.XtraGrid.Columns.GridColumn colAccountName;
+        private DevExpress.XtraGrid.Columns.GridColumn colFromAccountID;
+        private DevExpress.XtraGrid.Columns.GridColumn colToAccountID;
         private DevExpress.XtraGrid.Columns.GridColumn colAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colHandlerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colFeeAccountID;
+        private DevExpress.XtraGrid.Columns.GridColumn colFeeAmount;
         private DevExpress.XtraGrid.Columns.GridColumn colMemo;
+        private DevExpress.XtraGrid.Columns.GridColumn colHandlerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colStatus;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillMakerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAuditorName;
         protected System.Windows.Forms.SplitContainer splitContainer1;
         private AlriVik.Client.UserControls.ctrlSearchBar ctrlSearchBar1;
         private AlriVik.Client.UserControls.Pager pager1;

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Base;
 namespace AlriVik.Client.Finance
 {
     /// <summary>
-    /// 现金银行转账单列表窗体: 转账单在各账户上的变动
+    /// 现金银行转账单列表窗体
     /// </summary>
     [UIACModule("财务管理")]
     public partial class FrmZK_TransBankAccountList : FrmBillListBase
@@ -23,7 +23,7 @@ namespace AlriVik.Client.Finance
         {
             InitializeComponent();
 
-            this.IDColumn = this.keyBillID;
+            this.IDColumn = this.keyTransAccountID;
             this.EditForm = new FrmZK_TransBankAccountEdit();
             this.Grid = this.gridInfo;
             this.GridView = this.gridView1;
@@ -67,8 +67,8 @@ namespace AlriVik.Client.Finance
         #endregion
 
         #region 数据处理
-        private List<ZK_BankAccountChanges> listGrid;
-        private ResultInfoExt<PageInfo<ZK_BankAccountChanges>> searchResult;
+        private List<ZK_TransBankAccount> listGrid;
+        private ResultInfoExt<PageInfo<ZK_TransBankAccount>> searchResult;
         private List<ResultInfoExt<ZK_TransBankAccount>> deleteResultList;
 
         /// <summary>
@@ -88,9 +88,7 @@ namespace AlriVik.Client.Finance
             {
                 filter.PageSize = pager1.PageSize;
                 filter.PageIndex = pager1.PageCurrent;
-                // The table holds other kinds of bills too; only this list's kinds are asked for.
-                filter.Paras.Add(new FilterPara() { Column = "BizType", ParaName = "BizType", Oper = EnumFilterOper.In, Value = string.Join(",", new int[] { (int)EnumBizType.账户转帐, (int)EnumBizType.账户存入, (int)EnumBizType.账户取出, (int)EnumBizType.账户存取费用 }) });
-                searchResult = new AlriVikService().ZK_BankAccountChanges_GetPageModelList(filter);
+                searchResult = new AlriVikService().ZK_TransBankAccount_GetPageModelList(filter);
             }
             base.Search();
         }
@@ -102,7 +100,7 @@ namespace AlriVik.Client.Finance
         {
             if (ProcResultMsg(this.searchResult))
             {
-                PageInfo<ZK_BankAccountChanges> pageRes = this.searchResult.DataExt;
+                PageInfo<ZK_TransBankAccount> pageRes = this.searchResult.DataExt;
                 if (pageRes != null)
                 {
                     pager1.PageCount = (int)pageRes.TotalPages;
@@ -145,7 +143,7 @@ namespace AlriVik.Client.Finance
                     deleteList.Add(new ZK_TransBankAccount()
                     {
                         OrgID = Constant.LoginUser.OrgID,
-                        TransAccountID = (long)this.gridView1.GetRowCellValue(i, keyBillID)
+                        TransAccountID = (long)this.gridView1.GetRowCellValue(i, keyTransAccountID)
                     });
                 }
             }
@@ -183,12 +181,16 @@ namespace AlriVik.Client.Finance
                 // The sequence number restarts at 1 on every page.
                 e.Value = string.Format("{0}.", e.RowHandle + 1);
             }
-            ZK_BankAccountChanges model = this.gridView1.GetRow(e.RowHandle) as ZK_BankAccountChanges;
+            ZK_TransBankAccount model = this.gridView1.GetRow(e.RowHandle) as ZK_TransBankAccount;
             if (model == null)
                 return;
             if (e.Column == colBizType)
             {
                 e.Value = Enum.GetName(typeof(EnumBizType), model.BizType);
+            }
+            if (e.Column == colStatus)
+            {
+                e.Value = Enum.GetName(typeof(EnumBillStatus), model.Status);
             }
         }
         #endregion
@@ -197,13 +199,16 @@ namespace AlriVik.Client.Finance
         private void IniFilterBar()
         {
             List<ViewFilterPara> listPara = new List<ViewFilterPara>();
-            listPara.Add(SearchBarHelper.NewBillID("BillID", "BillID"));
-            listPara.Add(SearchBarHelper.NewBizType(EnumBizType.账户转帐, EnumBizType.账户存入, EnumBizType.账户取出, EnumBizType.账户存取费用));
+            listPara.Add(SearchBarHelper.NewBillID("TransAccountID", "TransAccountID"));
+            listPara.Add(SearchBarHelper.NewAccountBank("转出账户", "FromAccountID", "FromAccountID"));
+            listPara.Add(SearchBarHelper.NewAccountBank("转入账户", "ToAccountID", "ToAccountID"));
             listPara.Add(SearchBarHelper.NewBillCode());
             listPara.Add(SearchBarHelper.NewBeginDate());
             listPara.Add(SearchBarHelper.NewEndDate());
-            listPara.Add(SearchBarHelper.NewAccountBank());
             listPara.Add(SearchBarHelper.NewHandler());
+            listPara.Add(SearchBarHelper.NewBillMaker());
+            listPara.Add(SearchBarHelper.NewAuditor());
+            listPara.Add(SearchBarHelper.NewBillStatus());
             this.ctrlSearchBar1.UIFilterConfigs = listPara;
         }
         #endregion
