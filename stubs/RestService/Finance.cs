@@ -225,7 +225,7 @@ namespace RestService
             foreach (object io in s.Org("InOutCome", org).Where(Audited))
             {
                 int biz = Biz(io, EnumBizType.其它收入);
-                rows.Add(Movement(io, biz, Meta.Get(io, "AccountID"), (biz == (int)EnumBizType.费用支出 ? -1 : 1) * V.Dec(Meta.Get(io, "Amount"))));
+                rows.Add(Movement(io, biz, Meta.Get(io, "AccountID"), (biz == (int)EnumBizType.费用支出 ? -1 : 1) * BillAmount(io)));
             }
             foreach (object adj in s.Org("AdjustBankAccount", org).Where(Audited))
                 rows.Add(Movement(adj, Biz(adj, EnumBizType.账户调整), Meta.Get(adj, "AccountID"), V.Dec(Meta.Get(adj, "Amount"))));

@@ -69,19 +69,60 @@ namespace AlriVik.Tests
             return saved.OutStoreID.Value;
         }
 
+        /// <summary>An audited purchase bill of today from the supplier, nothing paid at once.</summary>
+        long AuditedPurchase(string supplier, decimal amount)
+        {
+            string error;
+            CG_EnterStore bill = new CG_EnterStore
+            {
+                OrgID = 1000, SupplyID = supplier, BizType = (int)EnumBizType.采购入库, BillDate = DateTime.Now.Date, WHID = "01",
+                Amount = amount, PaidAmount = 0,
+                Details = new List<CG_EnterStoreDetail> { new CG_EnterStoreDetail { OrgID = 1000, ProductID = "0001", Quantity = 1, Price = amount, Amount = amount } },
+            };
+            CG_EnterStore saved = (CG_EnterStore)fixture.Server.Store.Save("EnterStore", bill, "Add", "admin", out error);
+            Assert.Null(error);
+            fixture.Server.Store.Save("EnterStore", new CG_EnterStore { OrgID = 1000, EnterStoreID = saved.EnterStoreID }, "Check", "admin", out error);
+            Assert.Null(error);
+            return saved.EnterStoreID.Value;
+        }
+
+        /// <summary>A new income or expense item (TypeName 收入 or 支出) of the dictionary.</summary>
+        string NewInOutItem(string typeName)
+        {
+            string name = typeName + "项目" + Unique(), error;
+            fixture.Server.Store.Save("InOutComeType", new BASE_InOutComeType { OrgID = 1000, TypeName = typeName, InOutCome = name, Disabled = false }, "Add", "admin", out error);
+            Assert.Null(error);
+            return name;
+        }
+
+        /// <summary>Fills a receipt's or payment's head: client picked, amount, account and way of payment.</summary>
+        static void FillPayment(Control edit, string client, string amount, string bank)
+        {
+            PickClient(edit, "txtClientID", client);
+            UiDriver.SetText(edit, "txtPaidAmount", amount);
+            Choose(edit, "cboAccountID", bank);
+            Choose(edit, "cboPaymentType", "现金");
+        }
+
+        /// <summary>The client's balance of one account type in 账款汇总.</summary>
+        static decimal Balance(FrmMain main, string client, EnumAccountType type)
+        {
+            FrmZK_AccountList accounts = Open<FrmZK_AccountList>(main, "menu账款汇总报表");
+            return Search<ZK_Account>(accounts, a => a.ClientID == client && a.AccountType == (short)type).Single().Amount ?? 0;
+        }
+
+        /// <summary>The balance of a bank account in 银行账户.</summary>
+        static decimal BankBalance(FrmMain main, string bank)
+        {
+            FrmZK_BankAccountList banks = Open<FrmZK_BankAccountList>(main, "menu现金银行余额报表");
+            return Search<ZK_BankAccount>(banks, b => b.AccountID == bank).Single().Amount ?? 0;
+        }
+
         /// <summary>Types a name into a client picker and presses Enter, as a user picks a client.</summary>
         static void PickClient(Control form, string picker, string name)
         {
             ctrlClientSelector box = UiDriver.Get<ctrlClientSelector>(form, picker);
             box.Text = name;
-            // Several matches open the picking dialog: the row of that name is double-clicked there.
-            UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm客户选择>(dlg =>
-            {
-                GridView rows = UiDriver.Get<GridView>(dlg, "gridView1");
-                UiDriver.WaitFor(() => Rows<VIEW_Client>(rows).Any(c => c.ClientName == name), "the client in the picking dialog");
-                rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).First(i => ((VIEW_Client)rows.GetRow(i)).ClientName == name);
-                UiDriver.Call(dlg, "gridView1_DoubleClick");
-            });
             UiDriver.Call(box, "OnKeyDown", box, new KeyEventArgs(Keys.Return));
             UiDriver.WaitFor(() => (box.GetValue() + "") != "" && !box.ReadOnly, "the client " + name);
         }
@@ -105,6 +146,7 @@ namespace AlriVik.Tests
             UiDriver.Reply = DialogResult.Yes;
             UiDriver.Click(edit, "tbtnSave");
             UiDriver.WaitFor(() => UiDriver.Messages.Contains(Audited), "the audit");
+            UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(edit, "tbtnSave").Enabled, "the new bill");
         }
 
         /// <summary>Saves the bill on the screen as a draft (no audit, no new bill): the editor closes.</summary>
@@ -238,6 +280,139 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        [Fact]
+        public void PreReceiptIsListedOpensAsItsKindAndCreditsTheClient()
+        {
+            string name, client = NewClient(EnumClientType.客户, out name);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_PaymentPreEdit edit = Open<FrmZK_PaymentPreEdit>(main, "menu预收款单");
+                FillPayment(edit, name, "300", "现金");
+                SaveAndAudit(edit);
+
+                FrmZK_PaymentList list = Open<FrmZK_PaymentList>(main, "menu收款单据列表");
+                ZK_Payment bill = Search<ZK_Payment>(list, p => p.ClientID == client).Single();
+                Assert.Equal((int)EnumBizType.预收款, bill.BizType);
+                OpenRow<FrmZK_PaymentPreEdit>(list, bill, f => { Assert.Equal(300m, f._ViewModel.PaidAmount); f.Close(); });
+                Assert.Equal(-300m, Balance(main, client, EnumAccountType.应收款));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void PurchasePaymentSettlesTheSuppliersBill()
+        {
+            string name, supplier = NewClient(EnumClientType.供应商, out name);
+            long bill = AuditedPurchase(supplier, 800m);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_PaymentOutEdit edit = Open<FrmZK_PaymentOutEdit>(main, "menu应付款单");
+                FillPayment(edit, name, "800", "现金");
+                ctrlPaymentDetails bills = UiDriver.Get<ctrlPaymentDetails>(edit, "ctrlPaymentDetails1");
+                GridView grid = UiDriver.Get<GridView>(bills, "gridViewDetail");
+                UiDriver.WaitFor(() => grid.RowCount == 1, "the supplier's open bill");
+                Assert.Equal(bill, ((ZK_PaymentDetail)grid.GetRow(0)).BillID);
+                grid.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(bills, "colAmount"), 800m);
+                SaveAndAudit(edit);
+
+                FrmZK_PaymentOutList list = Open<FrmZK_PaymentOutList>(main, "menu付款单据列表");
+                ZK_Payment payment = Search<ZK_Payment>(list, p => p.ClientID == supplier).Single();
+                OpenRow<FrmZK_PaymentOutEdit>(list, payment, f => { Assert.Equal(800m, f._ViewModel.BalanceAmount); f.Close(); });
+                Assert.Equal(0m, Balance(main, supplier, EnumAccountType.应付款));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void PrePaymentIsListedWithThePaymentsAndOpensAsItsKind()
+        {
+            string name, supplier = NewClient(EnumClientType.供应商, out name);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_PaymentPreOutEdit edit = Open<FrmZK_PaymentPreOutEdit>(main, "menu预付款");
+                FillPayment(edit, name, "200", "现金");
+                SaveAndAudit(edit);
+
+                FrmZK_PaymentOutList list = Open<FrmZK_PaymentOutList>(main, "menu付款单据列表");
+                ZK_Payment bill = Search<ZK_Payment>(list, p => p.ClientID == supplier).Single();
+                Assert.Equal((int)EnumBizType.预付款, bill.BizType);
+                OpenRow<FrmZK_PaymentPreOutEdit>(list, bill, f => { Assert.Equal(200m, f._ViewModel.PaidAmount); f.Close(); });
+                Assert.Equal(-200m, Balance(main, supplier, EnumAccountType.应付款));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        /// <summary>Fills an income or expense bill: account, way of payment, one item picked in FrmSelectInOutComes and its amount.</summary>
+        static void FillInOutCome(FrmZK_InOutComeEdit edit, string client, string bankName, string item, decimal amount)
+        {
+            PickClient(edit, "txtClientID", client);
+            Choose(edit, "cboAccountID", bankName);
+            Choose(edit, "cboPaymentType", "现金");
+            UiDriver.WhenShown<FrmSelectInOutComes>(dlg =>
+            {
+                GridView rows = UiDriver.Get<GridView>(dlg, "gridView1");
+                UiDriver.WaitFor(() => Rows<BASE_InOutComeType>(rows).Any(t => t.InOutCome == item), "the item " + item);
+                rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).First(i => ((BASE_InOutComeType)rows.GetRow(i)).InOutCome == item);
+                UiDriver.Call(dlg, "gridView1_DoubleClick");
+            });
+            UiDriver.Click(edit, "btnAddDetail");
+            GridView lines = UiDriver.Get<GridView>(edit, "gridViewDetail");
+            Assert.Equal(1, lines.RowCount);
+            lines.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colAmount"), amount);
+        }
+
+        [Fact]
+        public void OtherIncomeGoesIntoItsBankAccount()
+        {
+            string bankName, bank = NewBank(out bankName), item = NewInOutItem("收入"), client;
+            NewClient(EnumClientType.客户, out client);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_InOutComeEdit edit = Open<FrmZK_InOutComeEdit>(main, "menu其他收入单");
+                FillInOutCome(edit, client, bankName, item, 120m);
+                SaveAndAudit(edit);
+
+                FrmZK_InOutComeList_In list = Open<FrmZK_InOutComeList_In>(main, "menu收入支出单管理");
+                ZK_InOutCome bill = Search<ZK_InOutCome>(list, b => b.AccountID == bank).Single();
+                Assert.Equal((int)EnumBizType.其它收入, bill.BizType);
+                OpenRow<FrmZK_InOutComeEdit>(list, bill, f => { Assert.Equal(item, f._ViewModel.Details.Single().InOutComeName); f.Close(); });
+                Assert.Equal(120m, BankBalance(main, bank));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void ExpenseIsPaidFromItsBankAccountAndAnUnauditedOneIsDeleted()
+        {
+            string bankName, bank = NewBank(out bankName), item = NewInOutItem("支出"), client;
+            NewClient(EnumClientType.客户, out client);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_InOutComeEdit_Out edit = Open<FrmZK_InOutComeEdit_Out>(main, "menu费用支出单");
+                FillInOutCome(edit, client, bankName, item, 80m);
+                SaveAndAudit(edit);
+                FillInOutCome(edit, client, bankName, item, 50m);
+                SaveDraft(edit);
+
+                FrmZK_InOutComeList_In list = Open<FrmZK_InOutComeList_In>(main, "menu收入支出单管理");
+                ZK_InOutCome audited = Search<ZK_InOutCome>(list, b => b.AccountID == bank && b.Status == (int)EnumBillStatus.已审核).Single();
+                OpenRow<FrmZK_InOutComeEdit_Out>(list, audited, f => { Assert.Equal(80m, f._ViewModel.Details.Single().Amount); f.Close(); });
+
+                GridView view = UiDriver.Get<GridView>(list, "gridView1");
+                ZK_InOutCome draft = Search<ZK_InOutCome>(list, b => b.AccountID == bank && b.Status == (int)EnumBillStatus.待审核).Single();
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetRow(i) == draft);
+                UiDriver.Reply = DialogResult.Yes;
+                UiDriver.Click(list, "tbtnDelete");
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled && !Rows<ZK_InOutCome>(view).Any(b => b.BillID == draft.BillID), "the deletion");
+                Assert.Equal(-80m, BankBalance(main, bank));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
-
