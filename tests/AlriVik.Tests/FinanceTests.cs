@@ -414,5 +414,110 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        /// <summary>Adds the client as an adjustment line through the picking dialog (searched by name there) and types its amount.</summary>
+        static void AddAdjustmentLine(FrmZK_AdjustAccountInEdit edit, string client, decimal amount)
+        {
+            UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm客户选择>(dlg =>
+            {
+                GridView rows = UiDriver.Get<GridView>(dlg, "gridView1");
+                Control search = UiDriver.Get<Control>(dlg, "btnSearch");
+                // The dialog lists the first page as it opens; the name is searched once that is done.
+                UiDriver.WaitFor(() => search.Enabled, "the picking dialog's first page");
+                UiDriver.SetText(dlg, "txtFuzzyValue", client);
+                UiDriver.Call(dlg, "tbtnSearch_Click");
+                UiDriver.WaitFor(() => search.Enabled && Rows<VIEW_Client>(rows).Count == 1 && Rows<VIEW_Client>(rows)[0].ClientName == client, "the client in the picking dialog");
+                UiDriver.PumpUntil(() => { try { rows.FocusedRowHandle = 0; } catch (ArgumentOutOfRangeException) { } return rows.FocusedRowHandle == 0; });
+                UiDriver.Call(dlg, "tbtnCheck_Click");
+            });
+            UiDriver.Click(edit, "btnAddDetail");
+            GridView lines = UiDriver.Get<GridView>(edit, "gridViewDetail");
+            Assert.Equal(1, lines.RowCount);
+            lines.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colAmount"), amount);
+        }
+
+        [Fact]
+        public void ReceivableAdjustmentRaisesWhatTheClientOwes()
+        {
+            string name, client = NewClient(EnumClientType.客户, out name);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_AdjustAccountInEdit edit = Open<FrmZK_AdjustAccountInEdit>(main, "menu应收帐款调整");
+                AddAdjustmentLine(edit, name, 150m);
+                SaveAndAudit(edit);
+
+                FrmZK_AdjustAccountInList list = Open<FrmZK_AdjustAccountInList>(main, "menu帐款调整单管理");
+                ZK_AdjustAccount bill = Search<ZK_AdjustAccount>(list, a => a.Details != null && a.Details.Any(d => d.ClientID == client)).Single();
+                ZK_AdjustAccount opened = null;
+                OpenRow<FrmZK_AdjustAccountInEdit>(list, bill, f => { opened = f._ViewModel; f.Close(); });
+                Assert.Equal(150m, opened.Details.Single().Amount);
+                Assert.Equal(150m, Balance(main, client, EnumAccountType.应收款));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void PayableAdjustmentIsListedWithTheAdjustmentsAndOpensAsItsKind()
+        {
+            string name, supplier = NewClient(EnumClientType.供应商, out name);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_AdjustAccountOutEdit edit = Open<FrmZK_AdjustAccountOutEdit>(main, "menu应付帐款调整");
+                AddAdjustmentLine(edit, name, -60m);
+                SaveAndAudit(edit);
+
+                FrmZK_AdjustAccountInList list = Open<FrmZK_AdjustAccountInList>(main, "menu帐款调整单管理");
+                ZK_AdjustAccount bill = Search<ZK_AdjustAccount>(list, a => a.Details != null && a.Details.Any(d => d.ClientID == supplier)).Single();
+                Assert.Equal((int)EnumBizType.应付帐款调整, bill.BizType);
+                OpenRow<FrmZK_AdjustAccountOutEdit>(list, bill, f => f.Close());
+                Assert.Equal(-60m, Balance(main, supplier, EnumAccountType.应付款));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void BankAdjustmentIsSavedThenAuditedFromItsList()
+        {
+            string bankName, bank = NewBank(out bankName);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_AdjustBankAccountList list = Open<FrmZK_AdjustBankAccountList>(main, "银行账户调整单据列表ToolStripMenuItem");
+                UiDriver.WhenShown<FrmZK_AdjustBankAccountEdit>(edit =>
+                {
+                    Choose(edit, "cboAccountID", bankName);
+                    UiDriver.SetText(edit, "txtAmount", "500");
+                    SaveDraft(edit);
+                });
+                UiDriver.Click(list, "tbtnAdd");
+                ZK_AdjustBankAccount bill = Search<ZK_AdjustBankAccount>(list, a => a.AccountID == bank).Single();
+                Assert.Equal((int)EnumBizType.账户调整, bill.BizType);
+                Assert.Equal(0m, BankBalance(main, bank));
+                OpenRow<FrmZK_AdjustBankAccountEdit>(list, bill, Audit);
+                Assert.Equal(500m, BankBalance(main, bank));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void EmptyClientAmountAndAccountAreRefusedWithTheEditorsMessage()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_PaymentPreEdit edit = Open<FrmZK_PaymentPreEdit>(main, "menu预收款单");
+                UiDriver.SetText(edit, "txtPaidAmount", "");
+                UiDriver.Get<ComboBox>(edit, "cboAccountID").SelectedIndex = -1;
+                UiDriver.Click(edit, "tbtnSave");
+                UiDriver.WaitFor(() => UiDriver.Messages.Count > 0, "the editor's message");
+                string message = UiDriver.Messages[0];
+                Assert.Contains("往来客户不能为空", message);
+                Assert.Contains("收款金额不能为空", message);
+                Assert.Contains("现金银行不能为空", message);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
