@@ -519,5 +519,30 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        [Fact]
+        public void ReceiptSettledLineByLineLeavesTheRestOfTodaysLineOpen()
+        {
+            string name, client = NewClient(EnumClientType.客户, out name);
+            AuditedSale(client, 400m);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmZK_PaymentEdit edit = Open<FrmZK_PaymentEdit>(main, "menu销售收款单");
+                UiDriver.Get<CheckBox>(edit, "chkBalanceDetail").Checked = true;
+                FillPayment(edit, name, "150", "现金");
+                ctrlPaymentBillDetail lines = UiDriver.Get<ctrlPaymentBillDetail>(edit, "ctrlPaymentBillDetail1");
+                GridView grid = UiDriver.Get<GridView>(lines, "gridViewDetail");
+                UiDriver.WaitFor(() => grid.RowCount == 1, "the line of today's bill");
+                grid.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(lines, "colAmount"), 150m);
+                SaveAndAudit(edit);
+
+                UiDriver.Get<CheckBox>(edit, "chkBalanceDetail").Checked = true;
+                PickClient(edit, "txtClientID", name);
+                UiDriver.WaitFor(() => grid.RowCount == 1 && ((ZK_PaymentBillDetail)grid.GetRow(0)).BalancedAmount == 150m, "the line settled in part");
+                Assert.Equal(250m, Balance(main, client, EnumAccountType.应收款));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }

@@ -257,7 +257,7 @@ namespace AlriVik.Client.Finance.UserCtrls
                     filter.Paras.Add(new FilterPara() { Column = "BillDate", Oper = EnumFilterOper.GreaterEqual, ParaName = "BillDateBegin", Value = this.BeginDate.Value.Date, OrderNo = 3 });
 
                 if (this.EndDate.HasValue)
-                    filter.Paras.Add(new FilterPara() { Column = "BillDate", Oper = EnumFilterOper.Less, ParaName = "BillDateTo", Value = this.EndDate.Value.Date, OrderNo = 4 });
+                    filter.Paras.Add(new FilterPara() { Column = "BillDate", Oper = EnumFilterOper.LessEqual, ParaName = "BillDateTo", Value = this.EndDate.Value.Date, OrderNo = 4 });
 
                 // 抵账只考虑应收应付账款
                 filter.Paras.Add(new FilterPara() { Column = string.Empty, Oper = EnumFilterOper.Equal, ParaName = "OnlyAccounts", Value = true, OrderNo = 5 });
