@@ -55,6 +55,13 @@ namespace AlriVik.Client.Purchase
 		#endregion
 
 		#region 界面事件与方法
+		public FrmCG_EnterStoreEdit()
+		{
+			InitializeComponent();
+			this.BizType = EnumBizType.采购入库;
+			this.MasterFormType = typeof(FrmCG_EnterStoreList);
+		}
+
 		/// <summary>
 		/// 加载数据
 		/// </summary>

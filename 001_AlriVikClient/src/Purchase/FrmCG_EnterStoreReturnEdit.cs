@@ -40,6 +40,8 @@ namespace AlriVik.Client.Purchase
         public FrmCG_EnterStoreReturnEdit()
         {
             InitializeComponent();
+            this.BizType = EnumBizType.采购退货;
+            this.MasterFormType = typeof(FrmCG_EnterStoreList);
         }
 
         private void FrmCG_EnterStoreReturnEditt_Load(object sender, EventArgs e)

@@ -83,6 +83,13 @@ namespace AlriVik.Client.Purchase
         private ctrlBarCodeTextBox ctrlBarCodeTextBox1;
         private Label lblBarCode;
 
+        public FrmCG_PurOrderEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.采购订货;
+            this.MasterFormType = typeof(FrmCG_PurOrderList);
+        }
+
         private void FrmCG_PurOrderEdit_Load(object sender, EventArgs e)
         {
             GridViewHelper.DynamicColProc(gridViewDetail);

@@ -35,6 +35,13 @@ namespace AlriVik.Client.Sales
         List<ResultInfoExt<XS_SaleOrder>> deleteResultList;
         bool checkStatus;
         #region 窗体事件
+        public FrmXS_SaleOrderEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.销售订货;
+            this.MasterFormType = typeof(FrmXS_SaleOrderList);
+        }
+
         private void FrmXS_SaleOrderEdit_Load(object sender, EventArgs e)
         {
             

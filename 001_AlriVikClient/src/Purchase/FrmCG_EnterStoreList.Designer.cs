@@ -1,0 +1,583 @@
+namespace AlriVik.Client.Purchase
+{
+    partial class FrmCG_EnterStoreList
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.gridInfo = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.clmSqNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.keyEnterStoreID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSupplyID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSupplyName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBizType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWHID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWHName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBillCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBillDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPaymentPeriod = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPaymentType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAccountName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPaidAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBalanceAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colReduceAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPaidTotal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUnPaidAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colInvoiceType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBillMaker = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colHandlerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAuditor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMemo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrderID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colModifier = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colModifyTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.ctrlSearchBar1 = new AlriVik.Client.UserControls.ctrlSearchBar();
+            this.pager1 = new AlriVik.Client.UserControls.Pager();
+            ((System.ComponentModel.ISupportInitialize)(this.picProgress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gridInfo
+            // 
+            this.gridInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridInfo.Location = new System.Drawing.Point(0, 0);
+            this.gridInfo.MainView = this.gridView1;
+            this.gridInfo.Name = "gridInfo";
+            this.gridInfo.Size = new System.Drawing.Size(693, 459);
+            this.gridInfo.TabIndex = 7;
+            this.gridInfo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.gridView1.ColumnPanelRowHeight = 25;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.clmSqNo,
+            this.keyEnterStoreID,
+            this.colSupplyID,
+            this.colSupplyName,
+            this.colBizType,
+            this.colWHID,
+            this.colWHName,
+            this.colBillCode,
+            this.colBillDate,
+            this.colPaymentPeriod,
+            this.colQuantity,
+            this.colPaymentType,
+            this.colAccountName,
+            this.colAmount,
+            this.colPaidAmount,
+            this.colBalanceAmount,
+            this.colReduceAmount,
+            this.colPaidTotal,
+            this.colUnPaidAmount,
+            this.colInvoiceType,
+            this.colBillMaker,
+            this.colHandlerName,
+            this.colAuditor,
+            this.colMemo,
+            this.colOrderID,
+            this.colStatus,
+            this.colModifier,
+            this.colModifyTime});
+            this.gridView1.GridControl = this.gridInfo;
+            this.gridView1.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity;", this.colQuantity, "{0:N2}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Amount;", this.colAmount, "{0:C2}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "PaidAmount;", this.colPaidAmount, "{0:C2}"),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "UnPaidAmount", this.colUnPaidAmount, "{0:C2}")});
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.AutoExpandAllGroups = true;
+            this.gridView1.OptionsDetail.EnableMasterViewMode = false;
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.EnableAppearanceEvenRow = true;
+            this.gridView1.OptionsView.EnableAppearanceOddRow = true;
+            this.gridView1.OptionsView.ShowFooter = true;
+            this.gridView1.PaintStyleName = "Flat";
+            this.gridView1.RowHeight = 25;
+            this.gridView1.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
+            this.gridView1.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridView1_CustomUnboundColumnData);
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
+            // 
+            // clmSqNo
+            // 
+            this.clmSqNo.AppearanceCell.Options.UseTextOptions = true;
+            this.clmSqNo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.clmSqNo.Caption = "序号";
+            this.clmSqNo.FieldName = ";";
+            this.clmSqNo.Name = "clmSqNo";
+            this.clmSqNo.OptionsColumn.AllowEdit = false;
+            this.clmSqNo.OptionsColumn.ReadOnly = true;
+            this.clmSqNo.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.clmSqNo.Visible = true;
+            this.clmSqNo.VisibleIndex = 0;
+            this.clmSqNo.Width = 58;
+            // 
+            // keyEnterStoreID
+            // 
+            this.keyEnterStoreID.Caption = "单据编号";
+            this.keyEnterStoreID.FieldName = "EnterStoreID";
+            this.keyEnterStoreID.Name = "keyEnterStoreID";
+            this.keyEnterStoreID.OptionsColumn.AllowEdit = false;
+            this.keyEnterStoreID.OptionsColumn.ReadOnly = true;
+            this.keyEnterStoreID.Visible = true;
+            this.keyEnterStoreID.VisibleIndex = 1;
+            this.keyEnterStoreID.Width = 79;
+            // 
+            // colSupplyID
+            // 
+            this.colSupplyID.Caption = "供应商编号";
+            this.colSupplyID.FieldName = "SupplyID";
+            this.colSupplyID.Name = "colSupplyID";
+            this.colSupplyID.OptionsColumn.AllowEdit = false;
+            this.colSupplyID.OptionsColumn.ReadOnly = true;
+            // 
+            // colSupplyName
+            // 
+            this.colSupplyName.Caption = "供应商";
+            this.colSupplyName.FieldName = "SupplyName";
+            this.colSupplyName.Name = "colSupplyName";
+            this.colSupplyName.OptionsColumn.AllowEdit = false;
+            this.colSupplyName.OptionsColumn.ReadOnly = true;
+            this.colSupplyName.Visible = true;
+            this.colSupplyName.VisibleIndex = 2;
+            this.colSupplyName.Width = 120;
+            // 
+            // colBizType
+            // 
+            this.colBizType.Caption = "业务类型";
+            this.colBizType.FieldName = "BizType;";
+            this.colBizType.Name = "colBizType";
+            this.colBizType.OptionsColumn.AllowEdit = false;
+            this.colBizType.OptionsColumn.ReadOnly = true;
+            this.colBizType.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colBizType.Visible = true;
+            this.colBizType.VisibleIndex = 3;
+            this.colBizType.Width = 79;
+            // 
+            // colWHID
+            // 
+            this.colWHID.Caption = "仓库编号";
+            this.colWHID.FieldName = "WHID";
+            this.colWHID.Name = "colWHID";
+            this.colWHID.OptionsColumn.AllowEdit = false;
+            this.colWHID.OptionsColumn.ReadOnly = true;
+            // 
+            // colWHName
+            // 
+            this.colWHName.Caption = "仓库";
+            this.colWHName.FieldName = "WHName";
+            this.colWHName.Name = "colWHName";
+            this.colWHName.OptionsColumn.AllowEdit = false;
+            this.colWHName.OptionsColumn.ReadOnly = true;
+            this.colWHName.Visible = true;
+            this.colWHName.VisibleIndex = 4;
+            // 
+            // colBillCode
+            // 
+            this.colBillCode.Caption = "原始单号";
+            this.colBillCode.FieldName = "BillCode";
+            this.colBillCode.Name = "colBillCode";
+            this.colBillCode.OptionsColumn.AllowEdit = false;
+            this.colBillCode.OptionsColumn.ReadOnly = true;
+            this.colBillCode.Visible = true;
+            this.colBillCode.VisibleIndex = 5;
+            // 
+            // colBillDate
+            // 
+            this.colBillDate.Caption = "单据日期";
+            this.colBillDate.DisplayFormat.FormatString = "yyyy-MM-dd";
+            this.colBillDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colBillDate.FieldName = "BillDate";
+            this.colBillDate.Name = "colBillDate";
+            this.colBillDate.OptionsColumn.AllowEdit = false;
+            this.colBillDate.OptionsColumn.ReadOnly = true;
+            this.colBillDate.Visible = true;
+            this.colBillDate.VisibleIndex = 6;
+            this.colBillDate.Width = 83;
+            // 
+            // colPaymentPeriod
+            // 
+            this.colPaymentPeriod.Caption = "账期";
+            this.colPaymentPeriod.FieldName = "PaymentPeriod";
+            this.colPaymentPeriod.Name = "colPaymentPeriod";
+            this.colPaymentPeriod.OptionsColumn.AllowEdit = false;
+            this.colPaymentPeriod.OptionsColumn.ReadOnly = true;
+            this.colPaymentPeriod.Visible = true;
+            this.colPaymentPeriod.VisibleIndex = 7;
+            this.colPaymentPeriod.Width = 52;
+            // 
+            // colQuantity
+            // 
+            this.colQuantity.Caption = "数量";
+            this.colQuantity.DisplayFormat.FormatString = "{0:N2}";
+            this.colQuantity.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colQuantity.FieldName = "Quantity;";
+            this.colQuantity.Name = "colQuantity";
+            this.colQuantity.OptionsColumn.AllowEdit = false;
+            this.colQuantity.OptionsColumn.ReadOnly = true;
+            this.colQuantity.SummaryItem.DisplayFormat = "{0:N2}";
+            this.colQuantity.SummaryItem.FieldName = "Quantity";
+            this.colQuantity.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colQuantity.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colQuantity.Visible = true;
+            this.colQuantity.VisibleIndex = 8;
+            // 
+            // colPaymentType
+            // 
+            this.colPaymentType.Caption = "支付方式";
+            this.colPaymentType.FieldName = "PaymentType";
+            this.colPaymentType.Name = "colPaymentType";
+            this.colPaymentType.OptionsColumn.AllowEdit = false;
+            this.colPaymentType.OptionsColumn.ReadOnly = true;
+            this.colPaymentType.Visible = true;
+            this.colPaymentType.VisibleIndex = 9;
+            // 
+            // colAccountName
+            // 
+            this.colAccountName.Caption = "付款银行";
+            this.colAccountName.FieldName = "AccountName";
+            this.colAccountName.Name = "colAccountName";
+            this.colAccountName.OptionsColumn.AllowEdit = false;
+            this.colAccountName.OptionsColumn.ReadOnly = true;
+            this.colAccountName.Visible = true;
+            this.colAccountName.VisibleIndex = 10;
+            this.colAccountName.Width = 86;
+            // 
+            // colAmount
+            // 
+            this.colAmount.Caption = "应付金额";
+            this.colAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colAmount.FieldName = "Amount;";
+            this.colAmount.Name = "colAmount";
+            this.colAmount.OptionsColumn.AllowEdit = false;
+            this.colAmount.OptionsColumn.ReadOnly = true;
+            this.colAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colAmount.SummaryItem.FieldName = "Amount";
+            this.colAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colAmount.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colAmount.Visible = true;
+            this.colAmount.VisibleIndex = 11;
+            this.colAmount.Width = 84;
+            // 
+            // colPaidAmount
+            // 
+            this.colPaidAmount.Caption = "实付金额";
+            this.colPaidAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colPaidAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colPaidAmount.FieldName = "PaidAmount;";
+            this.colPaidAmount.Name = "colPaidAmount";
+            this.colPaidAmount.OptionsColumn.AllowEdit = false;
+            this.colPaidAmount.OptionsColumn.ReadOnly = true;
+            this.colPaidAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colPaidAmount.SummaryItem.FieldName = "PaidAmount";
+            this.colPaidAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colPaidAmount.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colPaidAmount.Visible = true;
+            this.colPaidAmount.VisibleIndex = 12;
+            this.colPaidAmount.Width = 84;
+            // 
+            // colBalanceAmount
+            // 
+            this.colBalanceAmount.Caption = "已核销金额";
+            this.colBalanceAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colBalanceAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colBalanceAmount.FieldName = "BalanceAmount;";
+            this.colBalanceAmount.Name = "colBalanceAmount";
+            this.colBalanceAmount.OptionsColumn.AllowEdit = false;
+            this.colBalanceAmount.OptionsColumn.ReadOnly = true;
+            this.colBalanceAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colBalanceAmount.SummaryItem.FieldName = "BalanceAmount";
+            this.colBalanceAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colBalanceAmount.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colBalanceAmount.Visible = true;
+            this.colBalanceAmount.VisibleIndex = 13;
+            // 
+            // colReduceAmount
+            // 
+            this.colReduceAmount.Caption = "核销优惠金额";
+            this.colReduceAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colReduceAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colReduceAmount.FieldName = "ReduceAmount;";
+            this.colReduceAmount.Name = "colReduceAmount";
+            this.colReduceAmount.OptionsColumn.AllowEdit = false;
+            this.colReduceAmount.OptionsColumn.ReadOnly = true;
+            this.colReduceAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colReduceAmount.SummaryItem.FieldName = "ReduceAmount";
+            this.colReduceAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colReduceAmount.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colReduceAmount.Visible = true;
+            this.colReduceAmount.VisibleIndex = 14;
+            // 
+            // colPaidTotal
+            // 
+            this.colPaidTotal.Caption = "已付金额";
+            this.colPaidTotal.DisplayFormat.FormatString = "{0:C2}";
+            this.colPaidTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colPaidTotal.FieldName = "PaidTotal;";
+            this.colPaidTotal.Name = "colPaidTotal";
+            this.colPaidTotal.OptionsColumn.AllowEdit = false;
+            this.colPaidTotal.OptionsColumn.ReadOnly = true;
+            this.colPaidTotal.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colPaidTotal.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colPaidTotal.ToolTip = "单据实付金额 + 核销金额 - 核销优惠金额";
+            this.colPaidTotal.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colPaidTotal.Visible = true;
+            this.colPaidTotal.VisibleIndex = 15;
+            // 
+            // colUnPaidAmount
+            // 
+            this.colUnPaidAmount.Caption = "未结金额";
+            this.colUnPaidAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colUnPaidAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colUnPaidAmount.FieldName = "UnPaidAmount";
+            this.colUnPaidAmount.Name = "colUnPaidAmount";
+            this.colUnPaidAmount.OptionsColumn.AllowEdit = false;
+            this.colUnPaidAmount.OptionsColumn.ReadOnly = true;
+            this.colUnPaidAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colUnPaidAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colUnPaidAmount.ToolTip = "单据应付金额 - 实付金额 - 已核销金额";
+            this.colUnPaidAmount.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colUnPaidAmount.Visible = true;
+            this.colUnPaidAmount.VisibleIndex = 16;
+            // 
+            // colInvoiceType
+            // 
+            this.colInvoiceType.Caption = "票据类型";
+            this.colInvoiceType.FieldName = "InvoiceType";
+            this.colInvoiceType.Name = "colInvoiceType";
+            this.colInvoiceType.OptionsColumn.AllowEdit = false;
+            this.colInvoiceType.OptionsColumn.ReadOnly = true;
+            this.colInvoiceType.Visible = true;
+            this.colInvoiceType.VisibleIndex = 17;
+            // 
+            // colBillMaker
+            // 
+            this.colBillMaker.Caption = "制单人";
+            this.colBillMaker.FieldName = "BillMakerName";
+            this.colBillMaker.Name = "colBillMaker";
+            this.colBillMaker.OptionsColumn.AllowEdit = false;
+            this.colBillMaker.OptionsColumn.ReadOnly = true;
+            this.colBillMaker.Visible = true;
+            this.colBillMaker.VisibleIndex = 18;
+            // 
+            // colHandlerName
+            // 
+            this.colHandlerName.Caption = "经手人";
+            this.colHandlerName.FieldName = "HandlerName";
+            this.colHandlerName.Name = "colHandlerName";
+            this.colHandlerName.OptionsColumn.AllowEdit = false;
+            this.colHandlerName.OptionsColumn.ReadOnly = true;
+            this.colHandlerName.Visible = true;
+            this.colHandlerName.VisibleIndex = 19;
+            // 
+            // colAuditor
+            // 
+            this.colAuditor.Caption = "审核人";
+            this.colAuditor.FieldName = "AuditorName";
+            this.colAuditor.Name = "colAuditor";
+            this.colAuditor.OptionsColumn.AllowEdit = false;
+            this.colAuditor.OptionsColumn.ReadOnly = true;
+            this.colAuditor.Visible = true;
+            this.colAuditor.VisibleIndex = 20;
+            // 
+            // colMemo
+            // 
+            this.colMemo.Caption = "备注";
+            this.colMemo.FieldName = "Memo";
+            this.colMemo.Name = "colMemo";
+            this.colMemo.OptionsColumn.AllowEdit = false;
+            this.colMemo.OptionsColumn.ReadOnly = true;
+            this.colMemo.Visible = true;
+            this.colMemo.VisibleIndex = 21;
+            this.colMemo.Width = 98;
+            // 
+            // colOrderID
+            // 
+            this.colOrderID.Caption = "订单编号";
+            this.colOrderID.FieldName = "OrderID";
+            this.colOrderID.Name = "colOrderID";
+            this.colOrderID.OptionsColumn.AllowEdit = false;
+            this.colOrderID.OptionsColumn.ReadOnly = true;
+            this.colOrderID.Visible = true;
+            this.colOrderID.VisibleIndex = 22;
+            this.colOrderID.Width = 79;
+            // 
+            // colStatus
+            // 
+            this.colStatus.Caption = "状态";
+            this.colStatus.FieldName = "Status;";
+            this.colStatus.Name = "colStatus";
+            this.colStatus.OptionsColumn.AllowEdit = false;
+            this.colStatus.OptionsColumn.ReadOnly = true;
+            this.colStatus.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colStatus.Visible = true;
+            this.colStatus.VisibleIndex = 23;
+            this.colStatus.Width = 52;
+            // 
+            // colModifier
+            // 
+            this.colModifier.Caption = "修改人";
+            this.colModifier.FieldName = "Modifier";
+            this.colModifier.Name = "colModifier";
+            this.colModifier.OptionsColumn.AllowEdit = false;
+            this.colModifier.OptionsColumn.ReadOnly = true;
+            this.colModifier.Visible = true;
+            this.colModifier.VisibleIndex = 24;
+            // 
+            // colModifyTime
+            // 
+            this.colModifyTime.Caption = "修改时间";
+            this.colModifyTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.colModifyTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colModifyTime.FieldName = "ModifyTime";
+            this.colModifyTime.Name = "colModifyTime";
+            this.colModifyTime.OptionsColumn.AllowEdit = false;
+            this.colModifyTime.OptionsColumn.ReadOnly = true;
+            this.colModifyTime.Visible = true;
+            this.colModifyTime.VisibleIndex = 25;
+            this.colModifyTime.Width = 120;
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 34);
+            this.splitContainer1.Margin = new System.Windows.Forms.Padding(0);
+            this.splitContainer1.Name = "splitContainer1";
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.ctrlSearchBar1);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.gridInfo);
+            this.splitContainer1.Panel2.Controls.Add(this.pager1);
+            this.splitContainer1.Panel2MinSize = 20;
+            this.splitContainer1.Size = new System.Drawing.Size(905, 484);
+            this.splitContainer1.SplitterDistance = 210;
+            this.splitContainer1.SplitterWidth = 2;
+            this.splitContainer1.TabIndex = 103;
+            // 
+            // ctrlSearchBar1
+            // 
+            this.ctrlSearchBar1.BackColor = System.Drawing.Color.Azure;
+            this.ctrlSearchBar1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ctrlSearchBar1.Location = new System.Drawing.Point(0, 0);
+            this.ctrlSearchBar1.Margin = new System.Windows.Forms.Padding(4);
+            this.ctrlSearchBar1.Name = "ctrlSearchBar1";
+            this.ctrlSearchBar1.Size = new System.Drawing.Size(210, 484);
+            this.ctrlSearchBar1.TabIndex = 0;
+            this.ctrlSearchBar1.UIFilterConfigs = null;
+            this.ctrlSearchBar1.ClickSearch += new System.EventHandler(this.ctrlSearchBar1_ClickSearch);
+            // 
+            // pager1
+            // 
+            this.pager1.AutoSize = true;
+            this.pager1.BackColor = System.Drawing.Color.Azure;
+            this.pager1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pager1.ItemCount = 0;
+            this.pager1.Location = new System.Drawing.Point(0, 459);
+            this.pager1.Margin = new System.Windows.Forms.Padding(5);
+            this.pager1.Name = "pager1";
+            this.pager1.PageCount = 0;
+            this.pager1.PageCurrent = 1;
+            this.pager1.PageSize = 25;
+            this.pager1.Size = new System.Drawing.Size(693, 25);
+            this.pager1.TabIndex = 8;
+            this.pager1.PageChanged += new System.EventHandler(this.pager1_PageChanged);
+            // 
+            // FrmCG_EnterStoreList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(905, 518);
+            this.Controls.Add(this.splitContainer1);
+            this.Margin = new System.Windows.Forms.Padding(5);
+            this.Name = "FrmCG_EnterStoreList";
+            this.TabText = "采购单据管理";
+            this.Text = "采购单据管理";
+            this.Load += new System.EventHandler(this.FrmCG_EnterStoreList_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmCG_EnterStoreList_KeyDown);
+            this.Controls.SetChildIndex(this.picProgress, 0);
+            this.Controls.SetChildIndex(this.splitContainer1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.picProgress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridInfo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.Panel2.PerformLayout();
+            this.splitContainer1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraGrid.GridControl gridInfo;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmSqNo;
+        private DevExpress.XtraGrid.Columns.GridColumn keyEnterStoreID;
+        private DevExpress.XtraGrid.Columns.GridColumn colSupplyID;
+        private DevExpress.XtraGrid.Columns.GridColumn colSupplyName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBizType;
+        private DevExpress.XtraGrid.Columns.GridColumn colWHID;
+        private DevExpress.XtraGrid.Columns.GridColumn colWHName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaymentPeriod;
+        private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaymentType;
+        private DevExpress.XtraGrid.Columns.GridColumn colAccountName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaidAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colBalanceAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colReduceAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaidTotal;
+        private DevExpress.XtraGrid.Columns.GridColumn colUnPaidAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colInvoiceType;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillMaker;
+        private DevExpress.XtraGrid.Columns.GridColumn colHandlerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAuditor;
+        private DevExpress.XtraGrid.Columns.GridColumn colMemo;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderID;
+        private DevExpress.XtraGrid.Columns.GridColumn colStatus;
+        private DevExpress.XtraGrid.Columns.GridColumn colModifier;
+        private DevExpress.XtraGrid.Columns.GridColumn colModifyTime;
+        protected System.Windows.Forms.SplitContainer splitContainer1;
+        private AlriVik.Client.UserControls.ctrlSearchBar ctrlSearchBar1;
+        private AlriVik.Client.UserControls.Pager pager1;
+    }
+}

@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using AlriVik.Client.AccessControl;
+using AlriVik.Client.BaseUI;
+using AlriVik.Model.Enums;
+using AlriVik.RestWrapper;
+using AlriVik.Model;
+using AlriVik.Client.Utility;
+using AlriVik.Model.Views;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace AlriVik.Client.Sales
+{
+    /// <summary>
+    /// 销售订货单列表窗体
+    /// </summary>
+    [UIACModule("销售管理")]
+    public partial class FrmXS_SaleOrderList : FrmBillListBase
+    {
+        #region 初始化
+        public FrmXS_SaleOrderList()
+        {
+            InitializeComponent();
+
+            this.IDColumn = this.keyOrderID;
+            this.EditForm = new FrmXS_SaleOrderEdit();
+            this.Grid = this.gridInfo;
+            this.GridView = this.gridView1;
+            this.SearchBar = this.ctrlSearchBar1;
+
+            tbtnSearch.Visible = true;
+            tbtnSearch.Checked = true;
+            tbtnSearch.CheckOnClick = true;
+            tbtnSearch.CheckState = CheckState.Checked;
+            // The search button toggles the filter panel, as on the other bill lists.
+            tbtnSearch.Click -= new EventHandler(tbtnSearch_ButtonClick);
+            tbtnSearch.CheckStateChanged += new EventHandler(tbtnSearch_CheckStateChanged);
+        }
+        #endregion
+
+        #region UI
+        /// <summary>
+        /// 加载时
+        /// </summary>
+        private void FrmXS_SaleOrderList_Load(object sender, EventArgs e)
+        {
+            this.pager1.PageSize = Constant.PageSize;
+            this.pager1.PageCurrent = 1;
+            this.IniFilterBar();
+        }
+        /// <summary>
+        /// 窗口事件：回车键打开选中单据
+        /// </summary>
+        private void FrmXS_SaleOrderList_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && gridInfo.IsFocused)
+            {
+                gridView1_DoubleClick(sender, e);
+            }
+        }
+
+        private void ctrlSearchBar1_ClickSearch(object sender, EventArgs e)
+        {
+            pager1.PageCurrent = 1;
+            this.tbtnSearch_ButtonClick(sender, e);
+        }
+        private void tbtnSearch_CheckStateChanged(object sender, EventArgs e)
+        {
+            this.splitContainer1.Panel1Collapsed = !this.tbtnSearch.Checked;
+        }
+        private void pager1_PageChanged(object sender, EventArgs e)
+        {
+            this.tbtnSearch_ButtonClick(sender, e);
+        }
+        #endregion
+
+        #region 数据处理
+        private ResultInfoExt<PageInfo<XS_SaleOrder>> searchResult;
+        private List<ResultInfoExt<XS_SaleOrder>> deleteResultList;
+
+        /// <summary>
+        /// 查询过程
+        /// </summary>
+        protected override void Search()
+        {
+            FilterInfo filter = null;
+            this.searchResult = null;
+            // The filter is read on the UI thread; a filter the bar refuses sends no request.
+            this.Invoke(new FrmBase.InvokeHandler(delegate
+            {
+                filter = this.ctrlSearchBar1.Filter;
+            }));
+            if (filter != null)
+            {
+                filter.PageSize = pager1.PageSize;
+                filter.PageIndex = pager1.PageCurrent;
+                searchResult = new AlriVikService().XS_SaleOrder_GetPageModelList(filter);
+            }
+            base.Search();
+        }
+
+        /// <summary>
+        /// 查询过程 之 UI交互
+        /// </summary>
+        protected override void SearchInvoke()
+        {
+            if (ProcResultMsg(this.searchResult))
+            {
+                PageInfo<XS_SaleOrder> pageRes = this.searchResult.DataExt;
+                if (pageRes != null)
+                {
+                    pager1.PageCount = (int)pageRes.TotalPages;
+                    pager1.ItemCount = (int)pageRes.TotalItems;
+                    gridInfo.DataSource = pageRes.Items;
+                }
+            }
+            base.SearchInvoke();
+        }
+
+        /// <summary>
+        /// 删除前确认过程
+        /// </summary>
+        protected override bool CheckDelProcess()
+        {
+            if (gridView1.SelectedRowsCount == 0)
+            {
+                this.Message("请选择要删除的行！", MessageBoxIcon.Warning);
+                if (this.gridInfo.Enabled)
+                {
+                    this.gridInfo.Focus();
+                }
+                return false;
+            }
+            if ((this.Message("确信要删除吗？", MessageBoxIcon.Question) == DialogResult.No))
+            {
+                return false;
+            }
+
+            return base.CheckDelProcess();
+        }
+
+        /// <summary>
+        /// 删除过程
+        /// </summary>
+        protected override void Delete()
+        {
+            List<XS_SaleOrder> deleteList = new List<XS_SaleOrder>();
+            for (int i = 0; i < this.gridView1.RowCount; i++)
+            {
+                if (this.gridView1.IsRowSelected(i))
+                {
+                    deleteList.Add(new XS_SaleOrder()
+                    {
+                        OrgID = Constant.LoginUser.OrgID,
+                        OrderID = (long)this.gridView1.GetRowCellValue(i, keyOrderID)
+                    });
+                }
+            }
+
+            deleteResultList = new AlriVikService().XS_SaleOrder_Delete(deleteList);
+            base.Delete();
+        }
+
+        /// <summary>
+        /// 删除过程 之 UI交互
+        /// </summary>
+        protected override void DeleteInvoke()
+        {
+            if (this.ProcResultMsg(this.deleteResultList))
+            {
+                base.DeleteInvoke();
+            }
+        }
+        #endregion
+
+        #region Grid
+        /// <summary>
+        /// Grid双击进行编辑
+        /// </summary>
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            this.tbtnOpen_Click(sender, e);
+        }
+        private void gridView1_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
+        {
+            if (e.RowHandle < 0)
+                return;
+            XS_SaleOrder model = this.gridView1.GetRow(e.RowHandle) as XS_SaleOrder;
+            // Orders still waiting for audit are shown in red.
+            if (model != null && model.Status == (int)EnumBillStatus.待审核)
+            {
+                e.Appearance.ForeColor = Color.Red;
+            }
+        }
+        private void gridView1_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
+        {
+            if (e.RowHandle < 0)
+                return;
+            if (e.Column == clmSqNo)
+            {
+                e.Value = string.Format("{0}.", e.RowHandle + 1);
+            }
+            XS_SaleOrder model = this.gridView1.GetRow(e.RowHandle) as XS_SaleOrder;
+            if (model != null && e.Column == colStatus)
+            {
+                e.Value = Enum.GetName(typeof(EnumBillStatus), model.Status);
+            }
+        }
+        #endregion
+
+        #region SqlBar
+        private void IniFilterBar()
+        {
+            List<ViewFilterPara> listPara = new List<ViewFilterPara>();
+            listPara.Add(SearchBarHelper.NewBillID("OrderID", "OrderID"));
+            listPara.Add(SearchBarHelper.NewTextClientID(EnumClientType.客户));
+            listPara.Add(SearchBarHelper.NewTextClientName(EnumClientType.客户));
+            listPara.Add(SearchBarHelper.NewBillCode());
+            listPara.Add(SearchBarHelper.NewBeginDate());
+            listPara.Add(SearchBarHelper.NewEndDate());
+            listPara.Add(SearchBarHelper.NewAuditor());
+            listPara.Add(SearchBarHelper.NewHandler());
+            listPara.Add(SearchBarHelper.NewBillMaker());
+            listPara.Add(SearchBarHelper.NewBillStatus());
+            this.ctrlSearchBar1.UIFilterConfigs = listPara;
+        }
+        #endregion
+    }
+}
