@@ -497,6 +497,7 @@ namespace RestService
             string col = string.IsNullOrEmpty(para.Column) ? para.ParaName : para.Column;
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
+            if (col.Equals("FuzzyValue", StringComparison.OrdinalIgnoreCase)) return Fuzzy(row, V.Text(para.Value));
             Meta m = Meta.Of(row.GetType());
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
@@ -507,6 +508,18 @@ namespace RestService
                     return lines.Cast<object>().Any(e => e != null && Match(e, para));
             }
             return true;
+        }
+
+        /// <summary>
+        /// FuzzyValue (what the pickers and the bar-code box send as typed): every space-separated
+        /// word is found in one of the row's text values (code, name, pinyin code, bar code…).
+        /// </summary>
+        static bool Fuzzy(object row, string value)
+        {
+            List<string> texts = Meta.Of(row.GetType()).All.Where(p => p.PropertyType == typeof(string) && p.CanRead)
+                .Select(p => p.GetValue(row, null) as string).Where(t => !string.IsNullOrEmpty(t)).ToList();
+            return value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .All(w => texts.Any(t => t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
         }
 
         static bool Compare(object field, object value, string op)
