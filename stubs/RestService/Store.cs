@@ -280,6 +280,7 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
+            BillTotals(route, model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
@@ -347,6 +348,26 @@ namespace RestService
                     foreach (object e in list) if (e != null && V.Empty(k.GetValue(e, null))) Meta.Set(e, k.Name, ++next);
                 }
             }
+        }
+
+        /// <summary>
+        /// Purchase and sales bills: each line's Amount is quantity × price × (1 + tax rate) × discount,
+        /// as the editors' grids show it, and the bill keeps its lines' total quantity and amount.
+        /// </summary>
+        static void BillTotals(string route, object bill)
+        {
+            IList lines = Meta.Get(bill, "Details") as IList;
+            if (lines == null || !new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase)) return;
+            decimal quantity = 0, amount = 0;
+            foreach (BillProdDetail line in lines.OfType<BillProdDetail>())
+            {
+                if (line.Quantity != null && line.Price != null)
+                    line.Amount = Math.Round(line.Quantity.Value * line.Price.Value * (1 + (line.Cess ?? 0)) * (line.Discount ?? 1), 2);
+                quantity += line.Quantity ?? 0;
+                amount += line.Amount ?? 0;
+            }
+            Meta.Set(bill, "Quantity", quantity);
+            Meta.Set(bill, "Amount", amount);
         }
 
         /// <summary>
