@@ -806,9 +806,9 @@ namespace AlriVik.Client.Purchase
 			// colUnit
 			// 
 			this.colUnit.Caption = "单位";
+			this.colUnit.ColumnEdit = this.btnUnit;
 			this.colUnit.FieldName = "Unit";
 			this.colUnit.Name = "colUnit";
-			this.colUnit.OptionsColumn.AllowEdit = false;
 			this.colUnit.OptionsColumn.ReadOnly = true;
 			this.colUnit.OptionsFilter.AllowAutoFilter = false;
 			this.colUnit.OptionsFilter.AllowFilter = false;
