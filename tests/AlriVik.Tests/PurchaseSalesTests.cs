@@ -1,0 +1,330 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using AlriVik.Client;
+using AlriVik.Client.BaseUI;
+using AlriVik.Client.CommonUI;
+using AlriVik.Client.Purchase;
+using AlriVik.Client.Sales;
+using AlriVik.Client.UserControls;
+using AlriVik.Model;
+using AlriVik.Model.Enums;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AlriVik.Tests
+{
+    /// <summary>Purchase and sales bills made from the menus as a user makes them, against the stand-in server.</summary>
+    [Collection("ui")]
+    public class PurchaseSalesTests
+    {
+        readonly UiFixture fixture;
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public PurchaseSalesTests(UiFixture fixture) { this.fixture = fixture; }
+
+        #region data and steps
+
+        T Saved<T>(string route, T model)
+        {
+            string error;
+            lock (fixture.Server.Store.Sync) fixture.Server.Store.Save(route, model, "Add", "admin", out error);
+            Assert.Null(error);
+            return model;
+        }
+
+        INFO_Product Product(string suffix)
+        {
+            return Saved("Product", new INFO_Product { OrgID = 1000, ProductID = tag + suffix, ProductName = "商品" + tag + suffix, Unit = "个", BuyPrice = 6, SalePrice = 10, IsSerialNo = false, Disabled = false });
+        }
+
+        string Supplier()
+        {
+            return Saved("Supply", new INFO_Supply { OrgID = 1000, SupplyID = "S" + tag, SupplyName = "供应商" + tag, Disabled = false }).SupplyName;
+        }
+
+        string Client()
+        {
+            return Saved("Client", new INFO_Client { OrgID = 1000, ClientID = "C" + tag, ClientName = "客户" + tag, Disabled = false }).ClientName;
+        }
+
+        /// <summary>The stored bills of a route whose supplier or client is this test's.</summary>
+        T[] Bills<T>(string route) where T : BillInfo
+        {
+            lock (fixture.Server.Store.Sync)
+                return fixture.Server.Store.Rows(route).Cast<T>().Where(b => (b.ClientID ?? "").EndsWith(tag)).ToArray();
+        }
+
+        static FrmMain Start() { return UiDriver.LogInLoaded("admin"); }
+
+        static T Open<T>(FrmMain main, string menu) where T : FrmBase
+        {
+            UiDriver.Click(main, menu);
+            return Assert.IsAssignableFrom<T>(UiDriver.Active(main));
+        }
+
+        /// <summary>Types the name into the supplier/client box and presses Enter; the one match is taken.</summary>
+        static void PickClient(Form edit, string selector, string name)
+        {
+            ctrlClientSelector box = UiDriver.Get<ctrlClientSelector>(edit, selector);
+            box.Text = name;
+            UiDriver.Call(box, "txtName_KeyDown", box, new KeyEventArgs(Keys.Enter));
+            UiDriver.WaitFor(() => box.GetValue() != null && !box.ReadOnly, "the picked " + name);
+        }
+
+        static void Toggle(GridView view, int row, GridColumn column)
+        {
+            view.FocusedRowHandle = row;
+            view.FocusedColumn = column;
+            UiDriver.Call(view, "OnKeyDown", new KeyEventArgs(Keys.Space));
+        }
+
+        /// <summary>添加明细: in the product picker, searches this test's products, ticks them and chooses them.</summary>
+        void AddProducts(Form edit, int count)
+        {
+            UiDriver.WhenShown<Frm商品选择>(dlg =>
+            {
+                ToolStripItem search = UiDriver.Get<ToolStripItem>(dlg, "tbtnSearch");
+                UiDriver.WaitFor(() => search.Enabled, "the product picker's first search");
+                UiDriver.SetText(dlg, "txtFuzzyValue", tag);
+                UiDriver.Click(dlg, "tbtnSearch");
+                GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
+                UiDriver.WaitFor(() => search.Enabled && view.RowCount == count, "this test's products");
+                for (int i = 0; i < count; i++) Toggle(view, i, UiDriver.Get<GridColumn>(dlg, "colCheck"));
+                UiDriver.Click(dlg, "tbtnCheck");
+            });
+            UiDriver.Click(edit, "btnAddDetail");
+            UiDriver.WaitFor(() => UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount == count, "the picked lines");
+        }
+
+        /// <summary>Types quantity and price into each detail line, as [quantity, price, quantity, price…].</summary>
+        static void TypeLines(Form edit, params decimal[] values)
+        {
+            GridView view = UiDriver.Get<GridView>(edit, "gridViewDetail");
+            for (int i = 0; i < values.Length / 2; i++)
+            {
+                view.SetRowCellValue(i, UiDriver.Get<GridColumn>(edit, "colQuantity"), values[2 * i]);
+                view.SetRowCellValue(i, UiDriver.Get<GridColumn>(edit, "colPrice"), values[2 * i + 1]);
+            }
+        }
+
+        /// <summary>Saves, answers yes to audit it and to start the next bill, and waits until that new bill is shown.</summary>
+        static void SaveAndAudit(FrmBillEditBase edit)
+        {
+            UiDriver.Reply = DialogResult.Yes;
+            UiDriver.Click(edit, "tbtnSave");
+            UiDriver.WaitFor(() => UiDriver.Messages.Contains("草稿单据已经审核生效，是否继续添加新单据？")
+                && UiDriver.Get<ToolStripItem>(edit, "tbtnSave").Enabled, "the bill saved and audited");
+        }
+
+        /// <summary>Opens the list from its menu, searches the bill by its number and returns the grid.</summary>
+        static GridView Find(FrmMain main, string menu, string idPara, long id)
+        {
+            FrmBillListBase list = Open<FrmBillListBase>(main, menu);
+            GridView view = list.GridView;
+            ToolStripItem open = UiDriver.Get<ToolStripItem>(list, "tbtnOpen");
+            UiDriver.WaitFor(() => open.Enabled, "the list's first search");
+            list.SearchBar.Controls.Find("value_" + idPara, true).Single().Text = id.ToString();
+            UiDriver.Click(list.SearchBar, "btnSearch");
+            UiDriver.WaitFor(() => open.Enabled && view.RowCount == 1, "the bill in its list");
+            return view;
+        }
+
+        /// <summary>Opens the found bill from the list (打开) and checks it in its editor, which then closes.</summary>
+        static void OpenFromList<T>(FrmMain main, int lines, Action<T> check) where T : FrmBillEditBase
+        {
+            FrmBillListBase list = (FrmBillListBase)UiDriver.Active(main);
+            bool seen = false;
+            UiDriver.WhenShown<T>(dlg =>
+            {
+                UiDriver.WaitFor(() => UiDriver.Get<GridView>(dlg, "gridViewDetail").RowCount == lines
+                    && UiDriver.Get<ToolStripItem>(dlg, "tbtnPrint").Enabled, "the bill opened from its list");
+                check(dlg);
+                seen = true;
+                dlg.Close();
+            });
+            UiDriver.Click(list, "tbtnOpen");
+            Assert.True(seen);
+        }
+
+        #endregion
+
+        [Fact]
+        public void PurchaseOrderIsSavedAuditedAndFoundInItsList()
+        {
+            string supplier = Supplier();
+            Product("a");
+            Product("b");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_PurOrderEdit edit = Open<FrmCG_PurOrderEdit>(main, "采购订货单ToolStripMenuItem");
+                PickClient(edit, "txtSupplyID", supplier);
+                AddProducts(edit, 2);
+                TypeLines(edit, 3, 6, 4, 5);
+                SaveAndAudit(edit);
+
+                CG_PurOrder order = Bills<CG_PurOrder>("PurOrder").Single();
+                Assert.Equal((int)EnumBillStatus.已审核, order.Status);
+                Assert.Equal(new[] { 18m, 20m }, order.Details.Select(d => d.Amount.Value));
+
+                edit.Close();
+                GridView view = Find(main, "采购订货单据列表ToolStripMenuItem", "OrderID", order.OrderID.Value);
+                Assert.Equal(supplier, ((CG_PurOrder)view.GetRow(0)).SupplyName);
+                OpenFromList<FrmCG_PurOrderEdit>(main, 2, dlg => Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void SalesOrderIsSavedAuditedAndFoundInItsList()
+        {
+            string client = Client();
+            Product("a");
+            Product("b");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmXS_SaleOrderEdit edit = Open<FrmXS_SaleOrderEdit>(main, "menu销售订货单");
+                PickClient(edit, "txtClientID", client);
+                AddProducts(edit, 2);
+                TypeLines(edit, 2, 10, 1, 12);
+                SaveAndAudit(edit);
+
+                XS_SaleOrder order = Bills<XS_SaleOrder>("SaleOrder").Single();
+                Assert.Equal((int)EnumBillStatus.已审核, order.Status);
+                Assert.Equal(new[] { 20m, 12m }, order.Details.Select(d => d.Amount.Value));
+
+                edit.Close();
+                GridView view = Find(main, "menu销售订货单管理", "OrderID", order.OrderID.Value);
+                Assert.Equal(client, ((XS_SaleOrder)view.GetRow(0)).ClientName);
+                OpenFromList<FrmXS_SaleOrderEdit>(main, 2, dlg => Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void AuditedPurchaseOrderIsTakenIntoAnEnterStoreBillByItsNumber()
+        {
+            string supplier = Supplier();
+            Product("a");
+            Product("b");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_PurOrderEdit order = Open<FrmCG_PurOrderEdit>(main, "采购订货单ToolStripMenuItem");
+                PickClient(order, "txtSupplyID", supplier);
+                AddProducts(order, 2);
+                TypeLines(order, 5, 6, 2, 7);
+                SaveAndAudit(order);
+                long orderId = Bills<CG_PurOrder>("PurOrder").Single().OrderID.Value;
+
+                FrmCG_EnterStoreEdit edit = Open<FrmCG_EnterStoreEdit>(main, "menu采购入库单");
+                Control txtOrderID = UiDriver.Get<Control>(edit, "txtOrderID");
+                txtOrderID.Text = orderId.ToString();
+                UiDriver.Call(edit, "txtOrderID_KeyDown", txtOrderID, new KeyEventArgs(Keys.Enter));
+                UiDriver.WaitFor(() => UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount == 2 && txtOrderID.Enabled, "the order's lines");
+                Assert.Equal(supplier, UiDriver.Get<ctrlClientSelector>(edit, "txtSupplyID").Text);
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                SaveAndAudit(edit);
+
+                CG_EnterStore bill = Bills<CG_EnterStore>("EnterStore").Single();
+                Assert.Equal(orderId, bill.OrderID);
+                Assert.Equal((int)EnumBizType.采购入库, bill.BizType);
+                Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
+                Assert.Equal(new[] { 5m, 2m }, bill.Details.Select(d => d.Quantity.Value));
+                Assert.Equal(new[] { 30m, 14m }, bill.Details.Select(d => d.Amount.Value));
+
+                edit.Close();
+                Find(main, "menu入库出库单管理", "EnterStoreID", bill.EnterStoreID.Value);
+                OpenFromList<FrmCG_EnterStoreEdit>(main, 2, dlg => Assert.Equal(orderId.ToString(), UiDriver.Get<Control>(dlg, "txtOrderID").Text));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void PurchaseReturnIsSavedAuditedAndOpensInItsOwnEditor()
+        {
+            string supplier = Supplier();
+            Product("a");
+            Product("b");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_EnterStoreReturnEdit edit = Open<FrmCG_EnterStoreReturnEdit>(main, "menu采购退货出库单");
+                PickClient(edit, "txtSupplyID", supplier);
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                AddProducts(edit, 2);
+                TypeLines(edit, 1, 6, 2, 5);
+                SaveAndAudit(edit);
+
+                CG_EnterStore bill = Bills<CG_EnterStore>("EnterStore").Single();
+                Assert.Equal((int)EnumBizType.采购退货, bill.BizType);
+                Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
+
+                edit.Close();
+                Find(main, "menu入库出库单管理", "EnterStoreID", bill.EnterStoreID.Value);
+                OpenFromList<FrmCG_EnterStoreReturnEdit>(main, 2, dlg => Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void BillWithoutSupplierWarehouseOrLinesIsRefusedWithTheEditorsMessages()
+        {
+            string supplier = Supplier();
+            Product("a");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_EnterStoreEdit edit = Open<FrmCG_EnterStoreEdit>(main, "menu采购入库单");
+                ComboBox warehouse = UiDriver.Get<ComboBox>(edit, "cboWHID");
+                warehouse.SelectedIndex = 0;
+                UiDriver.Click(edit, "tbtnSave");
+                PickClient(edit, "txtSupplyID", supplier);
+                UiDriver.Click(edit, "tbtnSave");
+                warehouse.SelectedValue = "01";
+                UiDriver.Click(edit, "tbtnSave");
+                AddProducts(edit, 1);
+                UiDriver.Get<GridView>(edit, "gridViewDetail").SetRowCellValue(0, UiDriver.Get<GridColumn>(edit, "colPrice"), null);
+                UiDriver.Click(edit, "tbtnSave");
+                UiDriver.Pump();
+                Assert.Equal(new[] { "供应商不能为空！\n仓库不能为空！", "仓库不能为空！", "请添加单据明细数据", "请输入商品采购价格！" }, UiDriver.Messages);
+                Assert.Empty(Bills<CG_EnterStore>("EnterStore"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void UnsavedBillIsNotAuditedAndAnUnauditedOneIsDeletedFromItsList()
+        {
+            string client = Client();
+            Product("a");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmXS_SaleOrderEdit edit = Open<FrmXS_SaleOrderEdit>(main, "menu销售订货单");
+                PickClient(edit, "txtClientID", client);
+                AddProducts(edit, 1);
+                TypeLines(edit, 1, 10);
+                UiDriver.Click(edit, "tbtnCheck");
+                Assert.Equal(new[] { "没保存的单据是不能被审核的!" }, UiDriver.Messages);
+
+                // Saved, not audited, no next bill: the editor closes.
+                UiDriver.Reply = DialogResult.No;
+                UiDriver.Click(edit, "tbtnSave");
+                UiDriver.WaitFor(() => edit.IsDisposed || !edit.Visible, "the editor closed after saving");
+                XS_SaleOrder order = Bills<XS_SaleOrder>("SaleOrder").Single();
+                Assert.Equal((int)EnumBillStatus.待审核, order.Status);
+
+                Find(main, "menu销售订货单管理", "OrderID", order.OrderID.Value);
+                UiDriver.Reply = DialogResult.Yes;
+                UiDriver.Click(UiDriver.Active(main), "tbtnDelete");
+                UiDriver.WaitFor(() => Bills<XS_SaleOrder>("SaleOrder").Length == 0, "the order deleted");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+    }
+}
