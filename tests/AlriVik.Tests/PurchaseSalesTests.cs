@@ -10,6 +10,7 @@ using AlriVik.Client.Sales;
 using AlriVik.Client.UserControls;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
+using AlriVik.Model.Reports;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -48,6 +49,42 @@ namespace AlriVik.Tests
         string Client()
         {
             return Saved("Client", new INFO_Client { OrgID = 1000, ClientID = "C" + tag, ClientName = "客户" + tag, Disabled = false }).ClientName;
+        }
+
+        /// <summary>Puts stock into warehouse 01 with an audited enter-store bill, as its editor's save and audit do.</summary>
+        void Stock(params INFO_Product[] products)
+        {
+            string error;
+            CG_EnterStore bill = new CG_EnterStore
+            {
+                OrgID = 1000, BizType = (int)EnumBizType.采购入库, SupplyID = "0001", WHID = "01", BillDate = DateTime.Today,
+                Details = products.Select(p => new CG_EnterStoreDetail { ProductID = p.ProductID, Quantity = 10, Price = 6 }).ToList()
+            };
+            lock (fixture.Server.Store.Sync)
+            {
+                object row = fixture.Server.Store.Save("EnterStore", bill, "Save", "admin", out error);
+                fixture.Server.Store.Save("EnterStore", row, "Check", "admin", out error);
+            }
+            Assert.Null(error);
+        }
+
+        /// <summary>The stock of this test's products in the bill's warehouse, as the product picker (显示库存) shows it.</summary>
+        decimal[] StockInPicker(Form edit)
+        {
+            decimal[] stock = null;
+            UiDriver.WhenShown<Frm商品选择>(dlg =>
+            {
+                ToolStripItem search = UiDriver.Get<ToolStripItem>(dlg, "tbtnSearch");
+                UiDriver.WaitFor(() => search.Enabled, "the product picker's first search");
+                UiDriver.SetText(dlg, "txtFuzzyValue", tag);
+                UiDriver.Click(dlg, "tbtnSearch");
+                GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
+                UiDriver.WaitFor(() => search.Enabled && view.RowCount > 0, "this test's products");
+                stock = Enumerable.Range(0, view.RowCount).Select(i => (decimal)view.GetRowCellValue(i, UiDriver.Get<GridColumn>(dlg, "colQuantity"))).ToArray();
+                UiDriver.Click(dlg, "tbtnExit");
+            });
+            UiDriver.Click(edit, "btnAddDetail");
+            return stock;
         }
 
         /// <summary>The stored bills of a route whose supplier or client is this test's.</summary>
@@ -323,6 +360,70 @@ namespace AlriVik.Tests
                 UiDriver.Reply = DialogResult.Yes;
                 UiDriver.Click(UiDriver.Active(main), "tbtnDelete");
                 UiDriver.WaitFor(() => Bills<XS_SaleOrder>("SaleOrder").Length == 0, "the order deleted");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void SalesOutStoreTakesStockAndShowsInTheSalesReport()
+        {
+            string client = Client();
+            Stock(Product("a"), Product("b"));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmXS_OutStoreEdit edit = Open<FrmXS_OutStoreEdit>(main, "menu销售出库单");
+                PickClient(edit, "txtClientID", client);
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                AddProducts(edit, 2);
+                TypeLines(edit, 3, 10, 4, 12);
+                SaveAndAudit(edit);
+
+                XS_OutStore bill = Bills<XS_OutStore>("OutStore").Single();
+                Assert.Equal((int)EnumBizType.销售出库, bill.BizType);
+                Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
+                Assert.Equal(78m, bill.Amount);
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                Assert.Equal(new[] { 7m, 6m }, StockInPicker(edit));
+
+                edit.Close();
+                Find(main, "menu销售业务单据管理", "OutStoreID", bill.OutStoreID.Value);
+                OpenFromList<FrmXS_OutStoreEdit>(main, 2, dlg => Assert.IsNotType<FrmXS_OutStoreReturnEdit>(dlg));
+
+                UiDriver.Click(main, "销售明细报表ToolStripMenuItem");
+                FrmSearchBase report = (FrmSearchBase)UiDriver.Active(main);
+                report.SearchBar.Controls.Find("value_ClientName", true).Single().Text = client;
+                UiDriver.Click(report.SearchBar, "btnSearch");
+                UiDriver.WaitFor(() => report.Grid.DataSource != null, "the sales detail report");
+                Assert.Equal(new[] { 30m, 48m }, ((IList)report.Grid.DataSource).Cast<object>().Select(r => ((SalesDetailReport)r).Amount.Value));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void SalesReturnPutsStockBackAndOpensInItsOwnEditorFromTheList()
+        {
+            string client = Client();
+            Stock(Product("a"), Product("b"));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmXS_OutStoreReturnEdit edit = Open<FrmXS_OutStoreReturnEdit>(main, "menu销售退货单");
+                PickClient(edit, "txtClientID", client);
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                AddProducts(edit, 2);
+                TypeLines(edit, 1, 10, 2, 12);
+                SaveAndAudit(edit);
+
+                XS_OutStore bill = Bills<XS_OutStore>("OutStore").Single();
+                Assert.Equal((int)EnumBizType.销售退货, bill.BizType);
+                Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                Assert.Equal(new[] { 11m, 12m }, StockInPicker(edit));
+
+                edit.Close();
+                Find(main, "menu销售业务单据管理", "OutStoreID", bill.OutStoreID.Value);
+                OpenFromList<FrmXS_OutStoreReturnEdit>(main, 2, dlg => Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus));
                 Assert.Empty(UiDriver.Errors);
             });
         }
