@@ -277,6 +277,13 @@ namespace AlriVik.Tests
                 edit.Close();
                 Find(main, "menu入库出库单管理", "EnterStoreID", bill.EnterStoreID.Value);
                 OpenFromList<FrmCG_EnterStoreEdit>(main, 2, dlg => Assert.Equal(orderId.ToString(), UiDriver.Get<Control>(dlg, "txtOrderID").Text));
+
+                UiDriver.Click(main, "采购明细报表ToolStripMenuItem");
+                FrmSearchBase report = (FrmSearchBase)UiDriver.Active(main);
+                report.SearchBar.Controls.Find("value_EnterStoreID", true).Single().Text = bill.EnterStoreID.ToString();
+                UiDriver.Click(report.SearchBar, "btnSearch");
+                UiDriver.WaitFor(() => report.Grid.DataSource != null, "the purchase detail report");
+                Assert.Equal(new[] { 30m, 14m }, ((IList)report.Grid.DataSource).Cast<object>().Select(r => ((PurchaseDetailReport)r).Amount.Value));
                 Assert.Empty(UiDriver.Errors);
             });
         }
