@@ -240,6 +240,7 @@ namespace RestService
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
+            if (route == "StorageSerialNo") return s.Rows(route).Where(mine).Concat(SerialNos(s, org)).ToList();
             if (route == "StorageDetail")
                 return Derived(s, "Storage", org).Select(r => { WM_StorageDetail d = new WM_StorageDetail(); Meta.CopyTo(r, d, true); return (object)d; }).ToList();
             if (route != "Storage") return null;
@@ -254,6 +255,20 @@ namespace RestService
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>
+        /// The serial numbers in stock (WM_StorageSerialNo): each number on the audited bills' lines,
+        /// per product and warehouse, counts 1 where it came in and -1 where it went out.
+        /// </summary>
+        static IEnumerable<object> SerialNos(Store s, long? org)
+        {
+            return Movements(s, org).Cast<WM_StorageChanges>()
+                .SelectMany(m => V.Text(m.SerialNoList).Split(',').Select(n => n.Trim()).Where(n => n.Length > 0).Select(n => new { m, n }))
+                .GroupBy(x => x.m.ProductID + "|" + x.m.WHID + "|" + x.n)
+                .Select(g => (object)new WM_StorageSerialNo { OrgID = g.First().m.OrgID, ProductID = g.First().m.ProductID, WHID = g.First().m.WHID,
+                    SerialNo = g.First().n, CostPrice = g.First().m.CostPrice, Quantity = g.Sum(x => Math.Sign(x.m.Quantity ?? 0)) })
+                .ToList();
         }
 
         /// <summary>

@@ -377,7 +377,7 @@ namespace RestService
             foreach (BillProdDetail line in lines.OfType<BillProdDetail>())
             {
                 if (line.Quantity != null && line.Price != null)
-                    line.Amount = Math.Round(line.Quantity.Value * line.Price.Value * (1 + (line.Cess ?? 0)) * (line.Discount ?? 1), 2);
+                    line.Amount = Math.Round(line.AmountCalc.Value, 2);
                 quantity += line.Quantity ?? 0;
                 amount += line.Amount ?? 0;
             }
