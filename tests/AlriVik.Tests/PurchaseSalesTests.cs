@@ -41,6 +41,17 @@ namespace AlriVik.Tests
             return Saved("Product", new INFO_Product { OrgID = 1000, ProductID = tag + suffix, ProductName = "商品" + tag + suffix, Unit = "个", BuyPrice = 6, SalePrice = 10, IsSerialNo = false, Disabled = false });
         }
 
+        /// <summary>Types the text into the bill's quick-entry box (快捷录入) and presses Enter.</summary>
+        static void Scan(Form edit, string text)
+        {
+            ctrlBarCodeTextBox box = UiDriver.Get<ctrlBarCodeTextBox>(edit, "ctrlBarCodeTextBox1");
+            Control code = UiDriver.Get<Control>(box, "txtCode");
+            code.Text = text;
+            int seen = UiDriver.Messages.Count;
+            UiDriver.Call(box, "txtCode_KeyDown", code, new KeyEventArgs(Keys.Enter));
+            UiDriver.WaitFor(() => code.Text == "" || UiDriver.Messages.Count > seen, "the quick entry of " + text);
+        }
+
         string Supplier()
         {
             return Saved("Supply", new INFO_Supply { OrgID = 1000, SupplyID = "S" + tag, SupplyName = "供应商" + tag, Disabled = false }).SupplyName;
@@ -151,8 +162,9 @@ namespace AlriVik.Tests
         static void SaveAndAudit(FrmBillEditBase edit)
         {
             UiDriver.Reply = DialogResult.Yes;
+            int seen = UiDriver.Messages.Count;
             UiDriver.Click(edit, "tbtnSave");
-            UiDriver.WaitFor(() => UiDriver.Messages.Contains("草稿单据已经审核生效，是否继续添加新单据？")
+            UiDriver.WaitFor(() => UiDriver.Messages.Skip(seen).Contains("草稿单据已经审核生效，是否继续添加新单据？")
                 && UiDriver.Get<ToolStripItem>(edit, "tbtnSave").Enabled, "the bill saved and audited");
         }
 
@@ -431,6 +443,51 @@ namespace AlriVik.Tests
                 edit.Close();
                 Find(main, "menu销售业务单据管理", "OutStoreID", bill.OutStoreID.Value);
                 OpenFromList<FrmXS_OutStoreReturnEdit>(main, 2, dlg => Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void SerialNumbersEnteredOnAnEnterStoreAreSoldByScanningThem()
+        {
+            string supplier = Supplier(), client = Client();
+            INFO_Product product = Saved("Product", new INFO_Product { OrgID = 1000, ProductID = tag + "sn", ProductName = "串号商品" + tag, Unit = "台", BuyPrice = 60, SalePrice = 100, IsSerialNo = true, Disabled = false });
+            string sn1 = "SN" + tag + "1", sn2 = "SN" + tag + "2";
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_EnterStoreEdit enter = Open<FrmCG_EnterStoreEdit>(main, "menu采购入库单");
+                PickClient(enter, "txtSupplyID", supplier);
+                UiDriver.Get<ComboBox>(enter, "cboWHID").SelectedValue = "01";
+                UiDriver.WhenShown<Frm商品串号>(dlg =>
+                {
+                    foreach (string sn in new[] { sn1, sn2 })
+                    {
+                        UiDriver.SetText(dlg, "txtSNo", sn);
+                        UiDriver.Click(dlg, "btnAdd");
+                    }
+                    UiDriver.Click(dlg, "btnOK");
+                });
+                Scan(enter, product.ProductID);
+                SaveAndAudit(enter);
+                CG_EnterStore bought = Bills<CG_EnterStore>("EnterStore").Single();
+                Assert.Equal(2m, bought.Details.Single().Quantity);
+                Assert.Equal(sn1 + "," + sn2, bought.Details.Single().SerialNoList);
+
+                FrmXS_OutStoreEdit sell = Open<FrmXS_OutStoreEdit>(main, "menu销售出库单");
+                PickClient(sell, "txtClientID", client);
+                UiDriver.Get<ComboBox>(sell, "cboWHID").SelectedValue = "01";
+                Scan(sell, sn1);
+                SaveAndAudit(sell);
+                XS_OutStoreDetail line = Bills<XS_OutStore>("OutStore").Single().Details.Single();
+                Assert.Equal(new object[] { product.ProductID, sn1, 1m, 100m }, new object[] { line.ProductID, line.SerialNoList, line.Quantity, line.Price });
+
+                // The serial sold is no longer in stock; the other one still is.
+                UiDriver.Messages.Clear();
+                Scan(sell, sn1);
+                Assert.Equal(new[] { "没有查询到序列号的库存！" }, UiDriver.Messages);
+                Scan(sell, sn2);
+                Assert.Equal(1, UiDriver.Get<GridView>(sell, "gridViewDetail").RowCount);
                 Assert.Empty(UiDriver.Errors);
             });
         }
