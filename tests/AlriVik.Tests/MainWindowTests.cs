@@ -86,7 +86,7 @@ namespace AlriVik.Tests
                 FrmINFO_EmployeeList list = Assert.IsType<FrmINFO_EmployeeList>(UiDriver.Active(main));
                 DevExpress.XtraGrid.Views.Grid.GridView view = UiDriver.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 UiDriver.WaitFor(() => view.RowCount > 0 && UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled, "the employees");
-                Assert.Contains("李销售", Enumerable.Range(0, view.RowCount).Select(i => ((INFO_Employee)view.GetRow(i)).EmployName));
+                Assert.Contains(Enumerable.Range(0, view.RowCount).Select(i => (INFO_Employee)view.GetRow(i)), r => r.EmployName == "李销售" && r.DeptName == "销售部");
                 Assert.Empty(UiDriver.Messages);
                 Assert.Empty(UiDriver.Errors);
             });
