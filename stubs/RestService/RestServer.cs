@@ -31,6 +31,9 @@ namespace RestService
 
         public Store Store { get; private set; }
 
+        /// <summary>The update folder the login's update check reads (see Updates); null: no update is offered.</summary>
+        public Updates Updates { get; set; }
+
         public void Start(int port, string seedFile)
         {
             Store = new Store();
@@ -181,9 +184,12 @@ namespace RestService
                 case "CheckCodeImage": return CheckCodeImage(c.At(1));
                 case "KeepAlive": return Reply.Json(true);
                 // the client updates only when the answer is "true"
-                case "CheckAutoUpdate": return Reply.Json("false");
-                case "GetAutoUpdateXml": return Reply.Json("");
-                case "GetAutoUpdateFile": return null;
+                case "CheckAutoUpdate": return Reply.Json(Updates != null && Updates.Check(c.At(1), c.At(2)) ? "true" : "false");
+                case "GetAutoUpdateXml": return Reply.Json(Updates == null ? "" : Updates.Xml(c.At(1)));
+                case "GetAutoUpdateFile":
+                    // the file's name may hold folders, each a path segment of its own
+                    byte[] file = Updates == null ? null : Updates.FileBytes(c.At(1), string.Join("/", c.Path.Skip(2)));
+                    return file == null ? null : new Reply { Body = file, Type = "application/octet-stream" };
                 case "User":
                     SYS_User user = (SYS_User)c.Body(typeof(SYS_User));
                     if (c.At(1) == "Logout") return Reply.Json(1);
@@ -237,7 +243,7 @@ namespace RestService
         /// <summary>
         /// RegistOrg/{token}/{code}: when the code drawn for the token matches, a new organisation
         /// (next OrgID) with its first user (LoginName, LoginPassWord as sent, administrator), and the
-        /// modules, functions, settings and lookup rows of the first organisation copied to it.
+        /// edition, modules, functions, settings and lookup rows of the first organisation copied to it.
         /// </summary>
         ResultInfo RegistOrg(SYS_OrgInfo model, string token, string code)
         {
@@ -254,10 +260,12 @@ namespace RestService
             model.OrgID = orgs.Select(o => o.OrgID ?? 0).DefaultIfEmpty(1000).Max() + 1;
             model.RegDate = DateTime.Now;
             model.Disabled = false;
+            // the new organisation runs the first one's edition
+            if (template != null) model.SysVersion = template.SysVersion;
             string error;
             Store.Save("OrgInfo", model, "Save", model.LoginName, out error);
             if (template != null)
-                foreach (string route in new[] { "Settings", "Modules", "Functions", "Price", "PaymentType", "InvoiceType", "WareHouse", "StorageAdjustType" })
+                foreach (string route in new[] { "Settings", "PointSettings", "Modules", "Functions", "Price", "PaymentType", "InvoiceType", "WareHouse", "StorageAdjustType" })
                     foreach (object row in Store.Org(route, template.OrgID).ToList())
                     {
                         object copy = Json.Clone(row);
