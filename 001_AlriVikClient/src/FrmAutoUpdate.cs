@@ -88,7 +88,7 @@ namespace AlriVik.Client
                 }
                 // The new list replaces the old one, so the next start reads the new version and
                 // the next update compares against the installed file versions.
-                InstallFile(newXmlFile, Path.Combine(Application.StartupPath, Constant.UpdateXml));
+                InstallFile(newXmlFile, Path.Combine(AppDir, Constant.UpdateXml));
                 if (!string.IsNullOrEmpty(newVersion))
                 {
                     Constant.AppVersion = newVersion;
@@ -116,7 +116,7 @@ namespace AlriVik.Client
 
             // Versions of the files installed now, from the local list when there is one.
             Dictionary<string, string> localVers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            string localXmlFile = Path.Combine(Application.StartupPath, Constant.UpdateXml);
+            string localXmlFile = Path.Combine(AppDir, Constant.UpdateXml);
             if (File.Exists(localXmlFile))
             {
                 try
@@ -260,6 +260,16 @@ namespace AlriVik.Client
             File.Copy(source, target, true);
         }
 
+        /// <summary>
+        /// 程序目录：程序集所在的目录（程序本身运行时即启动目录）
+        /// </summary>
+        private static string AppDir
+        {
+            // The folder the program's assemblies load from; a host that loads them (a test
+            // runner) keeps its own startup folder out of the update.
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
+        }
+
         private string GetDownloadPath(string name)
         {
             return GetSafePath(updateDir, name);
@@ -267,7 +277,7 @@ namespace AlriVik.Client
 
         private static string GetTargetPath(string name)
         {
-            return GetSafePath(Application.StartupPath, name);
+            return GetSafePath(AppDir, name);
         }
 
         /// <summary>
