@@ -32,6 +32,10 @@ namespace AlriVik.Client
         private volatile bool isCancel;
         private bool isFinished;
         private Thread updateThread;
+        // Guards the step from downloading to installing against a cancel the user is asked about.
+        private readonly object installLock = new object();
+        private bool isAsking;
+        private bool isInstalling;
 
         public FrmAutoUpdate()
         {
@@ -82,6 +86,16 @@ namespace AlriVik.Client
                 if (isCancel) return;
 
                 SetStatus("正在安装更新文件...");
+                lock (installLock)
+                {
+                    // While the user is asked whether to cancel, the install waits for the answer.
+                    while (isAsking)
+                    {
+                        Monitor.Wait(installLock);
+                    }
+                    if (isCancel) return;
+                    isInstalling = true;
+                }
                 foreach (UpdateFile file in updateFiles)
                 {
                     InstallDownloaded(file);
@@ -364,22 +378,40 @@ namespace AlriVik.Client
 
         private void FrmAutoUpdate_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (isFinished)
+            // Application.Exit below raises the closing events once more: nothing more to ask then.
+            if (isFinished || e.CloseReason == CloseReason.ApplicationExitCall)
             {
                 return;
             }
             if (updateThread != null && updateThread.IsAlive)
             {
-                if (Message("正在更新程序，确信要取消更新并退出吗？", MessageBoxIcon.Question) == DialogResult.No)
+                lock (installLock)
+                {
+                    // Once installing has begun it runs to its end, and the dialog then offers the restart.
+                    if (isInstalling)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                    isAsking = true;
+                }
+                bool cancel = Message("正在更新程序，确信要取消更新并退出吗？", MessageBoxIcon.Question) != DialogResult.No;
+                lock (installLock)
+                {
+                    isAsking = false;
+                    isCancel = cancel;
+                    Monitor.PulseAll(installLock);
+                }
+                if (!cancel)
                 {
                     e.Cancel = true;
                     return;
                 }
-                isCancel = true;
             }
             // The old version may not be used against the server once it asks for an update,
-            // so the program ends here.
-            Application.Exit();
+            // so the program ends here, once this dialog has closed: Mono's Exit called while the
+            // dialog is still closing leaves the login window's message loop running.
+            Program.frmLogin.BeginInvoke(new MethodInvoker(Application.Exit));
         }
 
         #endregion
