@@ -208,11 +208,58 @@ namespace RestService
                             list.Add(Movement(bill, line, 27, -Math.Abs(q), Meta.Get(bill, "OutWHID")));
                             list.Add(Movement(bill, line, 26, Math.Abs(q), Meta.Get(bill, "InWHID")));
                         }
-                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) ? -Math.Abs(q) : StockIn.Contains(biz) ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
+                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) || OtherAdjust(s, bill) == "出库" ? -Math.Abs(q)
+                            : StockIn.Contains(biz) || OtherAdjust(s, bill) == "入库" ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
                     }
                 }
+            list.AddRange(WarehouseMovements(s, org));
             list.ForEach(s.Lookup);
             return list;
+        }
+
+        /// <summary>The direction (BASE_StorageAdjustType.TypeName, 出库 or 入库) of an other stock adjustment's type, named by its AdjustName; null for other bills.</summary>
+        static string OtherAdjust(Store s, object bill)
+        {
+            if ((int)V.Dec(Meta.Get(bill, "BizType")) != 24) return null;
+            object type = s.Org("StorageAdjustType", Store.OrgOf(bill)).FirstOrDefault(t => V.Same(Meta.Get(t, "AdjustName"), Meta.Get(bill, "AdjustName")));
+            return type == null ? null : V.Text(Meta.Get(type, "TypeName")).Trim();
+        }
+
+        /// <summary>
+        /// The movements of the audited warehouse bills that are not one line one movement: a stock-taking
+        /// books each line's counted quantity less the stock it was counted against (OldQuantity); an
+        /// assembly (29) takes its parts out and puts the made product (PrimaryProductID, the bill's
+        /// Quantity and CostPrice) in, a disassembly (28) the other way round; a cost price adjustment (57)
+        /// moves no quantity but gives its lines' products the new cost price in its warehouse.
+        /// </summary>
+        static IEnumerable<object> WarehouseMovements(Store s, long? org)
+        {
+            Func<object, IEnumerable<object>> audited = b => Meta.Get(b, "Status") != null && (int)V.Dec(Meta.Get(b, "Status")) == (int)AlriVik.Model.Enums.EnumBillStatus.已审核
+                ? ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>() : new object[0];
+            foreach (object bill in s.Org("StockTaking", org))
+                foreach (object line in audited(bill).Where(l => V.Dec(Meta.Get(l, "Quantity")) != V.Dec(Meta.Get(l, "OldQuantity"))))
+                    yield return Movement(bill, line, 21, V.Dec(Meta.Get(line, "Quantity")) - V.Dec(Meta.Get(line, "OldQuantity")), Meta.Get(bill, "WHID"));
+            foreach (object bill in s.Org("ProductMake", org))
+            {
+                int biz = (int)V.Dec(Meta.Get(bill, "BizType"));
+                int sign = biz == 28 ? 1 : -1;
+                bool any = false;
+                foreach (object line in audited(bill))
+                {
+                    any = true;
+                    yield return Movement(bill, line, biz, sign * Math.Abs(V.Dec(Meta.Get(line, "Quantity"))), Meta.Get(bill, "WHID"));
+                }
+                if (!any) continue;
+                WM_ProductMakeDetail made = new WM_ProductMakeDetail { ProductID = Meta.Get(bill, "PrimaryProductID") as string, CostPrice = Meta.Get(bill, "CostPrice") as decimal? };
+                yield return Movement(bill, made, biz, -sign * Math.Abs(V.Dec(Meta.Get(bill, "Quantity"))), Meta.Get(bill, "WHID"));
+            }
+            foreach (object bill in s.Org("AdjustPrice", org).Where(b => (int)V.Dec(Meta.Get(b, "BizType")) == 57))
+                foreach (object line in audited(bill))
+                {
+                    WM_StorageChanges m = (WM_StorageChanges)Movement(bill, line, 57, 0, Meta.Get(bill, "WHID"));
+                    m.CostPrice = Meta.Get(line, "NewPrice") as decimal?;
+                    yield return m;
+                }
         }
 
         static object Movement(object bill, object line, int biz, decimal quantity, object warehouse)
@@ -248,7 +295,7 @@ namespace RestService
                 WM_Storage row = rows.FirstOrDefault(r => r.ProductID == first.ProductID && r.WHID == first.WHID);
                 if (row == null) rows.Add(row = new WM_Storage { OrgID = first.OrgID, ProductID = first.ProductID, WHID = first.WHID });
                 row.Quantity = (row.Quantity ?? 0) + g.Sum(m => m.Quantity ?? 0);
-                WM_StorageChanges lastIn = g.LastOrDefault(m => m.Quantity > 0 && m.CostPrice != null);
+                WM_StorageChanges lastIn = g.Where(m => (m.Quantity > 0 || m.BizType == 57) && m.CostPrice != null).OrderBy(m => m.BillDate ?? DateTime.MinValue).LastOrDefault();
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
             }
             return rows.Cast<object>().ToList();

@@ -280,18 +280,20 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
+            Totals(model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
             return model;
         }
 
-        /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
+        /// <summary>Empty (or, as the bill editors send for a new bill, negative) key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
         void NewKeys(string route, object model)
         {
             foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
             {
-                if (!V.Empty(k.GetValue(model, null))) continue;
+                decimal sent;
+                if (!V.Empty(k.GetValue(model, null)) && !(V.Num(k.GetValue(model, null), out sent) && sent < 0)) continue;
                 List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
                 long max = 0;
                 int width = 1;
@@ -340,6 +342,20 @@ namespace RestService
                     foreach (object e in list) if (e != null && V.Empty(k.GetValue(e, null))) Meta.Set(e, k.Name, ++next);
                 }
             }
+        }
+
+        /// <summary>
+        /// A bill's Quantity and Amount are its lines' sums, as the editors send them empty (not for a
+        /// product make bill, whose Quantity is the made product's).
+        /// </summary>
+        static void Totals(object bill)
+        {
+            IList lines = Meta.Get(bill, "Details") as IList;
+            if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
+            List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
+            if (list.Count == 0) return;
+            Meta.Set(bill, "Quantity", list.Sum(l => l.Quantity ?? 0));
+            Meta.Set(bill, "Amount", Math.Round(list.Sum(l => l.Amount ?? l.AmountCalc ?? 0), 2));
         }
 
         /// <summary>
@@ -491,6 +507,10 @@ namespace RestService
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
             Meta m = Meta.Of(row.GetType());
+            // FuzzyValue (the pickers' one search box): any of the row's codes, names or ids holds the text
+            if (col == "FuzzyValue" && m.Prop(col) == null)
+                return m.All.Where(q => q.PropertyType == typeof(string) && (q.Name.EndsWith("ID") || q.Name.EndsWith("Name") || q.Name.EndsWith("Code")))
+                    .Any(q => Compare(q.GetValue(row, null), para.Value, "contains"));
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
             foreach (PropertyInfo c in m.Children)
