@@ -74,6 +74,13 @@ namespace AlriVik.Client.WM
         private DevExpress.XtraGrid.Columns.GridColumn colSerialNoList;
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit temoSerialNoList;
 
+        public FrmBIZ_AdjustCostPriceEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.库存成本调价;
+            this.MasterFormType = typeof(FrmBIZ_AdjustCostPriceList);
+        }
+
         private void FrmBIZ_AdjustCostPriceEdit_Load(object sender, EventArgs e)
         {
             // Barcode lookups on this screen require a warehouse.

@@ -38,6 +38,13 @@ namespace AlriVik.Client.WM
 
         #endregion
 
+        public FrmWM_AdjustOtherStorageEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.其它库存变动;
+            this.MasterFormType = typeof(FrmWM_AdjustStorageList);
+        }
+
         #region [ AC ]
 
         [UIACFunction("成本价格", AccessControl.EnumUIACFunctionType.Operation)]

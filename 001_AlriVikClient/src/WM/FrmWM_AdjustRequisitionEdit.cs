@@ -21,6 +21,7 @@ namespace AlriVik.Client.WM
             // The goods leave the warehouse for internal use; the type set here replaces the
             // base form's initialisation type.
             this.BizType = EnumBizType.仓库领料;
+            this.MasterFormType = typeof(FrmWM_AdjustRequisitionList);
         }
 
         protected override void Dispose(bool disposing)

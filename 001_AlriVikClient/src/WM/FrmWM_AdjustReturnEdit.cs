@@ -21,6 +21,7 @@ namespace AlriVik.Client.WM
             // Goods taken out for internal use come back into the warehouse; the type set here
             // replaces the base form's initialisation type.
             this.BizType = EnumBizType.仓库退料;
+            this.MasterFormType = typeof(FrmWM_AdjustRequisitionList);
         }
 
         protected override void Dispose(bool disposing)

@@ -47,6 +47,7 @@ namespace AlriVik.Client.WM
             // The requisition and return editors derive from this form and set their own type
             // after this.
             this.BizType = EnumBizType.库存初始化;
+            this.MasterFormType = typeof(FrmWM_AdjustStorageList);
         }
 
         #region 权限控制

@@ -65,6 +65,7 @@ namespace AlriVik.Client.WM
             InitializeComponent();
             // The disassembly editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.商品组装;
+            this.MasterFormType = typeof(FrmWM_ProductMakeList);
         }
 
         #region Method

@@ -50,6 +50,13 @@ namespace AlriVik.Client.WM
         /// </summary>
         private ResultInfoExt<List<WM_Storage>> resultProductStore;
 
+        public FrmWM_StockTakingEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.库存盘点;
+            this.MasterFormType = typeof(FrmWM_StockTakingList);
+        }
+
         private void FrmWM_StockTakingEdit_Load(object sender, EventArgs e)
         {
             btnSNo.Buttons[0].Visible = Constant.AllowSNo;

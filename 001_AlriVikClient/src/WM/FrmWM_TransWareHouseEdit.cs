@@ -56,6 +56,13 @@ namespace AlriVik.Client.WM
             }
         }
 
+        public FrmWM_TransWareHouseEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.库存调拨;
+            this.MasterFormType = typeof(FrmWM_TransWareHouseList);
+        }
+
         #region 窗体 Load 事件 FrmWM_TransWareHouseEdit_Load
         private void FrmWM_TransWareHouseEdit_Load(object sender, EventArgs e)
         {
