@@ -285,8 +285,7 @@ namespace RestService
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
-            if (route == "StorageDetail")
-                return Derived(s, "Storage", org).Select(r => { WM_StorageDetail d = new WM_StorageDetail(); Meta.CopyTo(r, d, true); return (object)d; }).ToList();
+            if (route == "StorageDetail") return StorageDetails(s, org);
             if (route != "Storage") return null;
             List<WM_Storage> rows = s.Rows(route).Where(mine).Select(r => (WM_Storage)Json.Clone(r)).ToList();
             foreach (var g in Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID))
@@ -299,6 +298,39 @@ namespace RestService
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>
+        /// StorageDetail: the storage, one row a serial number still in stock (Quantity 1, its SerialNo and the
+        /// date it came in) and one row for the rest of the product's quantity there (dated by its last coming in).
+        /// </summary>
+        static List<object> StorageDetails(Store s, long? org)
+        {
+            List<WM_StorageChanges> moves = Movements(s, org).Cast<WM_StorageChanges>().ToList();
+            List<object> rows = new List<object>();
+            foreach (object storage in Derived(s, "Storage", org))
+            {
+                string product = V.Text(Meta.Get(storage, "ProductID")), wh = V.Text(Meta.Get(storage, "WHID"));
+                List<WM_StorageChanges> mine = moves.Where(m => m.ProductID == product && m.WHID == wh).OrderBy(m => m.BillDate ?? DateTime.MinValue).ToList();
+                Dictionary<string, DateTime?> serials = new Dictionary<string, DateTime?>(StringComparer.OrdinalIgnoreCase);
+                foreach (WM_StorageChanges m in mine)
+                    foreach (string sno in V.Text(m.SerialNoList).Split(',', ';', ' ', '\n', '\r').Select(x => x.Trim()).Where(x => x.Length > 0))
+                        if (m.Quantity > 0) serials[sno] = m.BillDate; else serials.Remove(sno);
+                Func<string, decimal, DateTime?, object> row = (sno, q, date) =>
+                {
+                    WM_StorageDetail d = new WM_StorageDetail();
+                    Meta.CopyTo(storage, d, true);
+                    d.SerialNo = sno;
+                    d.Quantity = q;
+                    d.StorageDate = date;
+                    return d;
+                };
+                foreach (var sno in serials) rows.Add(row(sno.Key, 1, sno.Value));
+                decimal rest = V.Dec(Meta.Get(storage, "Quantity")) - serials.Count;
+                WM_StorageChanges lastIn = mine.LastOrDefault(m => m.Quantity > 0);
+                if (rest != 0 || serials.Count == 0) rows.Add(row(null, rest, lastIn == null ? null : lastIn.BillDate));
+            }
+            return rows;
         }
 
         /// <summary>TraceSNo: the stock movements whose serial number list holds the number.</summary>
