@@ -37,7 +37,6 @@ namespace AlriVik.Tests
             UiDriver.WhenShown<Frm商品选择>(dlg =>
             {
                 GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
-                UiDriver.Get<CheckBox>(dlg, "chkStorage").Checked = false; // TEMP until issue 9 lands
                 foreach (string id in products)
                 {
                     UiDriver.SetText(dlg, "txtFuzzyValue", id);
