@@ -281,7 +281,7 @@ namespace RestService
         /// <summary>
         /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
         /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
-        /// added per product and warehouse) and StorageDetail (that storage, one row each). Null for others.
+        /// added per product and warehouse, and the serial numbers they leave in stock) and StorageDetail (that storage, one row each). Null for others.
         /// </summary>
         public static IEnumerable<object> Derived(Store s, string route, long? org)
         {
@@ -298,8 +298,19 @@ namespace RestService
                 row.Quantity = (row.Quantity ?? 0) + g.Sum(m => m.Quantity ?? 0);
                 WM_StorageChanges lastIn = g.Where(m => (m.Quantity > 0 || m.BizType == 57) && m.CostPrice != null).OrderBy(m => m.BillDate ?? DateTime.MinValue).LastOrDefault();
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
+                if (InStock(g).Count > 0) row.SerialNoList = string.Join(",", InStock(g).Keys);
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>The serial numbers that one product's movements in one warehouse leave in stock, with the date each came in.</summary>
+        static Dictionary<string, DateTime?> InStock(IEnumerable<WM_StorageChanges> moves)
+        {
+            Dictionary<string, DateTime?> serials = new Dictionary<string, DateTime?>(StringComparer.OrdinalIgnoreCase);
+            foreach (WM_StorageChanges m in moves.OrderBy(m => m.BillDate ?? DateTime.MinValue))
+                foreach (string sno in V.Text(m.SerialNoList).Split(',', ';', ' ', '\n', '\r').Select(x => x.Trim()).Where(x => x.Length > 0))
+                    if (m.Quantity > 0) serials[sno] = m.BillDate; else serials.Remove(sno);
+            return serials;
         }
 
         /// <summary>
@@ -314,10 +325,7 @@ namespace RestService
             {
                 string product = V.Text(Meta.Get(storage, "ProductID")), wh = V.Text(Meta.Get(storage, "WHID"));
                 List<WM_StorageChanges> mine = moves.Where(m => m.ProductID == product && m.WHID == wh).OrderBy(m => m.BillDate ?? DateTime.MinValue).ToList();
-                Dictionary<string, DateTime?> serials = new Dictionary<string, DateTime?>(StringComparer.OrdinalIgnoreCase);
-                foreach (WM_StorageChanges m in mine)
-                    foreach (string sno in V.Text(m.SerialNoList).Split(',', ';', ' ', '\n', '\r').Select(x => x.Trim()).Where(x => x.Length > 0))
-                        if (m.Quantity > 0) serials[sno] = m.BillDate; else serials.Remove(sno);
+                Dictionary<string, DateTime?> serials = InStock(mine);
                 Func<string, decimal, DateTime?, object> row = (sno, q, date) =>
                 {
                     WM_StorageDetail d = new WM_StorageDetail();
