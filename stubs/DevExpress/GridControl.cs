@@ -189,6 +189,14 @@ namespace DevExpress.XtraGrid
             get { return Owner.View; }
         }
 
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            // Mono's fill-mode column sizing at times indexes past the columns while a view is
+            // rebuilding them; the next layout sizes them again.
+            try { base.OnLayout(e); }
+            catch (ArgumentOutOfRangeException) { }
+        }
+
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValueNeeded(e);

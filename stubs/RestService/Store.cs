@@ -202,6 +202,8 @@ namespace RestService
         public IEnumerable<object> Org(string route, long? org)
         {
             string source;
+            IEnumerable<object> money = Finance.Derived(this, route, org);
+            if (money != null) return money;
             if (route.Equals("ViewClient", StringComparison.OrdinalIgnoreCase)) return ClientView(org);
             if (Routes.Views.TryGetValue(route, out source))
             {
@@ -355,7 +357,8 @@ namespace RestService
                 {
                     if (e == null) continue;
                     foreach (PropertyInfo k in pm.Keys) Meta.Set(e, k.Name, k.GetValue(parent, null));
-                    if (parent is BillInfo) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
+                    // a line's own BillID (the bill a receipt settles) stays
+                    if (parent is BillInfo && V.Empty(Meta.Get(e, "BillID"))) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
                 }
                 foreach (PropertyInfo k in em.IdKeys.Where(k => pm.Prop(k.Name) == null && k.PropertyType != typeof(string)))
                 {
@@ -484,7 +487,7 @@ namespace RestService
         {
             List<object> rows = Org(route, f.OrgID).ToList();
             rows.ForEach(Lookup);
-            return Filter(Reports.WithStock(this, rows, f), f);
+            return Finance.OnlyAccounts(route, Filter(Reports.WithStock(this, rows, f), f), f);
         }
 
         public static List<object> Filter(IEnumerable<object> rows, FilterInfo f)
