@@ -216,7 +216,7 @@ namespace RestService
             Meta m = Meta.Of(model.GetType());
             if (m.Keys.Count == 0) return null;
             if (m.IdKeys.Count == 0) return Org(route, OrgOf(model)).FirstOrDefault();
-            if (m.IdKeys.Any(k => V.Empty(k.GetValue(model, null)))) return null;
+            if (m.IdKeys.Any(k => NewKey(k.GetValue(model, null)))) return null;
             return Rows(route).FirstOrDefault(r => m.Keys.All(k => V.Same(k.GetValue(r, null), k.GetValue(model, null))));
         }
 
@@ -286,12 +286,19 @@ namespace RestService
             return model;
         }
 
+        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1).</summary>
+        static bool NewKey(object v)
+        {
+            decimal d;
+            return V.Empty(v) || (V.Num(v, out d) && d < 0);
+        }
+
         /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
         void NewKeys(string route, object model)
         {
             foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
             {
-                if (!V.Empty(k.GetValue(model, null))) continue;
+                if (!NewKey(k.GetValue(model, null))) continue;
                 List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
                 long max = 0;
                 int width = 1;
