@@ -114,10 +114,11 @@ namespace AlriVik.Client.HR
                     FormulaType = (short)EnumSalaryFormulaType.Normal,
                 });
             }
-            // Only 基本工资 is registered, so the commission item's name is not replaced in dependent
-            // formulas on a new template. The gross-pay total is never put in this map.
+            // Base pay and, when present, commission are registered, so dependent formulas expand
+            // their names. The gross-pay total is never put in this map.
             dicItemFormula = new Dictionary<string, string>();
-            dicItemFormula["基本工资"] = "BasicSalary";
+            foreach (HR_SalaryFormula item in _ViewModel.Details)
+                dicItemFormula[item.SalaryItemName] = item.Formula;
 
             // Adds the gross-pay total row before binding, so a blank template shows it.
             UpdateSumSalaryItem();

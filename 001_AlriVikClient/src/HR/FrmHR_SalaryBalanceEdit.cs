@@ -44,7 +44,7 @@ namespace AlriVik.Client.HR
         public HR_SalaryBalance _ViewModel;
         private List<string> listAccItem;
         private ResultInfoExt<HR_SalaryBalance> modelResult;
-        private AutoResetEvent[] myResetEvent;
+        private AutoResetEvent[] myResetEvent = new AutoResetEvent[1];
 
         private ResultInfoExt<HR_SalaryBalance> saveResult;
         private List<ResultInfoExt<HR_SalaryBalance>> deleteResultList;
@@ -54,6 +54,14 @@ namespace AlriVik.Client.HR
         //最终的加上备注和单据日期的工资单数据
         private HR_SalaryBalance salaryDataInfo;
         #endregion
+
+        public FrmHR_SalaryBalanceEdit()
+        {
+            InitializeComponent();
+            // Salary bills have no business type of their own.
+            this.BizType = EnumBizType.Null;
+            this.MasterFormType = typeof(FrmHR_SalaryBalanceList);
+        }
 
         #region 自定义方法
 
@@ -673,6 +681,8 @@ namespace AlriVik.Client.HR
             if (salaryDataInfo != null && salaryDataInfo.Details != null)
             {
                 _ViewModel.SalaryItemNames = salaryDataInfo.SalaryItemNames;
+                // The total comes with the lines; no grid column is named COL_SUM to sum it here.
+                _ViewModel.Amount = salaryDataInfo.Amount;
                 _ViewModel.Details.AddRange(salaryDataInfo.Details);
             }
             IniGridView();

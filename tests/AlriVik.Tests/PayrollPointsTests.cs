@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using AlriVik.Client;
+using AlriVik.Client.HR;
+using AlriVik.Model;
+using AlriVik.Model.Enums;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AlriVik.Tests
+{
+    /// <summary>Salaries and commissions, price adjustments and rebates, client points: their lists and editors from the menus.</summary>
+    [Collection("ui")]
+    public class PayrollPointsTests
+    {
+        readonly UiFixture fixture;
+
+        public PayrollPointsTests(UiFixture fixture) { this.fixture = fixture; }
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6); }
+
+        /// <summary>
+        /// Runs act on the form once it is shown, posted to its own message loop so that the dialogs
+        /// it opens get their own WhenShown actions; a failure is kept in Errors and closes the form.
+        /// </summary>
+        static void WhenShownLater<T>(Action<T> act) where T : Form
+        {
+            UiDriver.WhenShown<T>(f => f.BeginInvoke((Action)(() =>
+            {
+                try { act(f); }
+                catch (Exception ex) { UiDriver.Errors.Add(ex); f.Close(); }
+            })));
+        }
+
+        /// <summary>The rows a list shows.</summary>
+        static List<T> ListRows<T>(Form list)
+        {
+            GridView view = UiDriver.Get<GridView>(list, "gridView1");
+            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRow(i)).OfType<T>().ToList();
+        }
+
+        /// <summary>Focuses the list's row that matches and opens it with a double click.</summary>
+        static void OpenRow<T>(Form list, Func<T, bool> match)
+        {
+            GridView view = UiDriver.Get<GridView>(list, "gridView1");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetRow(i) is T && match((T)view.GetRow(i)));
+            UiDriver.Call(list, "gridView1_DoubleClick");
+        }
+
+        /// <summary>Adds a salary item through the formula dialogs of the salary account editor.</summary>
+        static void AddFormula(FrmHR_SalaryAccountEdit edit, string item, string formula)
+        {
+            WhenShownLater<FrmHR_SalaryFormulaEdit>(dlg =>
+            {
+                UiDriver.SetText(dlg, "txtSalaryItemName", item);
+                UiDriver.WhenShown<FrmHR_SalaryFormulaAdd>(add =>
+                {
+                    UiDriver.SetText(add, "txtFormula", formula);
+                    UiDriver.Click(add, "btnOK");
+                });
+                UiDriver.Click(dlg, "btnEditExpress");
+                UiDriver.Click(dlg, "btnOK");
+            });
+            UiDriver.Click(edit, "btnAddDetail");
+        }
+
+        /// <summary>Saves a bill editor, answers yes to auditing it and no to adding another, so that it closes.</summary>
+        static void SaveAndAudit(Form edit)
+        {
+            UiDriver.Reply = DialogResult.Yes;
+            int seen = UiDriver.Messages.Count;
+            try
+            {
+                UiDriver.Click(edit, "tbtnSave");
+                UiDriver.WaitFor(() => UiDriver.Messages.Skip(seen).Any(m => m.Contains("是否需要审核生效")), "the save");
+                UiDriver.Reply = DialogResult.No;
+                UiDriver.WaitFor(() => !edit.Visible, "the audit; messages: " + string.Join(" | ", UiDriver.Messages.Skip(seen)));
+            }
+            finally { UiDriver.Reply = DialogResult.Yes; }
+        }
+
+        [Fact]
+        public void SalaryAccountWithTwoFormulasIsSavedAndListed()
+        {
+            string name = Unique("帐套");
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu工资帐套管理");
+                FrmHR_SalaryAccountList list = Assert.IsType<FrmHR_SalaryAccountList>(UiDriver.Active(main));
+                WhenShownLater<FrmHR_SalaryAccountEdit>(edit =>
+                {
+                    UiDriver.SetText(edit, "txtAccountName", name);
+                    AddFormula(edit, "岗位津贴", "[基本工资]*0.1");
+                    AddFormula(edit, "绩效奖金", "[岗位津贴]*2+100");
+                    UiDriver.Click(edit, "tbtnSave");
+                    UiDriver.WaitFor(() => UiDriver.Messages.Contains("保存成功!"), "the save");
+                    edit.Close();
+                });
+                UiDriver.Click(list, "tbtnAdd");
+                Assert.Empty(UiDriver.Errors);
+                UiDriver.WaitFor(() => ListRows<HR_SalaryAccount>(list).Any(a => a.AccountName == name), "the account in its list");
+            });
+            HR_SalaryAccount saved = fixture.Server.Store.Org("SalaryAccount", 1000).Cast<HR_SalaryAccount>().Single(a => a.AccountName == name);
+            Dictionary<string, string> formulas = saved.Details.ToDictionary(d => d.SalaryItemName, d => d.Formula);
+            Assert.Equal("(BasicSalary)*0.1", formulas["岗位津贴"]);
+            Assert.Equal("((BasicSalary)*0.1)*2+100", formulas["绩效奖金"]);
+            Assert.Equal("(BasicSalary)+(Commission)+((BasicSalary)*0.1)+(((BasicSalary)*0.1)*2+100)", formulas["应发工资"]);
+        }
+
+        /// <summary>Stores a salary account (base pay, an allowance of a tenth, the total) and two employees paid by it.</summary>
+        string StoreSalaryAccountWithTwoEmployees(out string[] employees)
+        {
+            string error, name = Unique("帐套");
+            employees = new[] { Unique("E"), Unique("E") };
+            fixture.Server.Store.Save("SalaryAccount", new HR_SalaryAccount
+            {
+                OrgID = 1000, AccountName = name, Details = new List<HR_SalaryFormula>
+                {
+                    new HR_SalaryFormula { OrgID = 1000, SalaryItemName = "基本工资", VariableName = "BasicSalary", FormulaDisplay = "[基本工资]", Formula = "BasicSalary", FormulaType = 1, OrderNo = 1 },
+                    new HR_SalaryFormula { OrgID = 1000, SalaryItemName = "津贴", FormulaDisplay = "[基本工资]*0.1", Formula = "(BasicSalary)*0.1", FormulaType = 2, OrderNo = 2 },
+                    new HR_SalaryFormula { OrgID = 1000, SalaryItemName = "应发工资", VariableName = "SumSalary", FormulaDisplay = "[基本工资]+[津贴]", Formula = "(BasicSalary)+((BasicSalary)*0.1)", FormulaType = 3, OrderNo = 999 },
+                },
+            }, "Add", "admin", out error);
+            for (int i = 0; i < 2; i++)
+            {
+                fixture.Server.Store.Save("Employee", new INFO_Employee { OrgID = 1000, EmployID = employees[i], EmployName = "职员" + employees[i], IsSalary = true }, "Add", "admin", out error);
+                fixture.Server.Store.Save("EmployeeSalary", new HR_EmployeeSalary { OrgID = 1000, EmployID = employees[i], BasicSalary = 5000 - 2000 * i, SalaryAccount = name }, "Add", "admin", out error);
+            }
+            return name;
+        }
+
+        [Fact]
+        public void MonthsSalaryIsGeneratedForTwoEmployeesSavedAuditedAndListed()
+        {
+            string[] employees;
+            string account = StoreSalaryAccountWithTwoEmployees(out employees);
+            DateTime month = new DateTime(2000 + new Random().Next(1, 90), new Random().Next(1, 13), 1);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu工资表管理");
+                FrmHR_SalaryBalanceList list = Assert.IsType<FrmHR_SalaryBalanceList>(UiDriver.Active(main));
+                WhenShownLater<FrmHR_SalaryBalanceEdit>(edit =>
+                {
+                    UiDriver.Get<DateTimePicker>(edit, "dtpSalaryMonth").Value = month;
+                    UiDriver.Get<ComboBox>(edit, "cboSalaryAccount").SelectedValue = account;
+                    GridView detail = UiDriver.Get<GridView>(edit, "gridViewDetail");
+                    UiDriver.Click(edit, "btnAddDetail");
+                    UiDriver.WaitFor(() => detail.RowCount == 2 && UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the generated salaries");
+                    SaveAndAudit(edit);
+                });
+                UiDriver.Click(list, "tbtnAdd");
+                Assert.Empty(UiDriver.Errors);
+                UiDriver.WaitFor(() => ListRows<HR_SalaryBalance>(list).Any(b => b.SalaryMonth == month.ToString("yyyy-MM")), "the bill in its list");
+
+                // Opened from the list, it shows its lines, audited and read-only.
+                WhenShownLater<FrmHR_SalaryBalanceEdit>(edit =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount == 2
+                        && !UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the opened bill, audited and read-only");
+                    Assert.Equal(month.ToString("yyyy-MM"), UiDriver.Get<DateTimePicker>(edit, "dtpSalaryMonth").Value.ToString("yyyy-MM"));
+                    edit.Close();
+                });
+                OpenRow<HR_SalaryBalance>(list, b => b.SalaryMonth == month.ToString("yyyy-MM"));
+                Assert.Empty(UiDriver.Errors);
+            });
+            HR_SalaryBalance bill = fixture.Server.Store.Org("SalaryBalance", 1000).Cast<HR_SalaryBalance>().Single(b => b.SalaryMonth == month.ToString("yyyy-MM"));
+            Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
+            Assert.Equal(new[] { 5500m, 3300m }, employees.Select(e => decimal.Parse(bill.Details.Single(d => d.EmployID == e).GetSalaryValue("应发工资"))));
+            Assert.Equal(8800m, bill.Amount);
+        }
+    }
+}
