@@ -114,7 +114,7 @@ namespace RestService
         }
 
         /// <summary>
-        /// One line per salesman (the sales bills' Handler) over the filter's period: quantity, amount,
+        /// One line per salesman (the audited sales bills' Handler) over the filter's period: quantity, amount,
         /// profit (amount less cost) and commission by the salesman's plan (HR_EmployeeCommission) and
         /// the product's rules (CommissionSettings): the rule whose BeginValue..EndValue holds the line's
         /// quantity (CommissionType naming 数量/Quantity) or amount gives CommissionValue a unit, or
@@ -127,7 +127,9 @@ namespace RestService
             List<INFO_Product> products = s.Org("Product", f.OrgID).Cast<INFO_Product>().ToList();
             List<INFO_ProductForCommission> settings = s.Org("CommissionSettings", f.OrgID).Cast<INFO_ProductForCommission>().ToList();
             List<HR_CommissionBalanceDetail> result = new List<HR_CommissionBalanceDetail>();
-            foreach (var g in Reports.SalesLines(s, f).Where(l => !string.IsNullOrEmpty(l.HandlerID)).GroupBy(l => l.HandlerID))
+            HashSet<long?> audited = new HashSet<long?>(s.Org("OutStore", f.OrgID).Cast<XS_OutStore>()
+                .Where(b => b.Status == (int)AlriVik.Model.Enums.EnumBillStatus.已审核).Select(b => b.OutStoreID));
+            foreach (var g in Reports.SalesLines(s, f).Where(l => !string.IsNullOrEmpty(l.HandlerID) && audited.Contains(l.OutStoreID)).GroupBy(l => l.HandlerID))
             {
                 HR_EmployeeCommission plan = s.Org("EmployeeCommission", f.OrgID).Cast<HR_EmployeeCommission>().FirstOrDefault(e => e.EmployID == g.Key);
                 INFO_Employee emp = s.Org("Employee", f.OrgID).Cast<INFO_Employee>().FirstOrDefault(e => e.EmployID == g.Key);

@@ -132,6 +132,60 @@ namespace AlriVik.Tests
             return name;
         }
 
+        /// <summary>Stores a sales bill of one line (quantity 1), audited when asked.</summary>
+        long StoreSale(string client, string handler, string product, decimal amount, DateTime date, bool audit)
+        {
+            string error;
+            XS_OutStore bill = new XS_OutStore
+            {
+                OrgID = 1000, BizType = (int)EnumBizType.销售出库, ClientID = client, WHID = "01", BillDate = date, Handler = handler, Amount = amount,
+                Details = new List<XS_OutStoreDetail> { new XS_OutStoreDetail { OrgID = 1000, ProductID = product, Quantity = 1, Price = amount, Amount = amount } },
+            };
+            bill = (XS_OutStore)fixture.Server.Store.Save("OutStore", bill, "Add", "admin", out error);
+            Assert.Null(error);
+            if (audit) fixture.Server.Store.Save("OutStore", bill, "Check", "admin", out error);
+            return bill.OutStoreID.Value;
+        }
+
+        [Fact]
+        public void MonthsCommissionComesFromTwoAuditedSalesAndIsListed()
+        {
+            string error, product = Unique("P");
+            string[] employees = { Unique("E"), Unique("E") };
+            DateTime month = new DateTime(2000 + new Random().Next(1, 90), new Random().Next(1, 13), 1);
+            fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = product, ProductName = "提成商品" + product, IsCommission = true }, "Add", "admin", out error);
+            fixture.Server.Store.Save("CommissionSettings", new INFO_ProductForCommission
+            {
+                OrgID = 1000, ProductID = product, IsCommission = true,
+                CommissionSettings = new List<HR_CommissionSettings> { new HR_CommissionSettings { OrgID = 1000, ProductID = product, CalaType = "%", CommissionValue = 10 } },
+            }, "Add", "admin", out error);
+            foreach (string e in employees)
+                fixture.Server.Store.Save("Employee", new INFO_Employee { OrgID = 1000, EmployID = e, EmployName = "职员" + e, IsCommission = true }, "Add", "admin", out error);
+            StoreSale("0001", employees[0] + ",职员" + employees[0], product, 1000, month.AddDays(3), true);
+            StoreSale("0001", employees[1] + ",职员" + employees[1], product, 500, month.AddDays(9), true);
+            StoreSale("0001", employees[1] + ",职员" + employees[1], product, 9000, month.AddDays(9), false);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu提成月结");
+                FrmHR_CommissionBalanceList list = Assert.IsType<FrmHR_CommissionBalanceList>(UiDriver.Active(main));
+                WhenShownLater<FrmHR_CommissionBalanceEdit>(edit =>
+                {
+                    UiDriver.Get<DateTimePicker>(edit, "dtpMonth").Value = month.AddDays(14);
+                    GridView detail = UiDriver.Get<GridView>(edit, "gridViewDetail");
+                    UiDriver.Click(edit, "btnAddDetail");
+                    UiDriver.WaitFor(() => detail.RowCount > 0 && UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the generated commissions");
+                    SaveAndAudit(edit);
+                });
+                UiDriver.Click(list, "tbtnAdd");
+                Assert.Empty(UiDriver.Errors);
+                UiDriver.WaitFor(() => ListRows<HR_CommissionBalance>(list).Any(b => b.Month == month.ToString("yyyy-MM")), "the bill in its list");
+            });
+            HR_CommissionBalance bill = fixture.Server.Store.Org("CommissionBalance", 1000).Cast<HR_CommissionBalance>().Single(b => b.Month == month.ToString("yyyy-MM"));
+            Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
+            Assert.Equal(new[] { 100m, 50m }, employees.Select(e => bill.Details.Single(d => d.EmployID == e).CommissionAmount.Value));
+        }
+
         [Fact]
         public void MonthsSalaryIsGeneratedForTwoEmployeesSavedAuditedAndListed()
         {

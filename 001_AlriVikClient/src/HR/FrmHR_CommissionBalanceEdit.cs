@@ -47,12 +47,20 @@ namespace AlriVik.Client.HR
         #region Fields
         public HR_CommissionBalance _ViewModel = null;
         private ResultInfoExt<HR_CommissionBalance> modelResult = null;
-        private AutoResetEvent[] myResetEvent = null;
+        private AutoResetEvent[] myResetEvent = new AutoResetEvent[1];
         private ResultInfoExt<HR_CommissionBalance> saveResult = null;      // 保存操作执行结果
         private List<AlriVik.Model.ResultInfoExt<HR_CommissionBalance>> deleteResultList = null;
         private bool checkStatus = false;
         private List<HR_CommissionBalanceDetail> commissionDataList;
         #endregion
+
+        public FrmHR_CommissionBalanceEdit()
+        {
+            InitializeComponent();
+            // Commission bills have no business type of their own.
+            this.BizType = EnumBizType.Null;
+            this.MasterFormType = typeof(FrmHR_CommissionBalanceList);
+        }
 
         #region Events
         /// <summary>

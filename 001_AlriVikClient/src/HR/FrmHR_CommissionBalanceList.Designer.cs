@@ -1,0 +1,324 @@
+namespace AlriVik.Client.HR
+{
+    partial class FrmHR_CommissionBalanceList
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.gridInfo = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.clmSqNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.keyBalanceID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMonth = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBillDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCommissionAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colHandlerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBillMaker = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAuditor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMemo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colModifier = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colModifyTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.ctrlSearchBar1 = new AlriVik.Client.UserControls.ctrlSearchBar();
+            this.pager1 = new AlriVik.Client.UserControls.Pager();
+            ((System.ComponentModel.ISupportInitialize)(this.picProgress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gridInfo
+            // 
+            this.gridInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridInfo.Location = new System.Drawing.Point(0, 0);
+            this.gridInfo.MainView = this.gridView1;
+            this.gridInfo.Name = "gridInfo";
+            this.gridInfo.Size = new System.Drawing.Size(693, 459);
+            this.gridInfo.TabIndex = 7;
+            this.gridInfo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.clmSqNo,
+            this.keyBalanceID,
+            this.colMonth,
+            this.colBillDate,
+            this.colCommissionAmount,
+            this.colHandlerName,
+            this.colBillMaker,
+            this.colAuditor,
+            this.colStatus,
+            this.colMemo,
+            this.colModifier,
+            this.colModifyTime});
+            this.gridView1.GridControl = this.gridInfo;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.OptionsView.ShowFooter = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridView1_CustomUnboundColumnData);
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
+            // 
+            // clmSqNo
+            // 
+            this.clmSqNo.Caption = "序号";
+            this.clmSqNo.FieldName = "SqNo";
+            this.clmSqNo.Name = "clmSqNo";
+            this.clmSqNo.OptionsColumn.AllowEdit = false;
+            this.clmSqNo.OptionsColumn.ReadOnly = true;
+            this.clmSqNo.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.clmSqNo.Visible = true;
+            this.clmSqNo.VisibleIndex = 0;
+            this.clmSqNo.Width = 40;
+            // 
+            // keyBalanceID
+            // 
+            this.keyBalanceID.Caption = "单据编号";
+            this.keyBalanceID.FieldName = "BalanceID";
+            this.keyBalanceID.Name = "keyBalanceID";
+            this.keyBalanceID.OptionsColumn.AllowEdit = false;
+            this.keyBalanceID.OptionsColumn.ReadOnly = true;
+            this.keyBalanceID.Visible = true;
+            this.keyBalanceID.VisibleIndex = 1;
+            this.keyBalanceID.Width = 80;
+            // 
+            // colMonth
+            // 
+            this.colMonth.Caption = "结算月份";
+            this.colMonth.FieldName = "Month";
+            this.colMonth.Name = "colMonth";
+            this.colMonth.OptionsColumn.AllowEdit = false;
+            this.colMonth.OptionsColumn.ReadOnly = true;
+            this.colMonth.Visible = true;
+            this.colMonth.VisibleIndex = 2;
+            this.colMonth.Width = 70;
+            // 
+            // colBillDate
+            // 
+            this.colBillDate.Caption = "单据日期";
+            this.colBillDate.DisplayFormat.FormatString = "yyyy-MM-dd";
+            this.colBillDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colBillDate.FieldName = "BillDate";
+            this.colBillDate.Name = "colBillDate";
+            this.colBillDate.OptionsColumn.AllowEdit = false;
+            this.colBillDate.OptionsColumn.ReadOnly = true;
+            this.colBillDate.Visible = true;
+            this.colBillDate.VisibleIndex = 3;
+            this.colBillDate.Width = 80;
+            // 
+            // colCommissionAmount
+            // 
+            this.colCommissionAmount.Caption = "提成总额";
+            this.colCommissionAmount.DisplayFormat.FormatString = "{0:C2}";
+            this.colCommissionAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colCommissionAmount.FieldName = "CommissionAmount";
+            this.colCommissionAmount.Name = "colCommissionAmount";
+            this.colCommissionAmount.OptionsColumn.AllowEdit = false;
+            this.colCommissionAmount.OptionsColumn.ReadOnly = true;
+            this.colCommissionAmount.SummaryItem.DisplayFormat = "{0:C2}";
+            this.colCommissionAmount.SummaryItem.FieldName = "CommissionAmount";
+            this.colCommissionAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colCommissionAmount.Visible = true;
+            this.colCommissionAmount.VisibleIndex = 4;
+            this.colCommissionAmount.Width = 90;
+            // 
+            // colHandlerName
+            // 
+            this.colHandlerName.Caption = "经手人";
+            this.colHandlerName.FieldName = "HandlerName";
+            this.colHandlerName.Name = "colHandlerName";
+            this.colHandlerName.OptionsColumn.AllowEdit = false;
+            this.colHandlerName.OptionsColumn.ReadOnly = true;
+            this.colHandlerName.Visible = true;
+            this.colHandlerName.VisibleIndex = 5;
+            this.colHandlerName.Width = 70;
+            // 
+            // colBillMaker
+            // 
+            this.colBillMaker.Caption = "制单人";
+            this.colBillMaker.FieldName = "BillMaker";
+            this.colBillMaker.Name = "colBillMaker";
+            this.colBillMaker.OptionsColumn.AllowEdit = false;
+            this.colBillMaker.OptionsColumn.ReadOnly = true;
+            this.colBillMaker.Visible = true;
+            this.colBillMaker.VisibleIndex = 6;
+            this.colBillMaker.Width = 70;
+            // 
+            // colAuditor
+            // 
+            this.colAuditor.Caption = "审核人";
+            this.colAuditor.FieldName = "Auditor";
+            this.colAuditor.Name = "colAuditor";
+            this.colAuditor.OptionsColumn.AllowEdit = false;
+            this.colAuditor.OptionsColumn.ReadOnly = true;
+            this.colAuditor.Visible = true;
+            this.colAuditor.VisibleIndex = 7;
+            this.colAuditor.Width = 70;
+            // 
+            // colStatus
+            // 
+            this.colStatus.Caption = "状态";
+            this.colStatus.FieldName = "StatusName";
+            this.colStatus.Name = "colStatus";
+            this.colStatus.OptionsColumn.AllowEdit = false;
+            this.colStatus.OptionsColumn.ReadOnly = true;
+            this.colStatus.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colStatus.Visible = true;
+            this.colStatus.VisibleIndex = 8;
+            this.colStatus.Width = 52;
+            // 
+            // colMemo
+            // 
+            this.colMemo.Caption = "备注";
+            this.colMemo.FieldName = "Memo";
+            this.colMemo.Name = "colMemo";
+            this.colMemo.OptionsColumn.AllowEdit = false;
+            this.colMemo.OptionsColumn.ReadOnly = true;
+            this.colMemo.Visible = true;
+            this.colMemo.VisibleIndex = 9;
+            this.colMemo.Width = 120;
+            // 
+            // colModifier
+            // 
+            this.colModifier.Caption = "修改人";
+            this.colModifier.FieldName = "Modifier";
+            this.colModifier.Name = "colModifier";
+            this.colModifier.OptionsColumn.AllowEdit = false;
+            this.colModifier.OptionsColumn.ReadOnly = true;
+            this.colModifier.Visible = true;
+            this.colModifier.VisibleIndex = 10;
+            this.colModifier.Width = 70;
+            // 
+            // colModifyTime
+            // 
+            this.colModifyTime.Caption = "修改时间";
+            this.colModifyTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.colModifyTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colModifyTime.FieldName = "ModifyTime";
+            this.colModifyTime.Name = "colModifyTime";
+            this.colModifyTime.OptionsColumn.AllowEdit = false;
+            this.colModifyTime.OptionsColumn.ReadOnly = true;
+            this.colModifyTime.Visible = true;
+            this.colModifyTime.VisibleIndex = 11;
+            this.colModifyTime.Width = 120;
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 34);
+            this.splitContainer1.Margin = new System.Windows.Forms.Padding(0);
+            this.splitContainer1.Name = "splitContainer1";
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.ctrlSearchBar1);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.gridInfo);
+            this.splitContainer1.Panel2.Controls.Add(this.pager1);
+            this.splitContainer1.Panel2MinSize = 20;
+            this.splitContainer1.Size = new System.Drawing.Size(905, 484);
+            this.splitContainer1.SplitterDistance = 210;
+            this.splitContainer1.SplitterWidth = 2;
+            this.splitContainer1.TabIndex = 103;
+            // 
+            // ctrlSearchBar1
+            // 
+            this.ctrlSearchBar1.BackColor = System.Drawing.Color.Azure;
+            this.ctrlSearchBar1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ctrlSearchBar1.Location = new System.Drawing.Point(0, 0);
+            this.ctrlSearchBar1.Margin = new System.Windows.Forms.Padding(4);
+            this.ctrlSearchBar1.Name = "ctrlSearchBar1";
+            this.ctrlSearchBar1.Size = new System.Drawing.Size(210, 484);
+            this.ctrlSearchBar1.TabIndex = 0;
+            this.ctrlSearchBar1.UIFilterConfigs = null;
+            this.ctrlSearchBar1.ClickSearch += new System.EventHandler(this.ctrlSearchBar1_ClickSearch);
+            // 
+            // pager1
+            // 
+            this.pager1.AutoSize = true;
+            this.pager1.BackColor = System.Drawing.Color.Azure;
+            this.pager1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pager1.ItemCount = 0;
+            this.pager1.Location = new System.Drawing.Point(0, 459);
+            this.pager1.Margin = new System.Windows.Forms.Padding(5);
+            this.pager1.Name = "pager1";
+            this.pager1.PageCount = 0;
+            this.pager1.PageCurrent = 1;
+            this.pager1.PageSize = 25;
+            this.pager1.Size = new System.Drawing.Size(693, 25);
+            this.pager1.TabIndex = 8;
+            this.pager1.PageChanged += new System.EventHandler(this.pager1_PageChanged);
+            // 
+            // FrmHR_CommissionBalanceList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(905, 518);
+            this.Controls.Add(this.splitContainer1);
+            this.Margin = new System.Windows.Forms.Padding(5);
+            this.Name = "FrmHR_CommissionBalanceList";
+            this.TabText = "提成月结管理";
+            this.Text = "提成月结管理";
+            this.Load += new System.EventHandler(this.FrmHR_CommissionBalanceList_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmHR_CommissionBalanceList_KeyDown);
+            this.Controls.SetChildIndex(this.picProgress, 0);
+            this.Controls.SetChildIndex(this.splitContainer1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.picProgress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridInfo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.Panel2.PerformLayout();
+            this.splitContainer1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraGrid.GridControl gridInfo;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmSqNo;
+        private DevExpress.XtraGrid.Columns.GridColumn keyBalanceID;
+        private DevExpress.XtraGrid.Columns.GridColumn colMonth;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colCommissionAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colHandlerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colBillMaker;
+        private DevExpress.XtraGrid.Columns.GridColumn colAuditor;
+        private DevExpress.XtraGrid.Columns.GridColumn colStatus;
+        private DevExpress.XtraGrid.Columns.GridColumn colMemo;
+        private DevExpress.XtraGrid.Columns.GridColumn colModifier;
+        private DevExpress.XtraGrid.Columns.GridColumn colModifyTime;
+        protected System.Windows.Forms.SplitContainer splitContainer1;
+        private AlriVik.Client.UserControls.ctrlSearchBar ctrlSearchBar1;
+        private AlriVik.Client.UserControls.Pager pager1;
+    }
+}
