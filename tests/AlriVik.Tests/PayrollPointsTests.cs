@@ -23,7 +23,8 @@ namespace AlriVik.Tests
 
         /// <summary>
         /// Runs act on the form once it is shown, posted to its own message loop so that the dialogs
-        /// it opens get their own WhenShown actions; a failure is kept in Errors and closes the form.
+        /// it opens get their own WhenShown actions and its message boxes are answered; a failure is
+        /// kept in Errors and closes the form.
         /// </summary>
         static void WhenShownLater<T>(Action<T> act) where T : Form
         {
@@ -108,6 +109,50 @@ namespace AlriVik.Tests
             Assert.Equal("(BasicSalary)*0.1", formulas["岗位津贴"]);
             Assert.Equal("((BasicSalary)*0.1)*2+100", formulas["绩效奖金"]);
             Assert.Equal("(BasicSalary)+(Commission)+((BasicSalary)*0.1)+(((BasicSalary)*0.1)*2+100)", formulas["应发工资"]);
+        }
+
+        [Fact]
+        public void SalaryItemUsedByAnotherFormulaCanNeitherBeDeletedNorReferToIt()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu工资帐套管理");
+                FrmHR_SalaryAccountList list = Assert.IsType<FrmHR_SalaryAccountList>(UiDriver.Active(main));
+                WhenShownLater<FrmHR_SalaryAccountEdit>(edit =>
+                {
+                    AddFormula(edit, "岗位津贴", "[基本工资]*0.1");
+                    AddFormula(edit, "绩效奖金", "[岗位津贴]*2");
+                    List<HR_SalaryFormula> items = UiDriver.Get<HR_SalaryAccount>(edit, "_ViewModel").Details;
+                    HR_SalaryFormula allowance = items.Single(d => d.SalaryItemName == "岗位津贴");
+
+                    allowance.Checked = true;
+                    UiDriver.Click(edit, "btnDelDetail");
+                    Assert.Contains("工资项目【岗位津贴】已经被【绩效奖金】使用，不能继续删除！", UiDriver.Messages);
+                    Assert.Contains(items, d => ReferenceEquals(d, allowance));
+
+                    GridView view = UiDriver.Get<GridView>(edit, "gridViewDetail");
+                    view.FocusedRowHandle = view.GetRowHandle(items.FindIndex(d => ReferenceEquals(d, allowance)));
+                    WhenShownLater<FrmHR_SalaryFormulaEdit>(dlg =>
+                    {
+                        WhenShownLater<FrmHR_SalaryFormulaAdd>(add =>
+                        {
+                            UiDriver.SetText(add, "txtFormula", "[绩效奖金]+1");
+                            UiDriver.Click(add, "btnOK");
+                            Assert.True(add.Visible);
+                            UiDriver.Click(add, "btnCancel");
+                        });
+                        UiDriver.Click(dlg, "btnEditExpress");
+                        UiDriver.Click(dlg, "btnCancel");
+                    });
+                    UiDriver.Call(edit, "gridViewDetail_DoubleClick");
+                    Assert.Contains("公式错误：工资项目[绩效奖金]的公式引用了[岗位津贴]，不能相互引用!", UiDriver.Messages);
+                    Assert.Equal("(BasicSalary)*0.1", allowance.Formula);
+                    edit.Close();
+                });
+                UiDriver.Click(list, "tbtnAdd");
+                Assert.Empty(UiDriver.Errors);
+            });
         }
 
         /// <summary>Stores a salary account (base pay, an allowance of a tenth, the total) and two employees paid by it.</summary>
