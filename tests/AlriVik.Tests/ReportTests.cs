@@ -1,0 +1,202 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using AlriVik.Client;
+using AlriVik.Client.BaseUI;
+using AlriVik.Model;
+using AlriVik.Model.Reports;
+using DevExpress.XtraGrid.Columns;
+using Xunit;
+
+namespace AlriVik.Tests
+{
+    /// <summary>The report forms, opened from their menu items, on bills saved and checked first.</summary>
+    [Collection("ui")]
+    public class ReportTests
+    {
+        readonly UiFixture fixture;
+
+        public ReportTests(UiFixture fixture) { this.fixture = fixture; }
+
+        /// <summary>Stores a row as the server's Add action does; returns the stored row.</summary>
+        T Add<T>(string route, T model)
+        {
+            string error;
+            object row = fixture.Server.Store.Save(route, model, "Add", "admin", out error);
+            Assert.Null(error);
+            return (T)row;
+        }
+
+        /// <summary>Saves a bill and checks it, as its editor's save and check buttons do.</summary>
+        void Checked(string route, object bill)
+        {
+            string error;
+            object row = fixture.Server.Store.Save(route, bill, "Save", "admin", out error);
+            Assert.Null(error);
+            fixture.Server.Store.Save(route, row, "Check", "admin", out error);
+            Assert.Null(error);
+        }
+
+        string NewProduct()
+        {
+            return Add("Product", new INFO_Product { OrgID = 1000, ProductName = "报表商品" + Guid.NewGuid().ToString("N").Substring(0, 8), Unit = "个" }).ProductID;
+        }
+
+        /// <summary>Opens the report by its menu item, types the filter values and searches; returns the form.</summary>
+        static FrmSearchBase Open(FrmMain main, string menu, params string[] filters)
+        {
+            UiDriver.Click(main, menu);
+            FrmSearchBase form = (FrmSearchBase)UiDriver.Active(main);
+            for (int i = 0; i < filters.Length; i += 2)
+                form.SearchBar.Controls.Find("value_" + filters[i], true).Single().Text = filters[i + 1];
+            UiDriver.Click(form.SearchBar, "btnSearch");
+            UiDriver.WaitFor(() => form.Grid.DataSource != null, "the rows of " + form.Text);
+            return form;
+        }
+
+        static IList Rows(FrmSearchBase form) { return (IList)form.Grid.DataSource; }
+
+        static decimal Total(FrmSearchBase form, string column)
+        {
+            return Convert.ToDecimal(UiDriver.Get<GridColumn>(form, column).SummaryItem.SummaryValue);
+        }
+
+        [Fact]
+        public void PurchaseDetailShowsTheLinesOfTheProductsPurchasesAndTheirTotal()
+        {
+            string product = NewProduct();
+            foreach (decimal quantity in new[] { 5m, 2m })
+                Checked("EnterStore", new CG_EnterStore
+                {
+                    OrgID = 1000, BizType = 0, SupplyID = "0001", WHID = "01", BillDate = DateTime.Today, Handler = "002,李销售",
+                    Details = new List<CG_EnterStoreDetail> { new CG_EnterStoreDetail { ProductID = product, Quantity = quantity, Price = 8, Amount = quantity * 8 } }
+                });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "采购明细报表ToolStripMenuItem", "ProductID", product);
+                Assert.Equal(2, Rows(form).Count);
+                Assert.Equal(7m, Total(form, "colQuantity"));
+                Assert.Equal(56m, Total(form, "colAmount"));
+                Assert.All(Rows(form).Cast<PurchaseDetailReport>(), r => Assert.Equal("示例供应商", r.SupplyName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static T Row<T>(FrmSearchBase form, Func<T, bool> which)
+        {
+            return Rows(form).Cast<T>().Single(which);
+        }
+
+        static CG_EnterStore Purchase(int bizType, string supply, string handler, string product, decimal quantity)
+        {
+            // 10 a piece with 25 % tax: the line amount holds the tax.
+            return new CG_EnterStore
+            {
+                OrgID = 1000, BizType = bizType, SupplyID = supply, WHID = "01", BillDate = DateTime.Today, Handler = handler,
+                Details = new List<CG_EnterStoreDetail> { new CG_EnterStoreDetail { ProductID = product, Quantity = quantity, Price = 10, Cess = 0.25m, Amount = quantity * 12.5m } }
+            };
+        }
+
+        [Fact]
+        public void PurchaseSumsAddUpThePurchasesLessTheReturnPerSupplierHandlerAndProduct()
+        {
+            string supply = Add("Supply", new INFO_Supply { OrgID = 1000, SupplyName = "汇总供应商" + Guid.NewGuid().ToString("N").Substring(0, 8) }).SupplyID;
+            string handler = "h" + Guid.NewGuid().ToString("N").Substring(0, 8) + ",采购员";
+            string product = NewProduct();
+            Checked("EnterStore", Purchase(0, supply, handler, product, 5));
+            Checked("EnterStore", Purchase(0, supply, handler, product, 3));
+            Checked("EnterStore", Purchase(1, supply, handler, product, 1));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "供应商采购汇总报表ToolStripMenuItem", "SupplyID", supply);
+                PurchaseSupplySumReport bySupply = Row<PurchaseSupplySumReport>(form, r => r.SupplyID == supply);
+                Assert.Equal(new decimal?[] { 7, 87.5m, 17.5m, 70 }, new[] { bySupply.Quantity, bySupply.PurchaseAmount, bySupply.TaxAmount, bySupply.CostAmount });
+
+                form = Open(main, "业务员采购汇总报表ToolStripMenuItem");
+                PurchaseHandlerSumReport byHandler = Row<PurchaseHandlerSumReport>(form, r => r.Handler == handler);
+                Assert.Equal(new decimal?[] { 7, 87.5m }, new[] { byHandler.Quantity, byHandler.PurchaseAmount });
+
+                form = Open(main, "商品采购汇总报表ToolStripMenuItem", "ProductID", product);
+                PurchaseProductSumReport byProduct = Row<PurchaseProductSumReport>(form, r => true);
+                Assert.Equal(new decimal?[] { 7, 87.5m }, new[] { byProduct.Quantity, byProduct.PurchaseAmount });
+                Assert.Equal(87.5m, Total(form, "colPurchaseAmount"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static XS_OutStore Sale(int bizType, string client, string handler, string product, decimal quantity)
+        {
+            return new XS_OutStore
+            {
+                OrgID = 1000, BizType = bizType, ClientID = client, WHID = "01", BillDate = DateTime.Today, Handler = handler,
+                Details = new List<XS_OutStoreDetail> { new XS_OutStoreDetail { ProductID = product, Quantity = quantity, Price = 10, Cess = 0.25m, CostPrice = 6, Amount = quantity * 12.5m } }
+            };
+        }
+
+        [Fact]
+        public void SalesSumsAddUpTheSalesLessTheReturnPerClientHandlerAndProduct()
+        {
+            string client = Add("Client", new INFO_Client { OrgID = 1000, ClientName = "汇总客户" + Guid.NewGuid().ToString("N").Substring(0, 8) }).ClientID;
+            string handler = "s" + Guid.NewGuid().ToString("N").Substring(0, 8) + ",销售员";
+            string product = NewProduct();
+            Checked("OutStore", Sale(6, client, handler, product, 4));
+            Checked("OutStore", Sale(6, client, handler, product, 2));
+            Checked("OutStore", Sale(8, client, handler, product, 1));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu客户销售汇总报表", "ClientID", client);
+                SalesClientSumReport byClient = Row<SalesClientSumReport>(form, r => r.ClientID == client);
+                Assert.Equal(new decimal?[] { 5, 50, 12.5m, 30 }, new[] { byClient.Quantity, byClient.SaleAmount, byClient.TaxAmount, byClient.CostAmount });
+
+                form = Open(main, "menu业务员销售汇总报表");
+                SalesHandlerSumReport byHandler = Row<SalesHandlerSumReport>(form, r => r.Handler == handler);
+                Assert.Equal(new decimal?[] { 5, 50 }, new[] { byHandler.Quantity, byHandler.SaleAmount });
+
+                form = Open(main, "menu商品销售汇总报表", "ProductID", product);
+                SalesProductSumReport byProduct = Row<SalesProductSumReport>(form, r => true);
+                Assert.Equal(new decimal?[] { 5, 50 }, new[] { byProduct.Quantity, byProduct.SaleAmount });
+                Assert.Equal(30m, Total(form, "colCostAmount"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static ZK_InOutCome Income(long? item, params decimal[] amounts)
+        {
+            return new ZK_InOutCome
+            {
+                OrgID = 1000, BizType = 51, AccountID = "01", ClientID = "0001", BillDate = DateTime.Today, Handler = "001,张经理", Amount = amounts.Sum(),
+                Details = amounts.Select(a => new ZK_InOutComeDetail { InOutItemID = item, Amount = a }).ToList()
+            };
+        }
+
+        [Fact]
+        public void InOutComeReportsShowTheItemsLinesAndTheirSumAndARowOpensItsBill()
+        {
+            BASE_InOutComeType item = Add("InOutComeType", new BASE_InOutComeType { OrgID = 1000, InOutCome = "收入", TypeName = "租金" + Guid.NewGuid().ToString("N").Substring(0, 8) });
+            Checked("InOutCome", Income(item.ID, 300, 200));
+            Checked("InOutCome", Income(item.ID, 150));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "其它收支明细报表ToolStripMenuItem", "InOutComeName", item.TypeName);
+                Assert.Equal(3, Rows(form).Count);
+                Assert.Equal(650m, Total(form, "colAmount"));
+                InOutComeDetailReport row = Row<InOutComeDetailReport>(form, r => r.Amount == 300);
+                Assert.Equal(new[] { "收入", "现金", "示例客户" }, new[] { row.TypeName, row.AccountName, row.ClientName });
+
+                object opened = null;
+                UiDriver.WhenShown<AlriVik.Client.Finance.FrmZK_InOutComeEdit>(dlg => { opened = dlg.ModelID; dlg.Close(); });
+                UiDriver.Call(form, "gridView1_DoubleClick");
+                Assert.Equal(row.InOutID, Convert.ToInt64(opened));
+
+                form = Open(main, "其它收支汇总报表ToolStripMenuItem");
+                Assert.Equal(650m, Row<InOutComeSumReport>(form, r => r.InOutItemID == item.ID).Amount);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+    }
+}
