@@ -298,6 +298,7 @@ namespace RestService
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
+            Prices.AfterSave(this, route, model, action);
             return model;
         }
 
@@ -523,6 +524,9 @@ namespace RestService
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
             Meta m = Meta.Of(row.GetType());
+            // FuzzyValue (a scanned code, a typed name) matches a row when any of its texts holds it.
+            if (col == "FuzzyValue")
+                return m.All.Any(x => x.PropertyType == typeof(string) && x.CanRead && Compare(x.GetValue(row, null), para.Value, "contains"));
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
             foreach (PropertyInfo c in m.Children)

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using AlriVik.Client;
 using AlriVik.Client.HR;
+using AlriVik.Client.OtherBiz;
+using AlriVik.Client.Sales;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
 using DevExpress.XtraGrid.Views.Grid;
@@ -67,19 +69,38 @@ namespace AlriVik.Tests
             UiDriver.Click(edit, "btnAddDetail");
         }
 
-        /// <summary>Saves a bill editor, answers yes to auditing it and no to adding another, so that it closes.</summary>
-        static void SaveAndAudit(Form edit)
+        /// <summary>Saves a bill editor and answers no to auditing it and to adding another, so that it closes.</summary>
+        static void SaveAndClose(Form edit)
         {
-            UiDriver.Reply = DialogResult.Yes;
-            int seen = UiDriver.Messages.Count;
+            UiDriver.Reply = DialogResult.No;
             try
             {
                 UiDriver.Click(edit, "tbtnSave");
-                UiDriver.WaitFor(() => UiDriver.Messages.Skip(seen).Any(m => m.Contains("是否需要审核生效")), "the save");
-                UiDriver.Reply = DialogResult.No;
-                UiDriver.WaitFor(() => !edit.Visible, "the audit; messages: " + string.Join(" | ", UiDriver.Messages.Skip(seen)));
+                UiDriver.WaitFor(() => !edit.Visible, "the save");
             }
             finally { UiDriver.Reply = DialogResult.Yes; }
+        }
+
+        /// <summary>
+        /// Once the list shows the bill, opens it, audits it when it is loaded and answers no to adding
+        /// another, so that the editor closes.
+        /// </summary>
+        static void AuditFromList<TEdit, TRow>(Form list, Func<TRow, bool> match) where TEdit : Form
+        {
+            UiDriver.WaitFor(() => ListRows<TRow>(list).Any(match), "the bill in its list");
+            WhenShownLater<TEdit>(edit =>
+            {
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(edit, "tbtnCheck").Enabled, "the opened bill");
+                UiDriver.Reply = DialogResult.No;
+                try
+                {
+                    UiDriver.Click(edit, "tbtnCheck");
+                    UiDriver.WaitFor(() => !edit.Visible, "the audit");
+                }
+                finally { UiDriver.Reply = DialogResult.Yes; }
+            });
+            OpenRow(list, match);
+            Assert.Empty(UiDriver.Errors);
         }
 
         [Fact]
@@ -109,6 +130,99 @@ namespace AlriVik.Tests
             Assert.Equal("(BasicSalary)*0.1", formulas["岗位津贴"]);
             Assert.Equal("((BasicSalary)*0.1)*2+100", formulas["绩效奖金"]);
             Assert.Equal("(BasicSalary)+(Commission)+((BasicSalary)*0.1)+(((BasicSalary)*0.1)*2+100)", formulas["应发工资"]);
+        }
+
+        /// <summary>Types a product code into an editor's bar code box and presses Enter; waits for the line.</summary>
+        static void Scan(Form edit, string code)
+        {
+            Control bar = UiDriver.Get<Control>(edit, "ctrlBarCodeTextBox1");
+            GridView detail = UiDriver.Get<GridView>(edit, "gridViewDetail");
+            int rows = detail.RowCount;
+            Control txt = UiDriver.Get<Control>(bar, "txtCode");
+            txt.Text = code;
+            UiDriver.Call(bar, "txtCode_KeyDown", txt, new KeyEventArgs(Keys.Enter));
+            UiDriver.WaitFor(() => detail.RowCount > rows, "the scanned product");
+        }
+
+        /// <summary>Puts a client (or supplier) into an editor's client box, as its picker does.</summary>
+        static void PickClient(Form edit, string id, string name)
+        {
+            AlriVik.Client.UserControls.ctrlClientSelector client = UiDriver.Get<AlriVik.Client.UserControls.ctrlClientSelector>(edit, "txtClientID");
+            client.Text = name;
+            client.SetValue(id);
+        }
+
+        /// <summary>Stores a product of its own with a sale and a purchase price.</summary>
+        string StoreProduct()
+        {
+            string error, product = Unique("P");
+            fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = product, ProductName = "调价商品" + product, Unit = "个", SalePrice = 100, BuyPrice = 60, IsSerialNo = false }, "Add", "admin", out error);
+            return product;
+        }
+
+        [Fact]
+        public void SalesAndPurchasePriceAdjustmentsAreSavedListedAndAuditedFromTheList()
+        {
+            string product = StoreProduct();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu调价单管理");
+                FrmBIZ_AdjustPriceList list = Assert.IsType<FrmBIZ_AdjustPriceList>(UiDriver.Active(main));
+                ToolStripDropDownItem add = UiDriver.Get<ToolStripDropDownItem>(list, "tbtnAdd");
+                foreach (int kind in new[] { 0, 1 })
+                {
+                    WhenShownLater<FrmBIZ_AdjustPriceEdit>(edit =>
+                    {
+                        UiDriver.Click(edit, "tbtnSave");
+                        Assert.Equal(kind == 0 ? "往来客户不能为空！" : "供应商不能为空！", UiDriver.Messages.Last());
+                        PickClient(edit, "0001", kind == 0 ? "示例客户" : "示例供应商");
+                        Scan(edit, product);
+                        GridView detail = UiDriver.Get<GridView>(edit, "gridViewDetail");
+                        detail.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colOldPrice"), kind == 0 ? 100m : 60m);
+                        detail.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colNewPrice"), kind == 0 ? 88m : 55m);
+                        SaveAndClose(edit);
+                    });
+                    add.DropDownItems[kind].PerformClick();
+                    Assert.Empty(UiDriver.Errors);
+                }
+                Func<EnumBizType, long?> bill = biz => fixture.Server.Store.Org("AdjustPrice", 1000).Cast<BIZ_AdjustPrice>()
+                    .Single(b => b.BizType == (int)biz && b.Details.Any(d => d.ProductID == product)).AdjPriceID;
+                // Each opens from the list in its own editor and is audited there.
+                AuditFromList<FrmBIZ_AdjustPriceEdit, BIZ_AdjustPrice>(list, b => b.AdjPriceID == bill(EnumBizType.销售调价));
+                AuditFromList<FrmBIZ_AdjustPrice_CGEdit, BIZ_AdjustPrice>(list, b => b.AdjPriceID == bill(EnumBizType.采购调价));
+                UiDriver.WaitFor(() => ListRows<BIZ_AdjustPrice>(list).Count(b => (b.AdjPriceID == bill(EnumBizType.销售调价) || b.AdjPriceID == bill(EnumBizType.采购调价))
+                    && b.Status == (int)EnumBillStatus.已审核) == 2, "the audited bills in their list");
+            });
+            INFO_Product saved = (INFO_Product)fixture.Server.Store.Find("Product", new INFO_Product { OrgID = 1000, ProductID = product });
+            Assert.Equal(new decimal?[] { 88m, 55m }, new[] { saved.SalePrice, saved.BuyPrice });
+        }
+
+        [Fact]
+        public void AuditedPriceAdjustmentIsTheProductsPriceInTheBillEditors()
+        {
+            string error, product = StoreProduct();
+            foreach (var adjust in new[] { new { Biz = EnumBizType.销售调价, Old = 100m, New = 120m }, new { Biz = EnumBizType.采购调价, Old = 60m, New = 70m } })
+            {
+                BIZ_AdjustPrice bill = new BIZ_AdjustPrice
+                {
+                    OrgID = 1000, BizType = (int)adjust.Biz, BillDate = DateTime.Today,
+                    Details = new List<BIZ_AdjustPriceDetail> { new BIZ_AdjustPriceDetail { OrgID = 1000, ProductID = product, Quantity = 1, OldPrice = adjust.Old, NewPrice = adjust.New } },
+                };
+                bill = (BIZ_AdjustPrice)fixture.Server.Store.Save("AdjustPrice", bill, "Add", "admin", out error);
+                fixture.Server.Store.Save("AdjustPrice", bill, "Check", "admin", out error);
+            }
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu销售出库单");
+                FrmXS_OutStoreEdit sale = Assert.IsType<FrmXS_OutStoreEdit>(UiDriver.Active(main));
+                UiDriver.Get<RadioButton>(sale, "rptProduct").Checked = true;
+                Scan(sale, product);
+                Assert.Equal(120m, UiDriver.Get<XS_OutStore>(sale, "_ViewModel").Details.Single().Price);
+
+                Assert.Empty(UiDriver.Errors);
+            });
         }
 
         [Fact]
@@ -220,11 +334,11 @@ namespace AlriVik.Tests
                     GridView detail = UiDriver.Get<GridView>(edit, "gridViewDetail");
                     UiDriver.Click(edit, "btnAddDetail");
                     UiDriver.WaitFor(() => detail.RowCount > 0 && UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the generated commissions");
-                    SaveAndAudit(edit);
+                    SaveAndClose(edit);
                 });
                 UiDriver.Click(list, "tbtnAdd");
                 Assert.Empty(UiDriver.Errors);
-                UiDriver.WaitFor(() => ListRows<HR_CommissionBalance>(list).Any(b => b.Month == month.ToString("yyyy-MM")), "the bill in its list");
+                AuditFromList<FrmHR_CommissionBalanceEdit, HR_CommissionBalance>(list, b => b.Month == month.ToString("yyyy-MM"));
             });
             HR_CommissionBalance bill = fixture.Server.Store.Org("CommissionBalance", 1000).Cast<HR_CommissionBalance>().Single(b => b.Month == month.ToString("yyyy-MM"));
             Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
@@ -249,11 +363,12 @@ namespace AlriVik.Tests
                     GridView detail = UiDriver.Get<GridView>(edit, "gridViewDetail");
                     UiDriver.Click(edit, "btnAddDetail");
                     UiDriver.WaitFor(() => detail.RowCount == 2 && UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the generated salaries");
-                    SaveAndAudit(edit);
+                    SaveAndClose(edit);
                 });
                 UiDriver.Click(list, "tbtnAdd");
                 Assert.Empty(UiDriver.Errors);
-                UiDriver.WaitFor(() => ListRows<HR_SalaryBalance>(list).Any(b => b.SalaryMonth == month.ToString("yyyy-MM")), "the bill in its list");
+                AuditFromList<FrmHR_SalaryBalanceEdit, HR_SalaryBalance>(list, b => b.SalaryMonth == month.ToString("yyyy-MM"));
+                UiDriver.WaitFor(() => ListRows<HR_SalaryBalance>(list).Any(b => b.SalaryMonth == month.ToString("yyyy-MM") && b.Status == (int)EnumBillStatus.已审核), "the audited bill in its list");
 
                 // Opened from the list, it shows its lines, audited and read-only.
                 WhenShownLater<FrmHR_SalaryBalanceEdit>(edit =>

@@ -83,6 +83,7 @@ namespace AlriVik.Client.OtherBiz
             // The purchase price adjustment editor derives from this form and sets its own type
             // after this.
             base.BizType = EnumBizType.销售调价;
+            this.MasterFormType = typeof(FrmBIZ_AdjustPriceList);
         }
 
         private void btnAddDetail_Click(object sender, EventArgs e)

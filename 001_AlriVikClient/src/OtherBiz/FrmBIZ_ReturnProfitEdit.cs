@@ -39,6 +39,9 @@ namespace AlriVik.Client.OtherBiz
         public FrmBIZ_ReturnProfitEdit()
         {
             InitializeComponent();            
+            // The purchase rebate editor derives from this form and sets its own type after this.
+            this.BizType = EnumBizType.销售返利;
+            this.MasterFormType = typeof(FrmBIZ_ReturnProfitList);
         }
         #endregion
 
