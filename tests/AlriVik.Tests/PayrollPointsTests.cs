@@ -199,6 +199,40 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void SalesAndPurchaseRebatesAreSavedListedAndAuditedFromTheList()
+        {
+            string product = StoreProduct();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu返利单据列表");
+                FrmBIZ_ReturnProfitList list = Assert.IsType<FrmBIZ_ReturnProfitList>(UiDriver.Active(main));
+                foreach (int kind in new[] { 0, 1 })
+                {
+                    WhenShownLater<FrmBIZ_ReturnProfitEdit>(edit =>
+                    {
+                        PickClient(edit, "0001", kind == 0 ? "示例客户" : "示例供应商");
+                        UiDriver.Click(edit, "tbtnSave");
+                        Assert.Equal("请添加单据明细数据", UiDriver.Messages.Last());
+                        Scan(edit, product);
+                        UiDriver.Get<GridView>(edit, "gridViewDetail").SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colProfitPrice"), kind == 0 ? 5m : 3m);
+                        SaveAndClose(edit);
+                    });
+                    UiDriver.Get<ToolStripDropDownItem>(list, "tbtnAdd").DropDownItems[kind].PerformClick();
+                    Assert.Empty(UiDriver.Errors);
+                }
+                Func<EnumBizType, long?> bill = biz => fixture.Server.Store.Org("ReturnProfit", 1000).Cast<BIZ_ReturnProfit>()
+                    .Single(b => b.BizType == (int)biz && b.Details.Any(d => d.ProductID == product)).RetProfitID;
+                AuditFromList<FrmBIZ_ReturnProfitEdit, BIZ_ReturnProfit>(list, b => b.RetProfitID == bill(EnumBizType.销售返利));
+                AuditFromList<FrmBIZ_ReturnProfit_CGEdit, BIZ_ReturnProfit>(list, b => b.RetProfitID == bill(EnumBizType.采购返利));
+                UiDriver.WaitFor(() => ListRows<BIZ_ReturnProfit>(list).Where(b => b.RetProfitID == bill(EnumBizType.销售返利) || b.RetProfitID == bill(EnumBizType.采购返利))
+                    .Count(b => b.Status == (int)EnumBillStatus.已审核) == 2, "the audited bills in their list");
+                Assert.Equal(new decimal?[] { 5m, 3m }, new[] { EnumBizType.销售返利, EnumBizType.采购返利 }
+                    .Select(biz => ListRows<BIZ_ReturnProfit>(list).Single(b => b.RetProfitID == bill(biz)).ProfitAmount));
+            });
+        }
+
+        [Fact]
         public void AuditedPriceAdjustmentIsTheProductsPriceInTheBillEditors()
         {
             string error, product = StoreProduct();
