@@ -295,6 +295,7 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
+            BillTotals(route, model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
@@ -363,6 +364,26 @@ namespace RestService
                     foreach (object e in list) if (e != null && V.Empty(k.GetValue(e, null))) Meta.Set(e, k.Name, ++next);
                 }
             }
+        }
+
+        /// <summary>
+        /// Purchase and sales bills: each line's Amount is quantity × price × (1 + tax rate) × discount,
+        /// as the editors' grids show it, and the bill keeps its lines' total quantity and amount.
+        /// </summary>
+        static void BillTotals(string route, object bill)
+        {
+            IList lines = Meta.Get(bill, "Details") as IList;
+            if (lines == null || !new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase)) return;
+            decimal quantity = 0, amount = 0;
+            foreach (BillProdDetail line in lines.OfType<BillProdDetail>())
+            {
+                if (line.Quantity != null && line.Price != null)
+                    line.Amount = Math.Round(line.AmountCalc.Value, 2);
+                quantity += line.Quantity ?? 0;
+                amount += line.Amount ?? 0;
+            }
+            Meta.Set(bill, "Quantity", quantity);
+            Meta.Set(bill, "Amount", amount);
         }
 
         /// <summary>
@@ -523,6 +544,7 @@ namespace RestService
             string col = string.IsNullOrEmpty(para.Column) ? para.ParaName : para.Column;
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
+            if (col.Equals("FuzzyValue", StringComparison.OrdinalIgnoreCase)) return Fuzzy(row, V.Text(para.Value));
             Meta m = Meta.Of(row.GetType());
             // FuzzyValue (a scanned code, a typed name) matches a row when any of its texts holds it.
             if (col == "FuzzyValue")
@@ -536,6 +558,18 @@ namespace RestService
                     return lines.Cast<object>().Any(e => e != null && Match(e, para));
             }
             return true;
+        }
+
+        /// <summary>
+        /// FuzzyValue (what the pickers and the bar-code box send as typed): every space-separated
+        /// word is found in one of the row's text values (code, name, pinyin code, bar code…).
+        /// </summary>
+        static bool Fuzzy(object row, string value)
+        {
+            List<string> texts = Meta.Of(row.GetType()).All.Where(p => p.PropertyType == typeof(string) && p.CanRead)
+                .Select(p => p.GetValue(row, null) as string).Where(t => !string.IsNullOrEmpty(t)).ToList();
+            return value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .All(w => texts.Any(t => t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
         }
 
         static bool Compare(object field, object value, string op)
