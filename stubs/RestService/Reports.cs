@@ -234,11 +234,13 @@ namespace RestService
         /// <summary>
         /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
         /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
-        /// added per product and warehouse) and StorageDetail (that storage, one row each). Null for others.
+        /// added per product and warehouse), StorageDetail (that storage, one row each), PointChanges and
+        /// Points (ClientPoints). Null for others.
         /// </summary>
         public static IEnumerable<object> Derived(Store s, string route, long? org)
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
+            if (route == "PointChanges" || route == "Points") return ClientPoints.Derived(s, route, org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
             if (route == "StorageSerialNo") return s.Rows(route).Where(mine).Concat(SerialNos(s, org)).ToList();
             if (route == "StorageDetail")

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using AlriVik.Client;
 using AlriVik.Client.HR;
 using AlriVik.Client.OtherBiz;
+using AlriVik.Client.Points;
 using AlriVik.Client.Sales;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
@@ -257,6 +258,64 @@ namespace AlriVik.Tests
 
                 Assert.Empty(UiDriver.Errors);
             });
+        }
+
+        [Fact]
+        public void PointAdjustmentAndExchangeLeaveTheClientThePointsOfItsBills()
+        {
+            string error, client = Unique("C"), product = Unique("P");
+            fixture.Server.Store.Save("Client", new INFO_Client { OrgID = 1000, ClientID = client, ClientName = "积分客户" + client, IsPoint = true }, "Add", "admin", out error);
+            fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = product, ProductName = "积分礼品" + product, Unit = "个", IsPoint = true, PointValue = 50 }, "Add", "admin", out error);
+            // The seed's settings give one point a 100 of sales: 250 points, and none for the unaudited bill.
+            StoreSale(client, "001,张经理", "0001", 25000, DateTime.Today, true);
+            StoreSale(client, "001,张经理", "0001", 9000, DateTime.Today, false);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu客户积分调整");
+                FrmCM_PointAdjustList adjustments = Assert.IsType<FrmCM_PointAdjustList>(UiDriver.Active(main));
+                WhenShownLater<FrmCM_PointAdjustEdit>(edit =>
+                {
+                    UiDriver.Click(edit, "tbtnSave");
+                    Assert.Equal("往来客户不能为空！\n业务种类不能为空！\n经手人不能为空！\n调整积分不能为空！", UiDriver.Messages.Last().Replace("\r", ""));
+                    UiDriver.Get<ComboBox>(edit, "cboBizType").SelectedValue = (int)EnumBizType.积分调整;
+                    UiDriver.Get<ComboBox>(edit, "cboHandler").SelectedValue = "001";
+                    PickClient(edit, client, "积分客户" + client);
+                    UiDriver.SetText(edit, "txtPointValue", "30");
+                    SaveAndClose(edit);
+                });
+                UiDriver.Click(adjustments, "tbtnAdd");
+                Assert.Empty(UiDriver.Errors);
+                AuditFromList<FrmCM_PointAdjustEdit, CM_PointAdjust>(adjustments, b => b.ClientID == client);
+
+                UiDriver.Click(main, "menu客户积分兑换");
+                FrmCM_PointExchangeList exchanges = Assert.IsType<FrmCM_PointExchangeList>(UiDriver.Active(main));
+                WhenShownLater<FrmCM_PointExchangeEdit>(edit =>
+                {
+                    PickClient(edit, client, "积分客户" + client);
+                    UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                    UiDriver.Get<ComboBox>(edit, "cboHandler").SelectedValue = "001";
+                    WhenShownLater<AlriVik.Client.CommonUI.Frm商品选择Only>(picker =>
+                    {
+                        UiDriver.SetText(picker, "txtFuzzyValue", product);
+                        UiDriver.Click(picker, "tbtnSearch");
+                        GridView found = UiDriver.Get<GridView>(picker, "griViewProduct");
+                        UiDriver.WaitFor(() => found.RowCount == 1, "the gift in the picker");
+                        found.FocusedRowHandle = 0;
+                        UiDriver.Click(picker, "tbtnCheck");
+                    });
+                    UiDriver.Click(edit, "btnFind");
+                    UiDriver.SetText(edit, "txtQuantity", "2");
+                    Assert.Equal("100", UiDriver.Get<Control>(edit, "txtPointValue").Text);
+                    SaveAndClose(edit);
+                });
+                UiDriver.Click(exchanges, "tbtnAdd");
+                Assert.Empty(UiDriver.Errors);
+                AuditFromList<FrmCM_PointExchangeEdit, CM_PointExchange>(exchanges, b => b.ClientID == client);
+                UiDriver.WaitFor(() => ListRows<CM_PointExchange>(exchanges).Any(b => b.ClientID == client && b.Status == (int)EnumBillStatus.已审核), "the audited exchange in its list");
+            });
+            CM_Points points = fixture.Server.Store.Org("Points", 1000).Cast<CM_Points>().Single(p => p.ClientID == client);
+            Assert.Equal(250m + 30m - 100m, points.PointValue);
         }
 
         [Fact]

@@ -42,6 +42,13 @@ namespace AlriVik.Client.Points
         private System.Windows.Forms.Label lblPointValue;
         private System.Windows.Forms.GroupBox groupBox1;
 
+        public FrmCM_PointAdjustEdit()
+        {
+            InitializeComponent();
+            this.BizType = EnumBizType.积分调整;
+            this.MasterFormType = typeof(FrmCM_PointAdjustList);
+        }
+
         private void FrmCM_PointAdjustEdit_Load(object sender, EventArgs e)
         {
             

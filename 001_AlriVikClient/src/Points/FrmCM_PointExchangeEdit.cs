@@ -27,6 +27,8 @@ namespace AlriVik.Client.Points
         public FrmCM_PointExchangeEdit()
         {
             InitializeComponent();
+            this.BizType = EnumBizType.积分兑换;
+            this.MasterFormType = typeof(FrmCM_PointExchangeList);
         }
         private void FrmCM_PointExchangeEdit_Load(object sender, EventArgs e)
         {
