@@ -6,6 +6,7 @@ using AlriVik.Client;
 using AlriVik.Client.HR;
 using AlriVik.Client.OtherBiz;
 using AlriVik.Client.Points;
+using AlriVik.Client.Purchase;
 using AlriVik.Client.Sales;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
@@ -256,6 +257,11 @@ namespace AlriVik.Tests
                 Scan(sale, product);
                 Assert.Equal(120m, UiDriver.Get<XS_OutStore>(sale, "_ViewModel").Details.Single().Price);
 
+                UiDriver.Click(main, "menu采购入库单");
+                FrmCG_EnterStoreEdit purchase = Assert.IsType<FrmCG_EnterStoreEdit>(UiDriver.Active(main));
+                Scan(purchase, product);
+                Assert.Equal(70m, UiDriver.Get<CG_EnterStore>(purchase, "_ViewModel").Details.Single().Price);
+
                 Assert.Empty(UiDriver.Errors);
             });
         }
@@ -316,6 +322,31 @@ namespace AlriVik.Tests
             });
             CM_Points points = fixture.Server.Store.Org("Points", 1000).Cast<CM_Points>().Single(p => p.ClientID == client);
             Assert.Equal(250m + 30m - 100m, points.PointValue);
+        }
+
+        [Fact]
+        public void UnauditedPointAdjustmentIsDeletedFromItsList()
+        {
+            string error, client = Unique("C");
+            CM_PointAdjust bill = (CM_PointAdjust)fixture.Server.Store.Save("PointAdjust", new CM_PointAdjust
+            {
+                OrgID = 1000, BizType = (int)EnumBizType.积分调整, ClientID = client, BillDate = DateTime.Today, PointValue = 5, Handler = "001,张经理",
+            }, "Add", "admin", out error);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu客户积分调整");
+                FrmCM_PointAdjustList list = Assert.IsType<FrmCM_PointAdjustList>(UiDriver.Active(main));
+                UiDriver.WaitFor(() => ListRows<CM_PointAdjust>(list).Any(b => b.AdjustID == bill.AdjustID), "the bill in its list");
+                GridView view = UiDriver.Get<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((CM_PointAdjust)view.GetRow(i)).AdjustID == bill.AdjustID);
+                Assert.Equal(new[] { view.FocusedRowHandle }, view.GetSelectedRows());
+                UiDriver.Click(list, "tbtnDelete");
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnAdd").Enabled && !ListRows<CM_PointAdjust>(list).Any(b => b.AdjustID == bill.AdjustID), "the bill gone from its list");
+                Assert.Contains("确信要删除吗？", UiDriver.Messages);
+                Assert.Empty(UiDriver.Errors);
+            });
+            Assert.DoesNotContain(fixture.Server.Store.Org("PointAdjust", 1000).Cast<CM_PointAdjust>(), b => b.AdjustID == bill.AdjustID);
         }
 
         [Fact]
