@@ -500,6 +500,15 @@ namespace AlriVik.Tests
                     UiDriver.WaitFor(() => UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount == 2
                         && !UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the opened bill, audited and read-only");
                     Assert.Equal(month.ToString("yyyy-MM"), UiDriver.Get<DateTimePicker>(edit, "dtpSalaryMonth").Value.ToString("yyyy-MM"));
+                    // Its preview fills the template's month and a column for each salary item.
+                    string template = System.IO.Path.GetTempFileName();
+                    edit.CustomTemplate = template;
+                    UiDriver.Call(edit, "tbtnPrintView_ButtonClick");
+                    object report = UiDriver.Get<object>(edit, "Report");
+                    object parameter = UiDriver.Call(report, "ParameterByName", "结算月份");
+                    Assert.Equal(month.ToString("yyyy-MM"), parameter.GetType().GetProperty("Value").GetValue(parameter));
+                    Assert.NotNull(UiDriver.Call(report, "ColumnByName", "应发工资"));
+                    System.IO.File.Delete(template);
                     edit.Close();
                 });
                 OpenRow<HR_SalaryBalance>(list, b => b.SalaryMonth == month.ToString("yyyy-MM"));
