@@ -295,7 +295,7 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
-            BillTotals(route, model);
+            Totals(route, model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
@@ -367,23 +367,21 @@ namespace RestService
         }
 
         /// <summary>
-        /// Purchase and sales bills: each line's Amount is quantity × price × (1 + tax rate) × discount,
-        /// as the editors' grids show it, and the bill keeps its lines' total quantity and amount.
+        /// A bill's Quantity and Amount are its lines' sums, as the editors send them empty (not for a
+        /// product make bill, whose Quantity is the made product's); on purchase and sales bills each line's
+        /// Amount is quantity × price × (1 + tax rate) × discount, as the editors' grids show it.
         /// </summary>
-        static void BillTotals(string route, object bill)
+        static void Totals(string route, object bill)
         {
             IList lines = Meta.Get(bill, "Details") as IList;
-            if (lines == null || !new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase)) return;
-            decimal quantity = 0, amount = 0;
-            foreach (BillProdDetail line in lines.OfType<BillProdDetail>())
-            {
-                if (line.Quantity != null && line.Price != null)
+            if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
+            List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
+            if (list.Count == 0) return;
+            if (new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase))
+                foreach (BillProdDetail line in list.Where(l => l.Quantity != null && l.Price != null))
                     line.Amount = Math.Round(line.AmountCalc.Value, 2);
-                quantity += line.Quantity ?? 0;
-                amount += line.Amount ?? 0;
-            }
-            Meta.Set(bill, "Quantity", quantity);
-            Meta.Set(bill, "Amount", amount);
+            Meta.Set(bill, "Quantity", list.Sum(l => l.Quantity ?? 0));
+            Meta.Set(bill, "Amount", Math.Round(list.Sum(l => l.Amount ?? l.AmountCalc ?? 0), 2));
         }
 
         /// <summary>
