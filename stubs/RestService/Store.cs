@@ -376,7 +376,8 @@ namespace RestService
             IList lines = Meta.Get(bill, "Details") as IList;
             if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
             List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
-            if (list.Count == 0) return;
+            // lines that carry neither quantity nor amount (a salary bill's) leave the bill's own totals
+            if (list.Count == 0 || list.All(l => l.Quantity == null && l.Amount == null)) return;
             if (new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase))
                 foreach (BillProdDetail line in list.Where(l => l.Quantity != null && l.Price != null))
                     line.Amount = Math.Round(line.AmountCalc.Value, 2);
@@ -544,9 +545,6 @@ namespace RestService
             col = col.Substring(col.LastIndexOf('.') + 1);
             if (col.Equals("FuzzyValue", StringComparison.OrdinalIgnoreCase)) return Fuzzy(row, V.Text(para.Value));
             Meta m = Meta.Of(row.GetType());
-            // FuzzyValue (a scanned code, a typed name) matches a row when any of its texts holds it.
-            if (col == "FuzzyValue")
-                return m.All.Any(x => x.PropertyType == typeof(string) && x.CanRead && Compare(x.GetValue(row, null), para.Value, "contains"));
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
             foreach (PropertyInfo c in m.Children)

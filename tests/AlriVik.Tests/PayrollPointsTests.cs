@@ -303,10 +303,12 @@ namespace AlriVik.Tests
                     UiDriver.Get<ComboBox>(edit, "cboHandler").SelectedValue = "001";
                     WhenShownLater<AlriVik.Client.CommonUI.Frm商品选择Only>(picker =>
                     {
+                        ToolStripItem search = UiDriver.Get<ToolStripItem>(picker, "tbtnSearch");
+                        UiDriver.WaitFor(() => search.Enabled, "the picker's first search");
                         UiDriver.SetText(picker, "txtFuzzyValue", product);
                         UiDriver.Click(picker, "tbtnSearch");
                         GridView found = UiDriver.Get<GridView>(picker, "griViewProduct");
-                        UiDriver.WaitFor(() => found.RowCount == 1, "the gift in the picker");
+                        UiDriver.WaitFor(() => search.Enabled && found.RowCount == 1, "the gift in the picker");
                         found.FocusedRowHandle = 0;
                         UiDriver.Click(picker, "tbtnCheck");
                     });
