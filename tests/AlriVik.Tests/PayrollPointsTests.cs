@@ -469,6 +469,7 @@ namespace AlriVik.Tests
             HR_CommissionBalance bill = fixture.Server.Store.Org("CommissionBalance", 1000).Cast<HR_CommissionBalance>().Single(b => b.Month == month.ToString("yyyy-MM"));
             Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
             Assert.Equal(new[] { 100m, 50m }, employees.Select(e => bill.Details.Single(d => d.EmployID == e).CommissionAmount.Value));
+            Assert.Equal(bill.Details.Sum(d => d.CommissionAmount), bill.CommissionAmount);
         }
 
         [Fact]
