@@ -38,6 +38,21 @@ namespace RestService
 
         static bool Audited(BillInfo b) { return b.Status == (int)EnumBillStatus.已审核; }
 
+        /// <summary>The gifts that audited point exchanges take out of their warehouse, as stock movements.</summary>
+        public static IEnumerable<object> Gifts(Store s, long? org)
+        {
+            foreach (CM_PointExchange e in s.Org("PointExchange", org).Cast<CM_PointExchange>().Where(Audited))
+            {
+                WM_StorageChanges m = new WM_StorageChanges();
+                Meta.CopyTo(e, m, true);
+                m.BizType = (int)EnumBizType.积分兑换;
+                m.Quantity = -Math.Abs(e.Quantity ?? 0);
+                m.InOutFlag = -1;
+                m.ProductName = null;
+                yield return m;
+            }
+        }
+
         static CM_PointChanges Change(BillInfo bill, decimal points)
         {
             return new CM_PointChanges

@@ -215,6 +215,7 @@ namespace RestService
                     }
                 }
             list.AddRange(WarehouseMovements(s, org));
+            list.AddRange(ClientPoints.Gifts(s, org));
             list.ForEach(s.Lookup);
             return list;
         }

@@ -324,6 +324,8 @@ namespace AlriVik.Tests
             });
             CM_Points points = fixture.Server.Store.Org("Points", 1000).Cast<CM_Points>().Single(p => p.ClientID == client);
             Assert.Equal(250m + 30m - 100m, points.PointValue);
+            // The two gifts left their warehouse.
+            Assert.Equal(-2m, fixture.Server.Store.Org("Storage", 1000).Cast<WM_Storage>().Single(w => w.ProductID == product && w.WHID == "01").Quantity);
         }
 
         [Fact]
