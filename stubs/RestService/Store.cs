@@ -301,6 +301,7 @@ namespace RestService
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
+            Prices.AfterSave(this, route, model, action);
             return model;
         }
 
@@ -378,7 +379,8 @@ namespace RestService
             IList lines = Meta.Get(bill, "Details") as IList;
             if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
             List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
-            if (list.Count == 0) return;
+            // lines that carry neither quantity nor amount (a salary bill's) leave the bill's own totals
+            if (list.Count == 0 || list.All(l => l.Quantity == null && l.Amount == null)) return;
             if (new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase))
                 foreach (BillProdDetail line in list.Where(l => l.Quantity != null && l.Price != null))
                     line.Amount = Math.Round(line.AmountCalc.Value, 2);
