@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using AlriVik.Client;
+using AlriVik.Client.AccessControl;
+using AlriVik.Client.BaseUI;
+using AlriVik.Client.BasicData;
+using AlriVik.Model;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AlriVik.Tests
+{
+    /// <summary>The branch, user and role lists of 系统设置 and their editors, opened from the main window's menu.</summary>
+    [Collection("ui")]
+    public class AccessControlTests
+    {
+        const string Saved = "保存成功!";
+        readonly UiFixture fixture;
+
+        public AccessControlTests(UiFixture fixture) { this.fixture = fixture; }
+
+        static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        /// <summary>Clicks the menu item and waits for the docked list's first search.</summary>
+        static T OpenList<T>(FrmMain main, string menu) where T : FrmBasicInfoList
+        {
+            UiDriver.Click(main, menu);
+            T list = Assert.IsType<T>(UiDriver.Active(main));
+            WaitSearched(list);
+            return list;
+        }
+
+        static void WaitSearched(FrmBasicInfoList list)
+        {
+            UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled, "the list's search");
+        }
+
+        static List<T> Rows<T>(FrmBasicInfoList list)
+        {
+            GridView view = list.GridView;
+            return Enumerable.Range(0, view.RowCount).Select(i => (T)view.GetRow(i)).ToList();
+        }
+
+        /// <summary>Types a value into the search bar's field and searches.</summary>
+        static void Search(FrmBasicInfoList list, string paraName, string text)
+        {
+            list.SearchBar.Controls.Find("value_" + paraName, true)[0].Text = text;
+            UiDriver.Click(list.SearchBar, "btnSearch");
+            WaitSearched(list);
+        }
+
+        /// <summary>Focuses the first row that matches and runs a toolbar button of the list.</summary>
+        static void OnRow<T>(FrmBasicInfoList list, Func<T, bool> match, string button)
+        {
+            int handle = Rows<T>(list).FindIndex(r => match(r));
+            Assert.True(handle >= 0, "no such row");
+            list.GridView.FocusedRowHandle = handle;
+            ClickThrough(list, button);
+        }
+
+        /// <summary>Saves the editor and waits for its answer (a check's message comes at once, the server's later).</summary>
+        static string Save(FrmBasicInfo editor)
+        {
+            int seen = UiDriver.Messages.Count;
+            UiDriver.Click(editor, "tbtnSave");
+            UiDriver.WaitFor(() => UiDriver.Messages.Count > seen, "the editor's answer");
+            return UiDriver.Messages[seen];
+        }
+
+        /// <summary>
+        /// Once the editor of type T is shown by the next click, works in it and closes it. The work is posted
+        /// to the dialog's own loop, so that the message boxes it raises are answered meanwhile.
+        /// </summary>
+        static void InEditor<T>(Action<T> body) where T : Form
+        {
+            UiDriver.WhenShown<T>(dlg => dlg.BeginInvoke(new Action(() =>
+            {
+                try { body(dlg); }
+                catch (Exception ex) { UiDriver.Errors.Add(ex); }
+                finally { dlg.Close(); }
+            })));
+        }
+
+        /// <summary>Clicks a button of the list that shows the editor, and waits for the list to search again.</summary>
+        static void ClickThrough(FrmBasicInfoList list, string button)
+        {
+            UiDriver.Click(list, button);
+            if (UiDriver.Errors.Count > 0) throw new Exception("In the editor: " + UiDriver.Errors[0], UiDriver.Errors[0]);
+            WaitSearched(list);
+        }
+
+        [Fact]
+        public void SubOrgListAddsFindsOpensAndDeletesBranches()
+        {
+            string a = "分店A" + Unique(), b = "分店B" + Unique();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSYS_SubOrgInfoList list = OpenList<FrmSYS_SubOrgInfoList>(main, "menu分店管理");
+
+                InEditor<FrmSYS_SubOrgInfoEdit>(dlg =>
+                {
+                    Assert.Equal("分店名称不能为空！", Save(dlg));
+                    UiDriver.SetText(dlg, "txtSubOrgName", a);
+                    Assert.Equal(Saved, Save(dlg));
+                    UiDriver.SetText(dlg, "txtSubOrgName", b);
+                    UiDriver.SetText(dlg, "txtLinkMan", "王店长");
+                    Assert.Equal(Saved, Save(dlg));
+                });
+                ClickThrough(list, "tbtnAdd");
+                Search(list, "SubOrgName", a.Substring(3));
+                Assert.Equal(new[] { a }, Rows<SYS_SubOrgInfo>(list).Select(r => r.SubOrgName));
+                Search(list, "SubOrgName", "");
+                Assert.Contains(b, Rows<SYS_SubOrgInfo>(list).Select(r => r.SubOrgName));
+
+                InEditor<FrmSYS_SubOrgInfoEdit>(dlg =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<Control>(dlg, "txtSubOrgName").Text == b, "the branch");
+                    Assert.Equal("王店长", UiDriver.Get<Control>(dlg, "txtLinkMan").Text);
+                    UiDriver.SetText(dlg, "txtTel", "020-123");
+                    Assert.Equal(Saved, Save(dlg));
+                });
+                OnRow<SYS_SubOrgInfo>(list, r => r.SubOrgName == b, "tbtnOpen");
+                Assert.Equal("020-123", Rows<SYS_SubOrgInfo>(list).Single(r => r.SubOrgName == b).Tel);
+
+                OnRow<SYS_SubOrgInfo>(list, r => r.SubOrgName == a, "tbtnDelete");
+                UiDriver.WaitFor(() => Rows<SYS_SubOrgInfo>(list).Any(r => r.SubOrgName == b)
+                    && !Rows<SYS_SubOrgInfo>(list).Any(r => r.SubOrgName == a), "the list without the deleted branch");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+    }
+}
