@@ -202,6 +202,7 @@ namespace RestService
         public IEnumerable<object> Org(string route, long? org)
         {
             string source;
+            if (route.Equals("ViewClient", StringComparison.OrdinalIgnoreCase)) return ClientView(org);
             if (Routes.Views.TryGetValue(route, out source))
             {
                 Type t = Routes.Types[route];
@@ -210,13 +211,32 @@ namespace RestService
             return Reports.Derived(this, route, org) ?? Rows(route).Where(r => org == null || V.Same(OrgOf(r), org));
         }
 
+        /// <summary>VIEW_Client: clients (ClientType 客户) and suppliers (供应商; SupplyID, SupplyName and Tel as ClientID, ClientName and Telephone) together.</summary>
+        IEnumerable<object> ClientView(long? org)
+        {
+            List<object> rows = new List<object>();
+            foreach (object r in Org("Client", org))
+            {
+                VIEW_Client v = new VIEW_Client { ClientType = (long)EnumClientType.客户 };
+                Meta.CopyTo(r, v, true);
+                rows.Add(v);
+            }
+            foreach (INFO_Supply r in Org("Supply", org))
+            {
+                VIEW_Client v = new VIEW_Client { ClientType = (long)EnumClientType.供应商, ClientID = r.SupplyID, ClientName = r.SupplyName, Telephone = r.Tel };
+                Meta.CopyTo(r, v, true);
+                rows.Add(v);
+            }
+            return rows;
+        }
+
         /// <summary>The stored row with the same key column values, or null.</summary>
         public object Find(string route, object model)
         {
             Meta m = Meta.Of(model.GetType());
             if (m.Keys.Count == 0) return null;
             if (m.IdKeys.Count == 0) return Org(route, OrgOf(model)).FirstOrDefault();
-            if (m.IdKeys.Any(k => V.Empty(k.GetValue(model, null)))) return null;
+            if (m.IdKeys.Any(k => NewKey(k.GetValue(model, null)))) return null;
             return Rows(route).FirstOrDefault(r => m.Keys.All(k => V.Same(k.GetValue(r, null), k.GetValue(model, null))));
         }
 
@@ -231,7 +251,7 @@ namespace RestService
 
         /// <summary>
         /// Saves one model for an action (Add, Save, Delete, Check, UnCheck): new rows get their
-        /// keys and bill code, check/uncheck set the bill's Status (EnumBillStatus 已审核 / 待审核).
+        /// keys and bill code, an Add of a stored key saves that row (as the editors send Add for every save), check/uncheck set the bill's Status (EnumBillStatus 已审核 / 待审核).
         /// Returns the stored row, or null with an error message.
         /// </summary>
         public object Save(string route, object model, string action, string user, out string error)
@@ -246,11 +266,6 @@ namespace RestService
                 if (old == null) error = "记录不存在或已被删除!";
                 else rows.RemoveAt(rows.FindIndex(r => ReferenceEquals(r, old)));
                 return old;
-            }
-            if (action == "Add" && old != null && meta.IdKeys.Count > 0)
-            {
-                error = "编号为[" + string.Join(",", meta.IdKeys.Select(k => V.Text(k.GetValue(model, null)))) + "]的记录已存在!";
-                return null;
             }
             if (action == "Check" || action == "UnCheck")
             {
@@ -280,10 +295,18 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
+            BillTotals(route, model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
             return model;
+        }
+
+        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1).</summary>
+        static bool NewKey(object v)
+        {
+            decimal d;
+            return V.Empty(v) || (V.Num(v, out d) && d < 0);
         }
 
         /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
@@ -291,7 +314,7 @@ namespace RestService
         {
             foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
             {
-                if (!V.Empty(k.GetValue(model, null))) continue;
+                if (!NewKey(k.GetValue(model, null))) continue;
                 List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
                 long max = 0;
                 int width = 1;
@@ -340,6 +363,26 @@ namespace RestService
                     foreach (object e in list) if (e != null && V.Empty(k.GetValue(e, null))) Meta.Set(e, k.Name, ++next);
                 }
             }
+        }
+
+        /// <summary>
+        /// Purchase and sales bills: each line's Amount is quantity × price × (1 + tax rate) × discount,
+        /// as the editors' grids show it, and the bill keeps its lines' total quantity and amount.
+        /// </summary>
+        static void BillTotals(string route, object bill)
+        {
+            IList lines = Meta.Get(bill, "Details") as IList;
+            if (lines == null || !new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase)) return;
+            decimal quantity = 0, amount = 0;
+            foreach (BillProdDetail line in lines.OfType<BillProdDetail>())
+            {
+                if (line.Quantity != null && line.Price != null)
+                    line.Amount = Math.Round(line.AmountCalc.Value, 2);
+                quantity += line.Quantity ?? 0;
+                amount += line.Amount ?? 0;
+            }
+            Meta.Set(bill, "Quantity", quantity);
+            Meta.Set(bill, "Amount", amount);
         }
 
         /// <summary>
@@ -416,6 +459,8 @@ namespace RestService
             {
                 if (empty.Count == 0) return;
                 object key = Meta.Get(o, lk.Item2);
+                string alias;
+                if (V.Empty(key) && KeyAliases.TryGetValue(lk.Item2, out alias)) key = Meta.Get(o, alias);
                 if (V.Empty(key) || Routes.Types[lk.Item1] == o.GetType()) continue;
                 object src = Org(lk.Item1, OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, lk.Item2), key));
                 if (src == null) continue;
@@ -425,15 +470,23 @@ namespace RestService
                     if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
                 }
             }
+            // what no other route names comes from the row's own settings lines, as the view joins them (a product's commission type)
+            if (o is BillInfo) return;
+            foreach (PropertyInfo c in m.Children.Where(c => !Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType))))
+                foreach (object e in (c.GetValue(o, null) as IList) ?? new object[0])
+                    foreach (PropertyInfo p in empty.ToList())
+                        if (Meta.Get(e, p.Name) != null && Meta.Set(o, p.Name, Meta.Get(e, p.Name))) empty.Remove(p);
         }
+
+        /// <summary>Key columns that other models name otherwise: an employee's DepartID is the department's DeptID.</summary>
+        static readonly Dictionary<string, string> KeyAliases = new Dictionary<string, string> { { "DeptID", "DepartID" } };
 
         /// <summary>The rows of FilterInfo's organisation that pass all its Paras, names looked up first.</summary>
         public List<object> Query(string route, FilterInfo f)
         {
             List<object> rows = Org(route, f.OrgID).ToList();
             rows.ForEach(Lookup);
-            rows = Filter(rows, f);
-            return rows;
+            return Filter(Reports.WithStock(this, rows, f), f);
         }
 
         public static List<object> Filter(IEnumerable<object> rows, FilterInfo f)
@@ -490,6 +543,7 @@ namespace RestService
             string col = string.IsNullOrEmpty(para.Column) ? para.ParaName : para.Column;
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
+            if (col.Equals("FuzzyValue", StringComparison.OrdinalIgnoreCase)) return Fuzzy(row, V.Text(para.Value));
             Meta m = Meta.Of(row.GetType());
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
@@ -500,6 +554,18 @@ namespace RestService
                     return lines.Cast<object>().Any(e => e != null && Match(e, para));
             }
             return true;
+        }
+
+        /// <summary>
+        /// FuzzyValue (what the pickers and the bar-code box send as typed): every space-separated
+        /// word is found in one of the row's text values (code, name, pinyin code, bar code…).
+        /// </summary>
+        static bool Fuzzy(object row, string value)
+        {
+            List<string> texts = Meta.Of(row.GetType()).All.Where(p => p.PropertyType == typeof(string) && p.CanRead)
+                .Select(p => p.GetValue(row, null) as string).Where(t => !string.IsNullOrEmpty(t)).ToList();
+            return value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .All(w => texts.Any(t => t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
         }
 
         static bool Compare(object field, object value, string op)
