@@ -530,6 +530,8 @@ namespace RestService
         /// <summary>A user comes with their organisation's name and the functions of their roles (SYS_User.RoleID and Role_User links), named from SYS_Functions.</summary>
         object Decorate(string route, object model)
         {
+            SYS_Role role = model as SYS_Role;
+            if (role != null && role.RoleFunctions != null) role.RoleFunctions.ForEach(NameFunction);
             SYS_User user = model as SYS_User;
             if (user == null) return model;
             HashSet<long> roles = new HashSet<long>(Store.Org("Role_User", user.OrgID).Cast<SYS_Role_User>()
@@ -537,24 +539,27 @@ namespace RestService
             if (user.RoleID != null) roles.Add(user.RoleID.Value);
             SYS_OrgInfo org = Store.Org("OrgInfo", user.OrgID).Cast<SYS_OrgInfo>().FirstOrDefault();
             if (org != null) user.OrgName = org.OrgName;
-            List<SYS_Functions> functions = Store.Org("Functions", user.OrgID).Cast<SYS_Functions>().ToList();
             user.Role_Functions = new List<SYS_Role_Function>();
             foreach (SYS_Role_Function rf in Store.Org("Role_Function", user.OrgID).Cast<SYS_Role_Function>().Where(r => roles.Contains(r.RoleID ?? 0)))
             {
                 SYS_Role_Function copy = (SYS_Role_Function)Json.Clone(rf);
-                SYS_Functions fun = functions.FirstOrDefault(f => f.FunctionID == rf.FunctionID);
-                if (fun != null)
-                {
-                    copy.FunctionName = fun.FunctionName;
-                    copy.FunctionText = fun.FunctionText;
-                    copy.ModuleName = fun.ModuleName;
-                    SYS_Modules module = Store.Org("Modules", user.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
-                    copy.ModuleText = module == null ? null : module.ModuleText;
-                    copy.GroupName = module == null ? null : module.GroupName;
-                }
+                NameFunction(copy);
                 user.Role_Functions.Add(copy);
             }
             return user;
+        }
+
+        /// <summary>A role's function named from SYS_Functions by its FunctionID, with its module's text and group (the role editor keys its ticks by module name).</summary>
+        void NameFunction(SYS_Role_Function rf)
+        {
+            SYS_Functions fun = Store.Org("Functions", rf.OrgID).Cast<SYS_Functions>().FirstOrDefault(f => f.FunctionID == rf.FunctionID);
+            if (fun == null) return;
+            rf.FunctionName = fun.FunctionName;
+            rf.FunctionText = fun.FunctionText;
+            rf.ModuleName = fun.ModuleName;
+            SYS_Modules module = Store.Org("Modules", rf.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
+            rf.ModuleText = module == null ? null : module.ModuleText;
+            rf.GroupName = module == null ? null : module.GroupName;
         }
 
         #endregion

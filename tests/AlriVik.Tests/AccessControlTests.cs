@@ -131,5 +131,83 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+        [Fact]
+        public void RoleEditorShowsTheStoredRoleFunctionsTickedInItsUnboundColumns()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSYS_RoleList list = OpenList<FrmSYS_RoleList>(main, "menu用户角色管理");
+                Dictionary<string, bool?> ticks = new Dictionary<string, bool?>();
+                InEditor<FrmSYS_RoleEdit>(dlg =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<Control>(dlg, "txtRoleName").Text == "销售员", "the seeded role");
+                    GridView view = UiDriver.Get<GridView>(dlg, "gridView1");
+                    for (int i = 0; i < view.RowCount; i++)
+                        ticks[((SYS_Modules)view.GetRow(i)).ModuleName] = (bool?)view.GetRowCellValue(i, view.Columns.ColumnByName("fun1"));
+                });
+                OnRow<SYS_Role>(list, r => r.RoleID == 2, "tbtnOpen");
+                // The seed gives the clerk's role every function but those of the user and role editors.
+                Assert.True(ticks["XS_OutStoreEdit"]);
+                Assert.True(ticks["SalesDetailReport"]);
+                Assert.False(ticks["SYS_UserEdit"]);
+                Assert.False(ticks["SYS_RoleEdit"]);
+            });
+        }
+
+        /// <summary>Ticks, in the role editor's function grid, the function of the module at its place (its fun column), by the space key.</summary>
+        static void TickFunction(FrmSYS_RoleEdit dlg, string module, string function)
+        {
+            GridView view = UiDriver.Get<GridView>(dlg, "gridView1");
+            int handle = Enumerable.Range(0, view.RowCount).First(i => ((SYS_Modules)view.GetRow(i)).ModuleName == module);
+            int place = ((SYS_Modules)view.GetRow(handle)).FunctionList.FindIndex(f => f.FunctionName == function) + 1;
+            view.FocusedRowHandle = handle;
+            view.FocusedColumn = view.Columns.ColumnByName("fun" + place);
+            UiDriver.Call(view, "OnKeyDown", new KeyEventArgs(Keys.Space));
+        }
+
+        [Fact]
+        public void RoleListAddsFindsOpensAndDeletesRoles()
+        {
+            string a = "角色A" + Unique(), b = "角色B" + Unique();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSYS_RoleList list = OpenList<FrmSYS_RoleList>(main, "menu用户角色管理");
+
+                InEditor<FrmSYS_RoleEdit>(dlg =>
+                {
+                    Assert.Equal("角色名称不能为空！", Save(dlg));
+                    UiDriver.SetText(dlg, "txtRoleName", a);
+                    TickFunction(dlg, "SalesDetailReport", "ACSearch");
+                    Assert.Equal(Saved, Save(dlg));
+                    UiDriver.SetText(dlg, "txtRoleName", b);
+                    UiDriver.SetText(dlg, "txtMemo", "只看报表");
+                    Assert.Equal(Saved, Save(dlg));
+                });
+                ClickThrough(list, "tbtnAdd");
+                Search(list, "RoleName", a.Substring(3));
+                Assert.Equal(new[] { a }, Rows<SYS_Role>(list).Select(r => r.RoleName));
+                Search(list, "RoleName", "");
+                Assert.Contains(b, Rows<SYS_Role>(list).Select(r => r.RoleName));
+
+                InEditor<FrmSYS_RoleEdit>(dlg =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<Control>(dlg, "txtRoleName").Text == a, "the role");
+                    UiDriver.SetText(dlg, "txtMemo", "报表和销售单据");
+                    Assert.Equal(Saved, Save(dlg));
+                });
+                OnRow<SYS_Role>(list, r => r.RoleName == a, "tbtnOpen");
+                Assert.Equal("报表和销售单据", Rows<SYS_Role>(list).Single(r => r.RoleName == a).Memo);
+                long id = Rows<SYS_Role>(list).Single(r => r.RoleName == a).RoleID.Value;
+                Assert.Equal(new long?[] { 47 }, fixture.Server.Store.Rows("Role_Function").Cast<SYS_Role_Function>()
+                    .Where(f => f.RoleID == id).Select(f => f.FunctionID));
+
+                OnRow<SYS_Role>(list, r => r.RoleName == b, "tbtnDelete");
+                UiDriver.WaitFor(() => Rows<SYS_Role>(list).Any(r => r.RoleName == a)
+                    && !Rows<SYS_Role>(list).Any(r => r.RoleName == b), "the list without the deleted role");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
