@@ -210,11 +210,58 @@ namespace RestService
                             list.Add(Movement(bill, line, 27, -Math.Abs(q), Meta.Get(bill, "OutWHID")));
                             list.Add(Movement(bill, line, 26, Math.Abs(q), Meta.Get(bill, "InWHID")));
                         }
-                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) ? -Math.Abs(q) : StockIn.Contains(biz) ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
+                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) || OtherAdjust(s, bill) == "出库" ? -Math.Abs(q)
+                            : StockIn.Contains(biz) || OtherAdjust(s, bill) == "入库" ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
                     }
                 }
+            list.AddRange(WarehouseMovements(s, org));
             list.ForEach(s.Lookup);
             return list;
+        }
+
+        /// <summary>The direction (BASE_StorageAdjustType.TypeName, 出库 or 入库) of an other stock adjustment's type, named by its AdjustName; null for other bills.</summary>
+        static string OtherAdjust(Store s, object bill)
+        {
+            if ((int)V.Dec(Meta.Get(bill, "BizType")) != 24) return null;
+            object type = s.Org("StorageAdjustType", Store.OrgOf(bill)).FirstOrDefault(t => V.Same(Meta.Get(t, "AdjustName"), Meta.Get(bill, "AdjustName")));
+            return type == null ? null : V.Text(Meta.Get(type, "TypeName")).Trim();
+        }
+
+        /// <summary>
+        /// The movements of the audited warehouse bills that are not one line one movement: a stock-taking
+        /// books each line's counted quantity less the stock it was counted against (OldQuantity); an
+        /// assembly (29) takes its parts out and puts the made product (PrimaryProductID, the bill's
+        /// Quantity and CostPrice) in, a disassembly (28) the other way round; a cost price adjustment (57)
+        /// moves no quantity but gives its lines' products the new cost price in its warehouse.
+        /// </summary>
+        static IEnumerable<object> WarehouseMovements(Store s, long? org)
+        {
+            Func<object, IEnumerable<object>> audited = b => Meta.Get(b, "Status") != null && (int)V.Dec(Meta.Get(b, "Status")) == (int)AlriVik.Model.Enums.EnumBillStatus.已审核
+                ? ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>() : new object[0];
+            foreach (object bill in s.Org("StockTaking", org))
+                foreach (object line in audited(bill).Where(l => V.Dec(Meta.Get(l, "Quantity")) != V.Dec(Meta.Get(l, "OldQuantity"))))
+                    yield return Movement(bill, line, 21, V.Dec(Meta.Get(line, "Quantity")) - V.Dec(Meta.Get(line, "OldQuantity")), Meta.Get(bill, "WHID"));
+            foreach (object bill in s.Org("ProductMake", org))
+            {
+                int biz = (int)V.Dec(Meta.Get(bill, "BizType"));
+                int sign = biz == 28 ? 1 : -1;
+                bool any = false;
+                foreach (object line in audited(bill))
+                {
+                    any = true;
+                    yield return Movement(bill, line, biz, sign * Math.Abs(V.Dec(Meta.Get(line, "Quantity"))), Meta.Get(bill, "WHID"));
+                }
+                if (!any) continue;
+                WM_ProductMakeDetail made = new WM_ProductMakeDetail { ProductID = Meta.Get(bill, "PrimaryProductID") as string, CostPrice = Meta.Get(bill, "CostPrice") as decimal? };
+                yield return Movement(bill, made, biz, -sign * Math.Abs(V.Dec(Meta.Get(bill, "Quantity"))), Meta.Get(bill, "WHID"));
+            }
+            foreach (object bill in s.Org("AdjustPrice", org).Where(b => (int)V.Dec(Meta.Get(b, "BizType")) == 57))
+                foreach (object line in audited(bill))
+                {
+                    WM_StorageChanges m = (WM_StorageChanges)Movement(bill, line, 57, 0, Meta.Get(bill, "WHID"));
+                    m.CostPrice = Meta.Get(line, "NewPrice") as decimal?;
+                    yield return m;
+                }
         }
 
         static object Movement(object bill, object line, int biz, decimal quantity, object warehouse)
@@ -234,15 +281,14 @@ namespace RestService
         /// <summary>
         /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
         /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
-        /// added per product and warehouse) and StorageDetail (that storage, one row each). Null for others.
+        /// added per product and warehouse, and the serial numbers they leave in stock) and StorageDetail (that storage, one row each). Null for others.
         /// </summary>
         public static IEnumerable<object> Derived(Store s, string route, long? org)
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
             if (route == "StorageSerialNo") return s.Rows(route).Where(mine).Concat(SerialNos(s, org)).ToList();
-            if (route == "StorageDetail")
-                return Derived(s, "Storage", org).Select(r => { WM_StorageDetail d = new WM_StorageDetail(); Meta.CopyTo(r, d, true); return (object)d; }).ToList();
+            if (route == "StorageDetail") return StorageDetails(s, org);
             if (route != "Storage") return null;
             List<WM_Storage> rows = s.Rows(route).Where(mine).Select(r => (WM_Storage)Json.Clone(r)).ToList();
             foreach (var g in Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID))
@@ -251,10 +297,51 @@ namespace RestService
                 WM_Storage row = rows.FirstOrDefault(r => r.ProductID == first.ProductID && r.WHID == first.WHID);
                 if (row == null) rows.Add(row = new WM_Storage { OrgID = first.OrgID, ProductID = first.ProductID, WHID = first.WHID });
                 row.Quantity = (row.Quantity ?? 0) + g.Sum(m => m.Quantity ?? 0);
-                WM_StorageChanges lastIn = g.LastOrDefault(m => m.Quantity > 0 && m.CostPrice != null);
+                WM_StorageChanges lastIn = g.Where(m => (m.Quantity > 0 || m.BizType == 57) && m.CostPrice != null).OrderBy(m => m.BillDate ?? DateTime.MinValue).LastOrDefault();
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
+                if (InStock(g).Count > 0) row.SerialNoList = string.Join(",", InStock(g).Keys);
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>The serial numbers that one product's movements in one warehouse leave in stock, with the date each came in.</summary>
+        static Dictionary<string, DateTime?> InStock(IEnumerable<WM_StorageChanges> moves)
+        {
+            Dictionary<string, DateTime?> serials = new Dictionary<string, DateTime?>(StringComparer.OrdinalIgnoreCase);
+            foreach (WM_StorageChanges m in moves.OrderBy(m => m.BillDate ?? DateTime.MinValue))
+                foreach (string sno in V.Text(m.SerialNoList).Split(',', ';', ' ', '\n', '\r').Select(x => x.Trim()).Where(x => x.Length > 0))
+                    if (m.Quantity > 0) serials[sno] = m.BillDate; else serials.Remove(sno);
+            return serials;
+        }
+
+        /// <summary>
+        /// StorageDetail: the storage, one row a serial number still in stock (Quantity 1, its SerialNo and the
+        /// date it came in) and one row for the rest of the product's quantity there (dated by its last coming in).
+        /// </summary>
+        static List<object> StorageDetails(Store s, long? org)
+        {
+            List<WM_StorageChanges> moves = Movements(s, org).Cast<WM_StorageChanges>().ToList();
+            List<object> rows = new List<object>();
+            foreach (object storage in Derived(s, "Storage", org))
+            {
+                string product = V.Text(Meta.Get(storage, "ProductID")), wh = V.Text(Meta.Get(storage, "WHID"));
+                List<WM_StorageChanges> mine = moves.Where(m => m.ProductID == product && m.WHID == wh).OrderBy(m => m.BillDate ?? DateTime.MinValue).ToList();
+                Dictionary<string, DateTime?> serials = InStock(mine);
+                Func<string, decimal, DateTime?, object> row = (sno, q, date) =>
+                {
+                    WM_StorageDetail d = new WM_StorageDetail();
+                    Meta.CopyTo(storage, d, true);
+                    d.SerialNo = sno;
+                    d.Quantity = q;
+                    d.StorageDate = date;
+                    return d;
+                };
+                foreach (var sno in serials) rows.Add(row(sno.Key, 1, sno.Value));
+                decimal rest = V.Dec(Meta.Get(storage, "Quantity")) - serials.Count;
+                WM_StorageChanges lastIn = mine.LastOrDefault(m => m.Quantity > 0);
+                if (rest != 0 || serials.Count == 0) rows.Add(row(null, rest, lastIn == null ? null : lastIn.BillDate));
+            }
+            return rows;
         }
 
         /// <summary>

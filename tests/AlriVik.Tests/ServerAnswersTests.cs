@@ -81,6 +81,7 @@ namespace AlriVik.Tests
                     UiDriver.Click(dlg, "tbtnCheck");
                 });
                 UiDriver.Call(UiDriver.Get<object>(bill, "txtClientID"), "OnSelect");
+                Assert.Empty(UiDriver.Errors);
                 Assert.Contains(clients, c => c.ClientName == "示例客户" && c.ClientType == (long)EnumClientType.客户);
                 Assert.DoesNotContain(clients, c => c.ClientType != (long)EnumClientType.客户);
                 Assert.Equal(client.ClientName, UiDriver.Get<Control>(bill, "txtClientID").Text);
