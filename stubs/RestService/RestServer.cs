@@ -467,6 +467,7 @@ namespace RestService
                 FilterInfo f = (FilterInfo)c.Body(typeof(FilterInfo));
                 List<object> rows = Store.Query(route, f);
                 if (route.Equals("Functions", StringComparison.OrdinalIgnoreCase)) rows = UserFunctions(rows, f);
+                if (route.Equals("WareHouse", StringComparison.OrdinalIgnoreCase)) rows = UserWareHouses(rows, f);
                 if (verb == "ModelList") return Reply.Json(Json.Result(typeof(List<>).MakeGenericType(t), Json.List(t, rows), null, f.OrgID));
                 return Reply.Json(Json.Result(typeof(PageInfo<>).MakeGenericType(t), Store.Page(t, rows, f), null, f.OrgID));
             }
@@ -493,6 +494,20 @@ namespace RestService
             user = (SYS_User)Decorate("User", Json.Clone(user));
             HashSet<string> modules = new HashSet<string>(user.Role_Functions.Where(r => r.Enable == true && r.ModuleName != null).Select(r => r.ModuleName));
             return rows.Where(r => modules.Contains(((SYS_Functions)r).ModuleName)).ToList();
+        }
+
+        /// <summary>
+        /// WareHouse/ModelList asked for a user who is not an administrator and may use only some
+        /// warehouses (WHAC 1): only the warehouses the user has rights in (SYS_User_WareHouse rows).
+        /// </summary>
+        List<object> UserWareHouses(List<object> rows, FilterInfo f)
+        {
+            SYS_User user = Store.Org("User", f.OrgID).Cast<SYS_User>()
+                .FirstOrDefault(u => string.Equals(u.UserName, f.UserName, StringComparison.OrdinalIgnoreCase));
+            if (user == null || user.IsAdmin == true || user.WHAC != 1) return rows;
+            HashSet<string> mine = new HashSet<string>(Store.Org("User_WareHouse", f.OrgID).Cast<SYS_User_WareHouse>()
+                .Where(w => string.Equals(w.UserName, user.UserName, StringComparison.OrdinalIgnoreCase)).Select(w => w.WHID));
+            return rows.Where(r => mine.Contains(((INFO_WareHouse)r).WHID)).ToList();
         }
 
         /// <summary>Saves and deletes of a view (ViewClient…) go to its source route; the answer keeps the view's type.</summary>

@@ -6,8 +6,12 @@ using AlriVik.Client;
 using AlriVik.Client.AccessControl;
 using AlriVik.Client.BaseUI;
 using AlriVik.Client.BasicData;
+using AlriVik.Client.Reports;
+using AlriVik.Client.Sales;
+using AlriVik.Client.Utility;
 using AlriVik.Model;
 using DevExpress.XtraGrid.Views.Grid;
+using RestService;
 using Xunit;
 
 namespace AlriVik.Tests
@@ -152,6 +156,100 @@ namespace AlriVik.Tests
                 Assert.True(ticks["SalesDetailReport"]);
                 Assert.False(ticks["SYS_UserEdit"]);
                 Assert.False(ticks["SYS_RoleEdit"]);
+            });
+        }
+
+        /// <summary>Picks the entry of a combo box by the text it shows.</summary>
+        static void Pick(object form, string combo, string text)
+        {
+            ComboBox box = UiDriver.Get<ComboBox>(form, combo);
+            box.SelectedIndex = box.FindStringExact(text);
+            Assert.True(box.SelectedIndex >= 0, text);
+        }
+
+        [Fact]
+        public void UserListAddsFindsOpensAndDeletesUsersWithTheirRights()
+        {
+            string a = "ua" + Unique(), b = "ub" + Unique();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSYS_UserList list = OpenList<FrmSYS_UserList>(main, "menu用户中心");
+
+                InEditor<FrmSYS_UserEdit>(dlg =>
+                {
+                    Assert.StartsWith("用户名不能为空！", Save(dlg));
+                    foreach (string user in new[] { a, b })
+                    {
+                        UiDriver.SetText(dlg, "txtUserName", user);
+                        UiDriver.SetText(dlg, "txtPassWord", "123456");
+                        UiDriver.SetText(dlg, "txtPassword2", "123456");
+                        Pick(dlg, "cboEmployID", "李销售");
+                        Pick(dlg, "cboRole", "销售员");
+                        // Only the warehouse 01, where this user may take goods in.
+                        UiDriver.Get<TabControl>(dlg, "ycTabControl1").SelectedTab = UiDriver.Get<TabPage>(dlg, "tab仓库权限");
+                        ctrl仓库权限 rights = UiDriver.Get<ctrl仓库权限>(dlg, "ctrl仓库权限1");
+                        UiDriver.Get<RadioButton>(rights, "rdoPart").Checked = true;
+                        GridView view = UiDriver.Get<GridView>(rights, "gridView1");
+                        int row = Enumerable.Range(0, view.RowCount).First(i => ((SYS_User_WareHouse)view.GetRow(i)).WHID == "01");
+                        view.SetRowCellValue(row, view.Columns.ColumnByFieldName("InStore"), true);
+                        Assert.Equal(Saved, Save(dlg));
+                    }
+                });
+                ClickThrough(list, "tbtnAdd");
+                SYS_User_WareHouse right = fixture.Server.Store.Rows("User_WareHouse").Cast<SYS_User_WareHouse>().Single(w => w.UserName == a);
+                Assert.Equal("01", right.WHID);
+                Assert.True(right.InStore);
+                Search(list, "UserName", a);
+                SYS_User found = Assert.Single(Rows<SYS_User>(list));
+                Assert.Equal(new object[] { a, "销售员", "李销售" }, new object[] { found.UserName, found.RoleName, found.EmployName });
+                Search(list, "UserName", "");
+
+                InEditor<FrmSYS_UserEdit>(dlg =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<Control>(dlg, "txtUserName").Text == b, "the user");
+                    Assert.Equal("123456", UiDriver.Get<Control>(dlg, "txtPassWord").Text);
+                    UiDriver.SetText(dlg, "txtMemo", "门市");
+                    Assert.Equal(Saved, Save(dlg));
+                });
+                OnRow<SYS_User>(list, r => r.UserName == b, "tbtnOpen");
+                Assert.Equal("门市", Rows<SYS_User>(list).Single(r => r.UserName == b).Memo);
+
+                OnRow<SYS_User>(list, r => r.UserName == a, "tbtnDelete");
+                UiDriver.WaitFor(() => Rows<SYS_User>(list).Any(r => r.UserName == b)
+                    && !Rows<SYS_User>(list).Any(r => r.UserName == a), "the list without the deleted user");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void UserSeesOnlyTheWarehousesAndFormsOfTheirRights()
+        {
+            string error, user = "ur" + Unique();
+            Store store = fixture.Server.Store;
+            SYS_Role role = (SYS_Role)store.Save("Role", new SYS_Role { OrgID = 1000, RoleName = "报表员" + user }, "Add", "admin", out error);
+            // The role may use the sales detail report (functions 47 to 50 of the seed).
+            foreach (long id in new long[] { 47, 48, 49, 50 })
+                store.Save("Role_Function", new SYS_Role_Function { OrgID = 1000, RoleID = role.RoleID, FunctionID = id, Enable = true }, "Add", "admin", out error);
+            store.Save("User", new SYS_User { OrgID = 1000, UserName = user, PassWord = ServerFixture.Password, EmployID = "002", RoleID = role.RoleID, IsAdmin = false, WHAC = 1 }, "Add", "admin", out error);
+            store.Save("User_WareHouse", new SYS_User_WareHouse { OrgID = 1000, UserName = user, WHID = "02", SearchStore = true }, "Add", "admin", out error);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded(user);
+                Assert.Equal(new[] { "02" }, DictionaryBind.WareHouseList.Select(w => w.WHID));
+                UiDriver.Click(main, "销售明细报表ToolStripMenuItem");
+                Assert.IsType<FrmSalesDetailReport>(UiDriver.Active(main));
+                UiDriver.Click(main, "menu销售业务单据管理");
+                Assert.Equal(new[] { "当前用户没有该功能的权限" }, UiDriver.Messages);
+
+                // The role gains the sales bill list (functions 7 to 14); its user may open it at the next login.
+                for (long id = 7; id <= 14; id++)
+                    store.Save("Role_Function", new SYS_Role_Function { OrgID = 1000, RoleID = role.RoleID, FunctionID = id, Enable = true }, "Add", "admin", out error);
+                main = UiDriver.LogInLoaded(user);
+                UiDriver.Click(main, "menu销售业务单据管理");
+                Assert.IsType<FrmXS_OutStoreList>(UiDriver.Active(main));
+                Assert.Single(UiDriver.Messages);
+                Assert.Empty(UiDriver.Errors);
             });
         }
 

@@ -16,6 +16,8 @@ namespace AlriVik.Client.AccessControl
     public partial class FrmSYS_RoleList : FrmBasicInfoList
     {
         private ResultInfoExt<PageInfo<SYS_Role>> searchResult = null;
+        private ResultInfoExt<List<SYS_Role>> roleListResult = null;
+        private bool isDeleted = false;
         private List<ResultInfoExt<SYS_Role>> deleteResultList = null;
         private List<SYS_Role> deleteRows = new List<SYS_Role>();
 
@@ -66,6 +68,14 @@ namespace AlriVik.Client.AccessControl
             {
                 searchResult = new SystemService().SYS_Role_GetPageModelList(filter);
             }
+            // After an edit or a delete all roles are read again for the shared role list, so the
+            // user editor's role box offers the roles as they now are.
+            roleListResult = null;
+            if (EditForm.IsChanged || isDeleted)
+            {
+                roleListResult = new SystemService().SYS_Role_GetModelList(new FilterInfo { OrgID = Constant.LoginUser.OrgID, UserName = Constant.LoginUser.UserName, Paras = new List<FilterPara>() });
+                isDeleted = false;
+            }
             base.Search();
         }
 
@@ -76,6 +86,10 @@ namespace AlriVik.Client.AccessControl
                 this.pager1.PageCount = (int)searchResult.DataExt.TotalPages;
                 this.pager1.ItemCount = (int)searchResult.DataExt.TotalItems;
                 this.gridInfo.DataSource = searchResult.DataExt.Items;
+            }
+            if (roleListResult != null && roleListResult.DataExt != null)
+            {
+                DictionaryBind.RoleList = roleListResult.DataExt;
             }
             base.SearchInvoke();
         }
@@ -102,6 +116,7 @@ namespace AlriVik.Client.AccessControl
         {
             if (this.deleteResultList != null && this.ProcResultMsg<SYS_Role>(this.deleteResultList))
             {
+                isDeleted = true;
                 base.DeleteInvoke();
             }
         }
