@@ -467,6 +467,7 @@ namespace RestService
                 FilterInfo f = (FilterInfo)c.Body(typeof(FilterInfo));
                 List<object> rows = Store.Query(route, f);
                 if (route.Equals("Functions", StringComparison.OrdinalIgnoreCase)) rows = UserFunctions(rows, f);
+                if (route.Equals("WareHouse", StringComparison.OrdinalIgnoreCase)) rows = UserWareHouses(rows, f);
                 if (verb == "ModelList") return Reply.Json(Json.Result(typeof(List<>).MakeGenericType(t), Json.List(t, rows), null, f.OrgID));
                 return Reply.Json(Json.Result(typeof(PageInfo<>).MakeGenericType(t), Store.Page(t, rows, f), null, f.OrgID));
             }
@@ -493,6 +494,20 @@ namespace RestService
             user = (SYS_User)Decorate("User", Json.Clone(user));
             HashSet<string> modules = new HashSet<string>(user.Role_Functions.Where(r => r.Enable == true && r.ModuleName != null).Select(r => r.ModuleName));
             return rows.Where(r => modules.Contains(((SYS_Functions)r).ModuleName)).ToList();
+        }
+
+        /// <summary>
+        /// WareHouse/ModelList asked for a user who is not an administrator and may use only some
+        /// warehouses (WHAC 1): only the warehouses the user has rights in (SYS_User_WareHouse rows).
+        /// </summary>
+        List<object> UserWareHouses(List<object> rows, FilterInfo f)
+        {
+            SYS_User user = Store.Org("User", f.OrgID).Cast<SYS_User>()
+                .FirstOrDefault(u => string.Equals(u.UserName, f.UserName, StringComparison.OrdinalIgnoreCase));
+            if (user == null || user.IsAdmin == true || user.WHAC != 1) return rows;
+            HashSet<string> mine = new HashSet<string>(Store.Org("User_WareHouse", f.OrgID).Cast<SYS_User_WareHouse>()
+                .Where(w => string.Equals(w.UserName, user.UserName, StringComparison.OrdinalIgnoreCase)).Select(w => w.WHID));
+            return rows.Where(r => mine.Contains(((INFO_WareHouse)r).WHID)).ToList();
         }
 
         /// <summary>Saves and deletes of a view (ViewClient…) go to its source route; the answer keeps the view's type.</summary>
@@ -530,6 +545,8 @@ namespace RestService
         /// <summary>A user comes with their organisation's name and the functions of their roles (SYS_User.RoleID and Role_User links), named from SYS_Functions.</summary>
         object Decorate(string route, object model)
         {
+            SYS_Role role = model as SYS_Role;
+            if (role != null && role.RoleFunctions != null) role.RoleFunctions.ForEach(NameFunction);
             SYS_User user = model as SYS_User;
             if (user == null) return model;
             HashSet<long> roles = new HashSet<long>(Store.Org("Role_User", user.OrgID).Cast<SYS_Role_User>()
@@ -537,24 +554,27 @@ namespace RestService
             if (user.RoleID != null) roles.Add(user.RoleID.Value);
             SYS_OrgInfo org = Store.Org("OrgInfo", user.OrgID).Cast<SYS_OrgInfo>().FirstOrDefault();
             if (org != null) user.OrgName = org.OrgName;
-            List<SYS_Functions> functions = Store.Org("Functions", user.OrgID).Cast<SYS_Functions>().ToList();
             user.Role_Functions = new List<SYS_Role_Function>();
             foreach (SYS_Role_Function rf in Store.Org("Role_Function", user.OrgID).Cast<SYS_Role_Function>().Where(r => roles.Contains(r.RoleID ?? 0)))
             {
                 SYS_Role_Function copy = (SYS_Role_Function)Json.Clone(rf);
-                SYS_Functions fun = functions.FirstOrDefault(f => f.FunctionID == rf.FunctionID);
-                if (fun != null)
-                {
-                    copy.FunctionName = fun.FunctionName;
-                    copy.FunctionText = fun.FunctionText;
-                    copy.ModuleName = fun.ModuleName;
-                    SYS_Modules module = Store.Org("Modules", user.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
-                    copy.ModuleText = module == null ? null : module.ModuleText;
-                    copy.GroupName = module == null ? null : module.GroupName;
-                }
+                NameFunction(copy);
                 user.Role_Functions.Add(copy);
             }
             return user;
+        }
+
+        /// <summary>A role's function named from SYS_Functions by its FunctionID, with its module's text and group (the role editor keys its ticks by module name).</summary>
+        void NameFunction(SYS_Role_Function rf)
+        {
+            SYS_Functions fun = Store.Org("Functions", rf.OrgID).Cast<SYS_Functions>().FirstOrDefault(f => f.FunctionID == rf.FunctionID);
+            if (fun == null) return;
+            rf.FunctionName = fun.FunctionName;
+            rf.FunctionText = fun.FunctionText;
+            rf.ModuleName = fun.ModuleName;
+            SYS_Modules module = Store.Org("Modules", rf.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
+            rf.ModuleText = module == null ? null : module.ModuleText;
+            rf.GroupName = module == null ? null : module.GroupName;
         }
 
         #endregion
