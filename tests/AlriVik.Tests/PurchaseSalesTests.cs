@@ -186,15 +186,20 @@ namespace AlriVik.Tests
         {
             FrmBillListBase list = (FrmBillListBase)UiDriver.Active(main);
             bool seen = false;
-            UiDriver.WhenShown<T>(dlg =>
+            // The check runs from the dialog's own loop, so that the message boxes it raises are answered.
+            UiDriver.WhenShown<T>(dlg => dlg.BeginInvoke(new Action(() =>
             {
-                UiDriver.WaitFor(() => UiDriver.Get<GridView>(dlg, "gridViewDetail").RowCount == lines
-                    && UiDriver.Get<ToolStripItem>(dlg, "tbtnPrint").Enabled, "the bill opened from its list");
-                check(dlg);
-                seen = true;
-                dlg.Close();
-            });
+                try
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(dlg, "gridViewDetail").RowCount == lines
+                        && UiDriver.Get<ToolStripItem>(dlg, "tbtnPrint").Enabled, "the bill opened from its list");
+                    check(dlg);
+                    seen = true;
+                }
+                finally { dlg.Close(); }
+            })));
             UiDriver.Click(list, "tbtnOpen");
+            Assert.Empty(UiDriver.Errors);
             Assert.True(seen);
         }
 
@@ -222,7 +227,14 @@ namespace AlriVik.Tests
                 edit.Close();
                 GridView view = Find(main, "采购订货单据列表ToolStripMenuItem", "OrderID", order.OrderID.Value);
                 Assert.Equal(supplier, ((CG_PurOrder)view.GetRow(0)).SupplyName);
-                OpenFromList<FrmCG_PurOrderEdit>(main, 2, dlg => Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus));
+                OpenFromList<FrmCG_PurOrderEdit>(main, 2, dlg =>
+                {
+                    Assert.Equal(EnumBillStatus.已审核, dlg.BillStatus);
+                    UiDriver.Click(dlg, "tbtnUnCheck");
+                    UiDriver.WaitFor(() => UiDriver.Messages.Contains("反审核完毕!"), "the order unaudited");
+                    Assert.Equal(EnumBillStatus.待审核, dlg.BillStatus);
+                });
+                Assert.Equal((int)EnumBillStatus.待审核, Bills<CG_PurOrder>("PurOrder").Single().Status);
                 Assert.Empty(UiDriver.Errors);
             });
         }
