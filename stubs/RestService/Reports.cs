@@ -281,13 +281,17 @@ namespace RestService
         /// <summary>
         /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
         /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
-        /// added per product and warehouse, and the serial numbers they leave in stock) and StorageDetail (that storage, one row each). Null for others.
+        /// added per product and warehouse, and the serial numbers they leave in stock), StorageSerialNo (stored
+        /// rows and those serial numbers, one row each) and StorageDetail (see StorageDetails). Null for others.
         /// </summary>
         public static IEnumerable<object> Derived(Store s, string route, long? org)
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
             if (route == "StorageDetail") return StorageDetails(s, org);
+            if (route == "StorageSerialNo")
+                return s.Rows(route).Where(mine).Concat(StorageDetails(s, org).Where(d => Meta.Get(d, "SerialNo") != null)
+                    .Select(d => { WM_StorageSerialNo n = new WM_StorageSerialNo(); Meta.CopyTo(d, n, true); return (object)n; })).ToList();
             if (route != "Storage") return null;
             List<WM_Storage> rows = s.Rows(route).Where(mine).Select(r => (WM_Storage)Json.Clone(r)).ToList();
             foreach (var g in Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID))

@@ -76,7 +76,8 @@ namespace AlriVik.Tests
         static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         static readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> pending = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         static Thread thread;
-        static bool acting;
+        // the forms being acted on: a dialog that one of them opens may be acted on meanwhile
+        static readonly List<Form> acting = new List<Form>();
 
         /// <summary>Runs a test body on the UI thread and waits for it; its exception is rethrown here.</summary>
         public static void Run(Action body)
@@ -128,15 +129,18 @@ namespace AlriVik.Tests
                 MessageBoxButtons buttons = (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", All).GetValue(form);
                 form.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? Reply : DialogResult.OK;
             }
-            if (acting) return;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Visible || !form.IsHandleCreated) continue;
+                if (!form.Visible || !form.IsHandleCreated || acting.Contains(form)) continue;
                 int i = pending.FindIndex(p => p.Key(form));
                 if (i < 0) continue;
                 Action<Form> act = pending[i].Value;
                 pending.RemoveAt(i);
-                acting = true;
+                acting.Add(form);
+                // This timer does not tick again until the action returns: one of the action's own serves the dialogs it opens.
+                System.Windows.Forms.Timer nested = new System.Windows.Forms.Timer { Interval = 50 };
+                nested.Tick += Tick;
+                nested.Start();
                 try { act(form); }
                 catch (Exception ex)
                 {
@@ -144,7 +148,7 @@ namespace AlriVik.Tests
                     // A failed action must not leave the test blocked in ShowDialog.
                     if (form.Modal) form.DialogResult = DialogResult.Cancel;
                 }
-                finally { acting = false; }
+                finally { nested.Dispose(); acting.Remove(form); }
                 return;
             }
         }

@@ -40,6 +40,7 @@ namespace AlriVik.Tests
                 GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
                 foreach (string id in products)
                 {
+                    UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled, "the products");
                     UiDriver.SetText(dlg, "txtFuzzyValue", id);
                     UiDriver.Click(dlg, "btnSearch");
                     UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled && view.RowCount == 1 && ((INFO_Product)view.GetRow(0)).ProductID == id, "product " + id);
@@ -196,6 +197,277 @@ namespace AlriVik.Tests
                 Assert.Equal(12m, Stock(main, b)["02"]);
                 FrmWM_StockTakingList list = OpenList<FrmWM_StockTakingList>(main, "menu库存盘点单据列表");
                 Assert.Contains(Rows<WM_StockTaking>(list), r => r.Quantity == 19m && r.Status == (int)EnumBillStatus.已审核);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void OtherAdjustmentOfAnOutgoingTypeTakesStockAndOpensFromTheAdjustmentList()
+        {
+            string a = NewProduct(), b = NewProduct();
+            Initial("01", 10m, a, b);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu其它库存调整单");
+                FrmWM_AdjustOtherStorageEdit edit = Assert.IsType<FrmWM_AdjustOtherStorageEdit>(UiDriver.Active(main));
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                UiDriver.Get<ComboBox>(edit, "cboAdjustName").SelectedValue = "报损";
+                Assert.Equal("出库", UiDriver.Get<Control>(edit, "txtAdjustTypeName").Text);
+                Pick(edit, "btnAddDetail", a, b);
+                SetCell(edit, 0, "colQuantity", 2m);
+                SetCell(edit, 0, "colPrice", 10m);
+                SetCell(edit, 1, "colQuantity", 3m);
+                SetCell(edit, 1, "colPrice", 10m);
+                SaveAndAudit(edit);
+
+                Assert.Equal(8m, Stock(main, a)["01"]);
+                Assert.Equal(7m, Stock(main, b)["01"]);
+                FrmWM_AdjustStorageList list = OpenList<FrmWM_AdjustStorageList>(main, "menu库存调整单据列表");
+                UiDriver.Get<GridView>(list, "gridView1").FocusedRowHandle = RowOf(list, "gridView1", r => ((WM_AdjustStorage)r).AdjustName == "报损" && ((WM_AdjustStorage)r).Quantity == 5m);
+                UiDriver.WhenShown<FrmWM_AdjustOtherStorageEdit>(opened =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the bill's lines");
+                    opened.Close();
+                });
+                UiDriver.Click(list, "tbtnOpen");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void RequisitionAndReturnOpenTheirOwnEditorFromTheListAndAnUnauditedOneIsDeleted()
+        {
+            string a = NewProduct(), b = NewProduct();
+            Initial("01", 10m, a, b);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu库存领料单");
+                FrmWM_AdjustRequisitionEdit edit = Assert.IsType<FrmWM_AdjustRequisitionEdit>(UiDriver.Active(main));
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                Pick(edit, "btnAddDetail", a, b);
+                SetCell(edit, 0, "colQuantity", 3m);
+                SetCell(edit, 1, "colQuantity", 3m);
+                SaveAndAudit(edit);
+
+                // the return is added from the list's own menu and saved without its audit
+                FrmWM_AdjustRequisitionList list = OpenList<FrmWM_AdjustRequisitionList>(main, "menu仓库领料单据列表");
+                UiDriver.WhenShown<FrmWM_AdjustReturnEdit>(ret =>
+                {
+                    UiDriver.Get<ComboBox>(ret, "cboWHID").SelectedValue = "01";
+                    Pick(ret, "btnAddDetail", a);
+                    SetCell(ret, 0, "colQuantity", 1m);
+                    UiDriver.Reply = DialogResult.No;
+                    UiDriver.Click(ret, "tbtnSave");
+                    UiDriver.WaitFor(() => !ret.Visible, "the saved return");
+                });
+                UiDriver.Get<ToolStripDropDownItem>(list, "tbtnAdd").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "仓库退料").PerformClick();
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnOpen").Enabled && Rows<WM_AdjustStorage>(list).Any(r => r.BizType == (int)EnumBizType.仓库退料 && r.Details != null), "the return in the list");
+                Assert.Equal(7m, Stock(main, a)["01"]);
+
+                UiDriver.Click(main, "menu仓库领料单据列表");
+                GridView view = UiDriver.Get<GridView>(list, "gridView1");
+                view.FocusedRowHandle = RowOf(list, "gridView1", r => ((WM_AdjustStorage)r).BizType == (int)EnumBizType.仓库领料 && ((WM_AdjustStorage)r).Quantity == 6m);
+                UiDriver.WhenShown<FrmWM_AdjustRequisitionEdit>(opened =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the requisition's lines");
+                    opened.Close();
+                });
+                UiDriver.Click(list, "tbtnOpen");
+
+                long returnId = Rows<WM_AdjustStorage>(list).Single(r => r.BizType == (int)EnumBizType.仓库退料 && r.Details.Any(d => d.ProductID == a)).AdjustID.Value;
+                view.FocusedRowHandle = RowOf(list, "gridView1", r => ((WM_AdjustStorage)r).AdjustID == returnId);
+                UiDriver.Reply = DialogResult.Yes;
+                UiDriver.Click(list, "tbtnDelete");
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnOpen").Enabled && UiDriver.Get<GridControl>(list, "gridInfo").DataSource != null
+                    && Rows<WM_AdjustStorage>(list).All(r => r.AdjustID != returnId), "the deleted return gone");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void ABillWithoutWarehouseOrLinesIsRefusedWithTheEditorsMessage()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu库存初始化");
+                FrmWM_AdjustStorageEdit edit = Assert.IsType<FrmWM_AdjustStorageEdit>(UiDriver.Active(main));
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "";
+                Assert.Equal("仓库不能为空！", Said(edit, "tbtnSave").Trim());
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
+                Assert.Equal("请添加单据明细数据", Said(edit, "tbtnSave"));
+
+                UiDriver.Click(main, "menu仓库调拨单");
+                FrmWM_TransWareHouseEdit transfer = Assert.IsType<FrmWM_TransWareHouseEdit>(UiDriver.Active(main));
+                UiDriver.Get<ComboBox>(transfer, "cboOutWHID").SelectedValue = "01";
+                UiDriver.Get<ComboBox>(transfer, "cboInWHID").SelectedValue = "01";
+                Assert.Equal("调入仓库和调出仓库不可以相同!", Said(transfer, "tbtnSave"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void MakeAndUnmakeExpandTheProductsBomAndMoveItsParts()
+        {
+            string made = NewProduct(), a = NewProduct(), b = NewProduct();
+            string error;
+            INFO_Product product = (INFO_Product)fixture.Server.Store.Rows("Product").Single(p => ((INFO_Product)p).ProductID == made);
+            product.IsBOM = true;
+            fixture.Server.Store.Save("ProductBOM", new INFO_ProductForBOM { OrgID = 1000, ProductID = made, IsBOM = true, BOMSettings = new List<INFO_ProductBOM>
+            {
+                new INFO_ProductBOM { OrgID = 1000, ProductID = made, ChildrenID = a, Quantity = 2m },
+                new INFO_ProductBOM { OrgID = 1000, ProductID = made, ChildrenID = b, Quantity = 1m },
+            } }, "Add", "admin", out error);
+            Initial("01", 10m, a, b);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu商品组装单");
+                FrmWM_ProductMakeEdit make = Assert.IsType<FrmWM_ProductMakeEdit>(UiDriver.Active(main));
+                FindMade(make, made);
+                UiDriver.SetText(make, "txtQuantity", "2");
+                UiDriver.SetText(make, "txtCostPrice", "30");
+                Assert.Equal(new decimal?[] { 4m, 2m }, Lines<WM_ProductMakeDetail>(make).Select(l => l.Quantity));
+                SaveAndAudit(make);
+
+                UiDriver.Click(main, "menu商品拆卸单");
+                FrmWM_ProductUnMakeEdit unmake = Assert.IsType<FrmWM_ProductUnMakeEdit>(UiDriver.Active(main));
+                FindMade(unmake, made);
+                // a disassembly starts from the stock on hand
+                Assert.Equal("2", UiDriver.Get<Control>(unmake, "txtQuantity").Text);
+                UiDriver.SetText(unmake, "txtQuantity", "1");
+                SetCell(unmake, 0, "colCostPriceFormat", 10m);
+                SetCell(unmake, 1, "colCostPriceFormat", 10m);
+                SaveAndAudit(unmake);
+
+                Assert.Equal(1m, Stock(main, made)["01"]);
+                Assert.Equal(8m, Stock(main, a)["01"]);
+                Assert.Equal(9m, Stock(main, b)["01"]);
+                FrmWM_ProductMakeList list = OpenList<FrmWM_ProductMakeList>(main, "menu商品拆装单据列表");
+                UiDriver.Get<GridView>(list, "gridView1").FocusedRowHandle = RowOf(list, "gridView1", r => ((WM_ProductMake)r).PrimaryProductID == made && ((WM_ProductMake)r).BizType == (int)EnumBizType.商品拆卸);
+                UiDriver.WhenShown<FrmWM_ProductUnMakeEdit>(opened =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the unmake's parts");
+                    opened.Close();
+                });
+                UiDriver.Click(list, "tbtnOpen");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        /// <summary>Picks the made product in 商品选择Only (the editor's find button) and waits for its BOM's parts.</summary>
+        static void FindMade(FrmWM_ProductMakeEdit editor, string product)
+        {
+            UiDriver.Get<ComboBox>(editor, "cboWHID").SelectedValue = "01";
+            UiDriver.WhenShown<Frm商品选择Only>(dlg =>
+            {
+                GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
+                UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled, "the products");
+                UiDriver.SetText(dlg, "txtFuzzyValue", product);
+                UiDriver.Click(dlg, "btnSearch");
+                UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled && view.RowCount == 1 && ((INFO_Product)view.GetRow(0)).ProductID == product, "product " + product);
+                view.FocusedRowHandle = 0;
+                UiDriver.Click(dlg, "tbtnCheck");
+            });
+            UiDriver.Click(editor, "btnFind");
+            UiDriver.WaitFor(() => UiDriver.Get<GridView>(editor, "gridViewDetail").RowCount == 2 && UiDriver.Get<Control>(editor, "txtPrimaryProductID").Enabled, "the BOM's parts");
+        }
+
+        /// <summary>Clicks and returns the message box it brings (shown there and then, or from the worker thread).</summary>
+        static string Said(Form form, string button)
+        {
+            int seen = UiDriver.Messages.Count;
+            UiDriver.Click(form, button);
+            UiDriver.WaitFor(() => UiDriver.Messages.Count > seen, "a message box");
+            return UiDriver.Messages[seen];
+        }
+
+        static List<T> Lines<T>(Form editor)
+        {
+            GridView v = UiDriver.Get<GridView>(editor, "gridViewDetail");
+            return Enumerable.Range(0, v.RowCount).Select(i => (T)v.GetRow(i)).ToList();
+        }
+
+        [Fact]
+        public void CostPriceAdjustmentGivesTheStockItsNewCost()
+        {
+            string a = NewProduct(), b = NewProduct();
+            Initial("02", 5m, a, b);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu库存成本调价单");
+                FrmBIZ_AdjustCostPriceList list = Assert.IsType<FrmBIZ_AdjustCostPriceList>(UiDriver.Active(main));
+                UiDriver.WhenShown<FrmBIZ_AdjustCostPriceEdit>(edit =>
+                {
+                    UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "02";
+                    Pick(edit, "btnAddDetail", a, b);
+                    Assert.Equal(new decimal?[] { 10m, 10m }, Lines<BIZ_AdjustPriceDetail>(edit).Select(l => l.OldPrice));
+                    SetCell(edit, 0, "colNewPrice", 12m);
+                    SetCell(edit, 1, "colNewPrice", 8m);
+                    UiDriver.Reply = DialogResult.Yes;
+                    UiDriver.Click(edit, "tbtnSave");
+                    UiDriver.WaitFor(() => UiDriver.Messages.Contains("草稿单据已经审核生效，是否继续添加新单据？") && UiDriver.Get<ToolStripItem>(edit, "tbtnSave").Enabled, "the audit");
+                    edit.Close();
+                });
+                UiDriver.Click(list, "tbtnAdd");
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnOpen").Enabled && Rows<BIZ_AdjustPrice>(list).Any(r => r.Details != null && r.Details.Any(d => d.ProductID == a)), "the bill in its list");
+                Assert.All(Rows<BIZ_AdjustPrice>(list), r => Assert.Equal((int)EnumBizType.库存成本调价, r.BizType));
+
+                UiDriver.Click(main, "menu当前库存查询");
+                FrmWM_Storage view = Assert.IsType<FrmWM_Storage>(UiDriver.Active(main));
+                Assert.Equal(12m, Search<WM_Storage>(view, "ProductID", a).Single().CostPrice);
+                Assert.Equal(8m, Search<WM_Storage>(view, "ProductID", b).Single().CostPrice);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void SerialNumbersEnteredOnABillAreTracedAndItsStockChangeOpensTheBill()
+        {
+            string a = NewProduct(), sno = "SN" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ((INFO_Product)fixture.Server.Store.Rows("Product").Single(p => ((INFO_Product)p).ProductID == a)).IsSerialNo = true;
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu库存初始化");
+                FrmWM_AdjustStorageEdit edit = Assert.IsType<FrmWM_AdjustStorageEdit>(UiDriver.Active(main));
+                UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "02";
+                Pick(edit, "btnAddDetail", a);
+                SetCell(edit, 0, "colQuantity", 2m);
+                UiDriver.WhenShown<Frm商品串号>(dlg =>
+                {
+                    UiDriver.SetText(dlg, "txtSNo", sno + "-1," + sno + "-2");
+                    UiDriver.Click(dlg, "btnAdd");
+                    UiDriver.Click(dlg, "btnOK");
+                });
+                UiDriver.Get<GridView>(edit, "gridViewDetail").FocusedRowHandle = 0;
+                UiDriver.Call(edit, "btnSNo_ButtonClick", UiDriver.Get<object>(edit, "btnSNo"), null);
+                Assert.Equal(sno + "-1," + sno + "-2", Lines<WM_AdjustStorageDetail>(edit).Single().SerialNoList);
+                SaveAndAudit(edit);
+
+                UiDriver.Click(main, "menu序列号跟踪");
+                FrmWM_TraceSNo trace = Assert.IsType<FrmWM_TraceSNo>(UiDriver.Active(main));
+                WM_TraceSNo traced = Search<WM_TraceSNo>(trace, "SerialNo", sno + "-2").Single();
+                Assert.Equal(new object[] { a, "02", (int)EnumBizType.库存初始化 }, new object[] { traced.ProductID, traced.WHID, traced.BizType });
+
+                UiDriver.Click(main, "menu库存明细查询");
+                FrmWM_StorageDetail detail = Assert.IsType<FrmWM_StorageDetail>(UiDriver.Active(main));
+                Assert.Equal(new[] { sno + "-1", sno + "-2" }, Search<WM_StorageDetail>(detail, "ProductID", a).Select(r => r.SerialNo).OrderBy(x => x));
+
+                UiDriver.Click(main, "menu库存变动明细");
+                FrmWM_StorageChangesList changes = Assert.IsType<FrmWM_StorageChangesList>(UiDriver.Active(main));
+                WM_StorageChanges change = Search<WM_StorageChanges>(changes, "ProductID", a).Single();
+                Assert.Equal(2m, change.Quantity);
+                UiDriver.Get<GridView>(changes, "gridView1").FocusedRowHandle = 0;
+                UiDriver.WhenShown<FrmWM_AdjustStorageEdit>(opened =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<Control>(opened, "txtAdjustID").Text == change.BillID.ToString() && UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 1, "the bill");
+                    opened.Close();
+                });
+                UiDriver.Click(changes, "tbtnOpen");
                 Assert.Empty(UiDriver.Errors);
             });
         }
