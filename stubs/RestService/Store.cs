@@ -236,7 +236,7 @@ namespace RestService
             Meta m = Meta.Of(model.GetType());
             if (m.Keys.Count == 0) return null;
             if (m.IdKeys.Count == 0) return Org(route, OrgOf(model)).FirstOrDefault();
-            if (m.IdKeys.Any(k => V.Empty(k.GetValue(model, null)))) return null;
+            if (m.IdKeys.Any(k => NewKey(k.GetValue(model, null)))) return null;
             return Rows(route).FirstOrDefault(r => m.Keys.All(k => V.Same(k.GetValue(r, null), k.GetValue(model, null))));
         }
 
@@ -295,20 +295,26 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
-            Totals(model);
+            Totals(route, model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
             return model;
         }
 
-        /// <summary>Empty (or, as the bill editors send for a new bill, negative) key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
+        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1).</summary>
+        static bool NewKey(object v)
+        {
+            decimal d;
+            return V.Empty(v) || (V.Num(v, out d) && d < 0);
+        }
+
+        /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
         void NewKeys(string route, object model)
         {
             foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
             {
-                decimal sent;
-                if (!V.Empty(k.GetValue(model, null)) && !(V.Num(k.GetValue(model, null), out sent) && sent < 0)) continue;
+                if (!NewKey(k.GetValue(model, null))) continue;
                 List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
                 long max = 0;
                 int width = 1;
@@ -361,14 +367,18 @@ namespace RestService
 
         /// <summary>
         /// A bill's Quantity and Amount are its lines' sums, as the editors send them empty (not for a
-        /// product make bill, whose Quantity is the made product's).
+        /// product make bill, whose Quantity is the made product's); on purchase and sales bills each line's
+        /// Amount is quantity × price × (1 + tax rate) × discount, as the editors' grids show it.
         /// </summary>
-        static void Totals(object bill)
+        static void Totals(string route, object bill)
         {
             IList lines = Meta.Get(bill, "Details") as IList;
             if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
             List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
             if (list.Count == 0) return;
+            if (new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase))
+                foreach (BillProdDetail line in list.Where(l => l.Quantity != null && l.Price != null))
+                    line.Amount = Math.Round(line.AmountCalc.Value, 2);
             Meta.Set(bill, "Quantity", list.Sum(l => l.Quantity ?? 0));
             Meta.Set(bill, "Amount", Math.Round(list.Sum(l => l.Amount ?? l.AmountCalc ?? 0), 2));
         }
@@ -531,11 +541,8 @@ namespace RestService
             string col = string.IsNullOrEmpty(para.Column) ? para.ParaName : para.Column;
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
+            if (col.Equals("FuzzyValue", StringComparison.OrdinalIgnoreCase)) return Fuzzy(row, V.Text(para.Value));
             Meta m = Meta.Of(row.GetType());
-            // FuzzyValue (the pickers' one search box): any of the row's codes, names or ids holds the text
-            if (col == "FuzzyValue" && m.Prop(col) == null)
-                return m.All.Where(q => q.PropertyType == typeof(string) && (q.Name.EndsWith("ID") || q.Name.EndsWith("Name") || q.Name.EndsWith("Code")))
-                    .Any(q => Compare(q.GetValue(row, null), para.Value, "contains"));
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
             foreach (PropertyInfo c in m.Children)
@@ -545,6 +552,18 @@ namespace RestService
                     return lines.Cast<object>().Any(e => e != null && Match(e, para));
             }
             return true;
+        }
+
+        /// <summary>
+        /// FuzzyValue (what the pickers and the bar-code box send as typed): every space-separated
+        /// word is found in one of the row's text values (code, name, pinyin code, bar code…).
+        /// </summary>
+        static bool Fuzzy(object row, string value)
+        {
+            List<string> texts = Meta.Of(row.GetType()).All.Where(p => p.PropertyType == typeof(string) && p.CanRead)
+                .Select(p => p.GetValue(row, null) as string).Where(t => !string.IsNullOrEmpty(t)).ToList();
+            return value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .All(w => texts.Any(t => t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
         }
 
         static bool Compare(object field, object value, string op)

@@ -40,7 +40,7 @@ namespace AlriVik.Tests
                 GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
                 foreach (string id in products)
                 {
-                    UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled, "the products");
+                    UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled, "the picker's search");
                     UiDriver.SetText(dlg, "txtFuzzyValue", id);
                     UiDriver.Click(dlg, "btnSearch");
                     UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled && view.RowCount == 1 && ((INFO_Product)view.GetRow(0)).ProductID == id, "product " + id);
@@ -364,7 +364,7 @@ namespace AlriVik.Tests
             UiDriver.WhenShown<Frm商品选择Only>(dlg =>
             {
                 GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
-                UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled, "the products");
+                UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled, "the picker's search");
                 UiDriver.SetText(dlg, "txtFuzzyValue", product);
                 UiDriver.Click(dlg, "btnSearch");
                 UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSearch").Enabled && view.RowCount == 1 && ((INFO_Product)view.GetRow(0)).ProductID == product, "product " + product);
