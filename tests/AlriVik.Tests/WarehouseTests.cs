@@ -137,12 +137,21 @@ namespace AlriVik.Tests
                 FrmWM_AdjustStorageList list = OpenList<FrmWM_AdjustStorageList>(main, "menu库存调整单据列表");
                 int row = RowOf(list, "gridView1", r => ((WM_AdjustStorage)r).Quantity == 12m && ((WM_AdjustStorage)r).Status == (int)EnumBillStatus.已审核);
                 UiDriver.Get<GridView>(list, "gridView1").FocusedRowHandle = row;
+                string template = System.IO.Path.GetTempFileName();
                 UiDriver.WhenShown<FrmWM_AdjustStorageEdit>(opened =>
                 {
                     UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the bill's lines");
+                    // printed with a template of the user's choice: the bill's values go to the report
+                    opened.CustomTemplate = template;
+                    UiDriver.Click(opened, "tbtnPrint");
+                    grproLib.GridppReport report = UiDriver.Get<grproLib.GridppReport>(opened, "Report");
+                    Assert.Equal(UiDriver.Get<Control>(opened, "txtAdjustID").Text, report.ParameterByName("单据编号").Value);
+                    Assert.Equal("库存初始化", report.ParameterByName("业务种类").Value);
                     opened.Close();
                 });
                 UiDriver.Click(list, "tbtnOpen");
+                System.IO.File.Delete(template);
+                Assert.Empty(UiDriver.Messages.Where(m => !m.Contains("审核")));
                 Assert.Empty(UiDriver.Errors);
             });
         }
@@ -468,6 +477,29 @@ namespace AlriVik.Tests
                     opened.Close();
                 });
                 UiDriver.Click(changes, "tbtnOpen");
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void EveryWarehouseFormOfTheWarehouseMenuOpens()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                List<ToolStripMenuItem> items = new List<ToolStripMenuItem>();
+                Action<ToolStripItemCollection> walk = null;
+                walk = list => { foreach (ToolStripMenuItem i in list.OfType<ToolStripMenuItem>()) { if ((i.Tag as string ?? "").StartsWith("AlriVik.Client.WM.")) items.Add(i); walk(i.DropDownItems); } };
+                walk(UiDriver.Get<ToolStripMenuItem>(main, "menu仓库管理").DropDownItems);
+                Assert.True(items.Count >= 15);
+                foreach (ToolStripMenuItem item in items)
+                {
+                    item.PerformClick();
+                    string shown = UiDriver.Active(main).GetType().FullName;
+                    Assert.Equal(((string)item.Tag).Split('|')[0], shown);
+                }
+                UiDriver.Pump();
+                Assert.Empty(UiDriver.Messages);
                 Assert.Empty(UiDriver.Errors);
             });
         }
