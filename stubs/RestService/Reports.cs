@@ -223,8 +223,23 @@ namespace RestService
         static string OtherAdjust(Store s, object bill)
         {
             if ((int)V.Dec(Meta.Get(bill, "BizType")) != 24) return null;
-            object type = s.Org("StorageAdjustType", Store.OrgOf(bill)).FirstOrDefault(t => V.Same(Meta.Get(t, "AdjustName"), Meta.Get(bill, "AdjustName")));
-            return type == null ? null : V.Text(Meta.Get(type, "TypeName")).Trim();
+            BASE_StorageAdjustType type = AdjustTypeOf(s, bill);
+            return type == null ? null : V.Text(type.TypeName).Trim();
+        }
+
+        static BASE_StorageAdjustType AdjustTypeOf(Store s, object bill)
+        {
+            return s.Org("StorageAdjustType", Store.OrgOf(bill)).Cast<BASE_StorageAdjustType>().FirstOrDefault(t => V.Same(t.AdjustName, Meta.Get(bill, "AdjustName")));
+        }
+
+        /// <summary>A stock adjustment as a view shows it: its type's direction (AdjustTypeName) and whether it needs returning (IsNeedBack).</summary>
+        public static WM_AdjustStorage AdjustType(Store s, WM_AdjustStorage bill)
+        {
+            BASE_StorageAdjustType type = AdjustTypeOf(s, bill);
+            if (type == null) return bill;
+            bill.AdjustTypeName = bill.AdjustTypeName ?? type.TypeName;
+            bill.IsNeedBack = bill.IsNeedBack ?? type.IsNeedBack;
+            return bill;
         }
 
         /// <summary>

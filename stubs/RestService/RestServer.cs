@@ -527,9 +527,10 @@ namespace RestService
             return true;
         }
 
-        /// <summary>A user comes with their organisation's name and the functions of their roles (SYS_User.RoleID and Role_User links), named from SYS_Functions.</summary>
+        /// <summary>A user comes with their organisation's name and the functions of their roles (SYS_User.RoleID and Role_User links), named from SYS_Functions; a stock adjustment with its type's direction.</summary>
         object Decorate(string route, object model)
         {
+            if (model is WM_AdjustStorage) return Reports.AdjustType(Store, (WM_AdjustStorage)model);
             SYS_User user = model as SYS_User;
             if (user == null) return model;
             HashSet<long> roles = new HashSet<long>(Store.Org("Role_User", user.OrgID).Cast<SYS_Role_User>()

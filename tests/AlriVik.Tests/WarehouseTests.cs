@@ -237,6 +237,7 @@ namespace AlriVik.Tests
                 UiDriver.WhenShown<FrmWM_AdjustOtherStorageEdit>(opened =>
                 {
                     UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the bill's lines");
+                    Assert.Equal("出库", UiDriver.Get<Control>(opened, "txtAdjustTypeName").Text);
                     opened.Close();
                 });
                 UiDriver.Click(list, "tbtnOpen");
