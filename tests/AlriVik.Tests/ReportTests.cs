@@ -198,5 +198,25 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        [Fact]
+        public void StorageSumShowsTheOpeningStockTheMovesInThePeriodAndTheClosingStock()
+        {
+            string product = NewProduct();
+            CG_EnterStore old = Purchase(0, "0001", "001,张经理", product, 5);
+            old.BillDate = DateTime.Today.AddYears(-1);
+            Checked("EnterStore", old);
+            Checked("EnterStore", Purchase(0, "0001", "001,张经理", product, 3));
+            Checked("OutStore", Sale(6, "0001", "001,张经理", product, 2));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu库存汇总报表", "ProductID", product);
+                StorageChangesSumReport row = Row<StorageChangesSumReport>(form, r => true);
+                Assert.Equal(new decimal?[] { 5, 3, 2, 6 }, new[] { row.Quantity, row.PeroidQuantityIn, row.PeroidQuantityOut, row.EndPeroidQuantity });
+                Assert.Equal(6m, Total(form, "colEndPeroidQuantity"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
