@@ -60,7 +60,7 @@ namespace RestService
             { "PointChangesSum", Balance<PointChangesSumReport>((s, o) => s.Org("PointChanges", o), new[] { "ClientID" },
                 r => PointValue(r) > 0 ? PointValue(r) : 0, r => PointValue(r) < 0 ? -PointValue(r) : 0,
                 "PointValue", "PeroidPointIn", "PeroidPointOut", "EndPeroidPoint") },
-            { "ProfitReport", new Def { Row = typeof(ProfitReport), Rows = Profit } },
+            { "ProfitReport", new Def { Row = typeof(ProfitReport) } },
             { "BalanceSheet", new Def { Row = typeof(BalanceSheetReport) } },
         };
 
@@ -114,6 +114,7 @@ namespace RestService
         {
             List<object> rows;
             if (def.Row == typeof(BalanceSheetReport)) return BalanceSheet(s, f);
+            if (def.Row == typeof(ProfitReport)) return Profit(s, f);
             if (def.Names != null) rows = Balances(s, def, f);
             else if (def.Detail != null)
             {
@@ -287,13 +288,29 @@ namespace RestService
                 .Select(m => { WM_TraceSNo t = new WM_TraceSNo(); Meta.CopyTo(m, t, true); t.Quantity = Math.Abs(t.Quantity ?? 0); return t; }).ToList();
         }
 
-        /// <summary>ProfitReport: the bills' amounts (or their lines' when the bill has none) summed per BizType (sales, purchases, income, expenses).</summary>
-        static IEnumerable<object> Profit(Store s, long? org)
+        /// <summary>
+        /// ProfitReport: per BizType of the audited bills that pass the filter (its period): sales before tax less
+        /// their cost, returns negative (as the sales sums count them); other income, less expenses; rebates
+        /// received (采购返利), less rebates given (销售返利).
+        /// </summary>
+        static List<object> Profit(Store s, FilterInfo f)
         {
-            return new[] { "OutStore", "EnterStore", "InOutCome", "ReturnProfit" }.SelectMany(r => s.Org(r, org))
-                .GroupBy(b => V.Dec(Meta.Get(b, "BizType")))
-                .Select(g => new ProfitReport { OrgID = org, BizType = (long)g.Key, Amount = g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
+            Func<object, bool> audited = b => V.Dec(Meta.Get(b, "Status")) == (int)EnumBillStatus.已审核;
+            HashSet<long?> sales = new HashSet<long?>(s.Org("OutStore", f.OrgID).Where(audited).Cast<XS_OutStore>().Select(b => b.OutStoreID));
+            List<object> rows = new List<object>();
+            foreach (var g in Rows(s, Defs["SalesDetail"], f).Cast<SalesDetailReport>().Where(l => sales.Contains(l.OutStoreID)).GroupBy(l => l.BizType ?? 6))
+            {
+                SalesClientSumReport sum = (SalesClientSumReport)Total(typeof(SalesClientSumReport), g.Cast<object>().ToList());
+                rows.Add(new ProfitReport { OrgID = f.OrgID, BizType = g.Key, Amount = sum.SaleAmount - sum.CostAmount });
+            }
+            foreach (var g in new[] { "InOutCome", "ReturnProfit" }.SelectMany(r => Store.Filter(s.Org(r, f.OrgID).Where(audited), f))
+                .GroupBy(b => (int)V.Dec(Meta.Get(b, "BizType"))))
+            {
+                int sign = g.Key == (int)EnumBizType.费用支出 || g.Key == (int)EnumBizType.销售返利 ? -1 : 1;
+                rows.Add(new ProfitReport { OrgID = f.OrgID, BizType = g.Key, Amount = sign * g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
                     : ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>().Sum(l => V.Dec(Meta.Get(l, "Amount")))) });
+            }
+            return rows;
         }
 
         /// <summary>BalanceSheet: bank accounts, receivables/payables by account type and stock value, from the balance reports.</summary>
