@@ -49,7 +49,11 @@ namespace AlriVik.Tests
             UiDriver.Click(main, menu);
             FrmSearchBase form = (FrmSearchBase)UiDriver.Active(main);
             for (int i = 0; i < filters.Length; i += 2)
-                form.SearchBar.Controls.Find("value_" + filters[i], true).Single().Text = filters[i + 1];
+            {
+                System.Windows.Forms.Control value = form.SearchBar.Controls.Find("value_" + filters[i], true).Single();
+                if (value is System.Windows.Forms.DateTimePicker) ((System.Windows.Forms.DateTimePicker)value).Value = DateTime.Parse(filters[i + 1]);
+                else value.Text = filters[i + 1];
+            }
             UiDriver.Click(form.SearchBar, "btnSearch");
             UiDriver.WaitFor(() => form.Grid.DataSource != null, "the rows of " + form.Text);
             return form;
@@ -215,6 +219,45 @@ namespace AlriVik.Tests
                 StorageChangesSumReport row = Row<StorageChangesSumReport>(form, r => true);
                 Assert.Equal(new decimal?[] { 5, 3, 2, 6 }, new[] { row.Quantity, row.PeroidQuantityIn, row.PeroidQuantityOut, row.EndPeroidQuantity });
                 Assert.Equal(6m, Total(form, "colEndPeroidQuantity"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        /// <summary>A day of its own, far back, so that a report over that one day shows only the test's bills.</summary>
+        static DateTime OwnDay()
+        {
+            return DateTime.Today.AddDays(-new Random(Guid.NewGuid().GetHashCode()).Next(2000, 9000));
+        }
+
+        [Fact]
+        public void ProfitIsTheAuditedSalesLessTheirCostPlusIncomeLessExpensesOfThePeriod()
+        {
+            DateTime day = OwnDay();
+            string product = NewProduct();
+            foreach (XS_OutStore sale in new[] { Sale(6, "0001", "001,张经理", product, 4), Sale(8, "0001", "001,张经理", product, 1) })
+            {
+                sale.BillDate = day;
+                Checked("OutStore", sale);
+            }
+            XS_OutStore unaudited = Sale(6, "0001", "001,张经理", product, 9);
+            unaudited.BillDate = day;
+            string error;
+            fixture.Server.Store.Save("OutStore", unaudited, "Save", "admin", out error);
+            ZK_InOutCome income = Income(null, 100), expense = Income(null, 30);
+            expense.BizType = 52;
+            foreach (ZK_InOutCome bill in new[] { income, expense })
+            {
+                bill.BillDate = day;
+                Checked("InOutCome", bill);
+            }
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                string date = day.ToString("yyyy-MM-dd");
+                FrmSearchBase form = Open(main, "menu利润报表", "BeginBillDate", date, "EndBillDate", date);
+                // 40 before tax less 4 x 6 cost; the return 10 less 6; income 100; expense 30
+                Assert.Equal(new decimal?[] { 16, -4, 100, -30 }, new[] { 6, 8, 51, 52 }.Select(b => Row<ProfitReport>(form, r => r.BizType == b).Amount));
+                Assert.Equal(82m, Total(form, "colAmount"));
                 Assert.Empty(UiDriver.Errors);
             });
         }
