@@ -52,7 +52,7 @@ namespace RestService
                 r => Math.Max(V.Dec(Meta.Get(r, "Quantity")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Quantity")), 0),
                 "Quantity", "PeroidQuantityIn", "PeroidQuantityOut", "EndPeroidQuantity") },
             { "AccountChangesSum", Balance<AccountChangesSumReport>((s, o) => s.Org("AccountChanges", o), new[] { "ClientID", "AccountType" },
-                r => V.Dec(Meta.Get(r, "Amount")), r => V.Dec(Meta.Get(r, "BalanceAmount")),
+                r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
                 "Amount", "PeroidAmount", "PeroidAmountBalance", "EndPeroidAmount") },
             { "BankChangesSum", Balance<BankChangesSumReport>((s, o) => s.Org("BankAccountChanges", o), new[] { "AccountID" },
                 r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
@@ -313,7 +313,10 @@ namespace RestService
             return rows;
         }
 
-        /// <summary>BalanceSheet: bank accounts, receivables/payables by account type and stock value, from the balance reports.</summary>
+        /// <summary>
+        /// BalanceSheet: bank accounts, receivables/payables by account type and stock value (at cost), from the balance
+        /// reports; payables count negative, so that the rows add up to the net assets.
+        /// </summary>
         static List<object> BalanceSheet(Store s, FilterInfo f)
         {
             List<object> rows = new List<object>();
@@ -321,10 +324,13 @@ namespace RestService
                 rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "资金账户", ItemName = b.AccountName ?? b.AccountID,
                     Amount = b.Amount, PeroidAmount = b.PeroidAmountIn - b.PeroidAmountOut, EndPeroidAmount = b.EndPeroidAmount });
             foreach (var g in Rows(s, Defs["AccountChangesSum"], f).Cast<AccountChangesSumReport>().GroupBy(a => a.AccountType))
-                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = "账户类型" + g.Key,
-                    Amount = g.Sum(a => a.Amount), PeroidAmount = g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = g.Sum(a => a.EndPeroidAmount) });
+            {
+                int sign = g.Key == (short)EnumAccountType.应付款 ? -1 : 1;
+                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = g.Key.HasValue ? Enum.GetName(typeof(EnumAccountType), (int)g.Key) : null,
+                    Amount = sign * g.Sum(a => a.Amount), PeroidAmount = sign * g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = sign * g.Sum(a => a.EndPeroidAmount) });
+            }
             List<StorageChangesSumReport> stock = Rows(s, Defs["StorageChangesSum"], f).Cast<StorageChangesSumReport>().ToList();
-            Func<StorageChangesSumReport, decimal> price = r => V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
+            Func<StorageChangesSumReport, decimal> price = r => r.CostPrice ?? V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
             rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "库存商品", ItemName = "库存金额",
                 Amount = stock.Sum(r => (r.Quantity ?? 0) * price(r)), EndPeroidAmount = stock.Sum(r => (r.EndPeroidQuantity ?? 0) * price(r)),
                 PeroidAmount = stock.Sum(r => ((r.PeroidQuantityIn ?? 0) - (r.PeroidQuantityOut ?? 0)) * price(r)) });
