@@ -261,5 +261,26 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        [Fact]
+        public void BalanceSheetShowsWhatThePeriodsBillsChangedOfTheStockValue()
+        {
+            DateTime day = OwnDay();
+            string product = NewProduct();
+            CG_EnterStore purchase = Purchase(0, "0001", "001,张经理", product, 5);
+            XS_OutStore sale = Sale(6, "0001", "001,张经理", product, 2);
+            purchase.BillDate = sale.BillDate = day;
+            Checked("EnterStore", purchase);
+            Checked("OutStore", sale);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                string date = day.ToString("yyyy-MM-dd");
+                FrmSearchBase form = Open(main, "menu资产负债报表", "BeginBillDate", date, "EndBillDate", date);
+                // 5 in and 2 out at the purchase's cost of 10
+                Assert.Equal(30m, Row<BalanceSheetReport>(form, r => r.ItemType == "库存商品").PeroidAmount);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
