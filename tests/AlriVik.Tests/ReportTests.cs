@@ -282,5 +282,35 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        static HR_SalaryBalanceDetail SalaryLine(string employ, decimal basic, decimal commission)
+        {
+            HR_SalaryBalanceDetail line = new HR_SalaryBalanceDetail { OrgID = 1000, EmployID = employ, EmployName = "职员" + employ };
+            line.SetSalaryValue("基本工资", basic);
+            line.SetSalaryValue("提成", commission);
+            line.SetSalaryValue("实发工资", basic + commission);
+            return line;
+        }
+
+        [Fact]
+        public void SalaryReportShowsTheMonthsSalariesOneColumnASalaryItemWithTheirTotals()
+        {
+            string month = (1900 + new Random(Guid.NewGuid().GetHashCode()).Next(0, 99)) + "-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            Checked("SalaryBalance", new HR_SalaryBalance
+            {
+                OrgID = 1000, SalaryMonth = month, SalaryItemNames = "基本工资,提成,实发工资", BillDate = DateTime.Today,
+                Details = new List<HR_SalaryBalanceDetail> { SalaryLine("e1", 3000, 250.5m), SalaryLine("e2", 2800, 0) }
+            });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu职员工资报表", "SalaryMonth", month);
+                Assert.Equal(2, Rows(form).Count);
+                Func<string, decimal> total = item => Convert.ToDecimal(form.GridView.Columns.Cast<GridColumn>().Single(c => c.Caption == item).SummaryItem.SummaryValue);
+                Assert.Equal(new[] { 5800m, 250.5m, 6050.5m }, new[] { "基本工资", "提成", "实发工资" }.Select(total));
+                Assert.Equal("已发放", form.GridView.GetRowCellValue(0, UiDriver.Get<GridColumn>(form, "colStatus")));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
