@@ -312,5 +312,29 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        [Fact]
+        public void CommissionReportShowsTheMonthsCommissionsAndTheirTotals()
+        {
+            string month = (1900 + new Random(Guid.NewGuid().GetHashCode()).Next(0, 99)) + "-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            Checked("CommissionBalance", new HR_CommissionBalance
+            {
+                OrgID = 1000, Month = month, BillDate = DateTime.Today,
+                Details = new List<HR_CommissionBalanceDetail>
+                {
+                    new HR_CommissionBalanceDetail { EmployID = "c1", EmployName = "提成甲", Quantity = 4, Amount = 400, ProfitAmount = 100, CommissionAmount = 20 },
+                    new HR_CommissionBalanceDetail { EmployID = "c2", EmployName = "提成乙", Quantity = 1, Amount = 150, ProfitAmount = 50, CommissionAmount = 7.5m },
+                }
+            });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu职员销售提成报表", "Month", month);
+                Assert.Equal(2, Rows(form).Count);
+                Assert.Equal(new[] { 5m, 550m, 27.5m }, new[] { "colQuantity", "colAmount", "colCommissionAmount" }.Select(c => Total(form, c)));
+                Assert.Equal("提成甲", Row<CommissionReport>(form, r => r.EmployID == "c1").EmployName);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
