@@ -236,7 +236,7 @@ namespace RestService
             Meta m = Meta.Of(model.GetType());
             if (m.Keys.Count == 0) return null;
             if (m.IdKeys.Count == 0) return Org(route, OrgOf(model)).FirstOrDefault();
-            if (m.IdKeys.Any(k => V.Empty(k.GetValue(model, null)))) return null;
+            if (m.IdKeys.Any(k => NewKey(k.GetValue(model, null)))) return null;
             return Rows(route).FirstOrDefault(r => m.Keys.All(k => V.Same(k.GetValue(r, null), k.GetValue(model, null))));
         }
 
@@ -295,10 +295,18 @@ namespace RestService
             }
             BillCode(route, model);
             Details(model);
+            BillTotals(route, model);
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
             return model;
+        }
+
+        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1).</summary>
+        static bool NewKey(object v)
+        {
+            decimal d;
+            return V.Empty(v) || (V.Num(v, out d) && d < 0);
         }
 
         /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
@@ -306,7 +314,7 @@ namespace RestService
         {
             foreach (PropertyInfo k in Meta.Of(model.GetType()).IdKeys)
             {
-                if (!V.Empty(k.GetValue(model, null))) continue;
+                if (!NewKey(k.GetValue(model, null))) continue;
                 List<object> values = Rows(route).Select(r => k.GetValue(r, null)).Where(v => v != null).ToList();
                 long max = 0;
                 int width = 1;
@@ -355,6 +363,26 @@ namespace RestService
                     foreach (object e in list) if (e != null && V.Empty(k.GetValue(e, null))) Meta.Set(e, k.Name, ++next);
                 }
             }
+        }
+
+        /// <summary>
+        /// Purchase and sales bills: each line's Amount is quantity × price × (1 + tax rate) × discount,
+        /// as the editors' grids show it, and the bill keeps its lines' total quantity and amount.
+        /// </summary>
+        static void BillTotals(string route, object bill)
+        {
+            IList lines = Meta.Get(bill, "Details") as IList;
+            if (lines == null || !new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase)) return;
+            decimal quantity = 0, amount = 0;
+            foreach (BillProdDetail line in lines.OfType<BillProdDetail>())
+            {
+                if (line.Quantity != null && line.Price != null)
+                    line.Amount = Math.Round(line.AmountCalc.Value, 2);
+                quantity += line.Quantity ?? 0;
+                amount += line.Amount ?? 0;
+            }
+            Meta.Set(bill, "Quantity", quantity);
+            Meta.Set(bill, "Amount", amount);
         }
 
         /// <summary>
@@ -515,6 +543,7 @@ namespace RestService
             string col = string.IsNullOrEmpty(para.Column) ? para.ParaName : para.Column;
             if (op == null || string.IsNullOrEmpty(col) || para.Value == null || V.Text(para.Value).Length == 0) return true;
             col = col.Substring(col.LastIndexOf('.') + 1);
+            if (col.Equals("FuzzyValue", StringComparison.OrdinalIgnoreCase)) return Fuzzy(row, V.Text(para.Value));
             Meta m = Meta.Of(row.GetType());
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
@@ -525,6 +554,18 @@ namespace RestService
                     return lines.Cast<object>().Any(e => e != null && Match(e, para));
             }
             return true;
+        }
+
+        /// <summary>
+        /// FuzzyValue (what the pickers and the bar-code box send as typed): every space-separated
+        /// word is found in one of the row's text values (code, name, pinyin code, bar code…).
+        /// </summary>
+        static bool Fuzzy(object row, string value)
+        {
+            List<string> texts = Meta.Of(row.GetType()).All.Where(p => p.PropertyType == typeof(string) && p.CanRead)
+                .Select(p => p.GetValue(row, null) as string).Where(t => !string.IsNullOrEmpty(t)).ToList();
+            return value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .All(w => texts.Any(t => t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
         }
 
         static bool Compare(object field, object value, string op)
