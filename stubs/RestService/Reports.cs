@@ -52,7 +52,7 @@ namespace RestService
                 r => Math.Max(V.Dec(Meta.Get(r, "Quantity")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Quantity")), 0),
                 "Quantity", "PeroidQuantityIn", "PeroidQuantityOut", "EndPeroidQuantity") },
             { "AccountChangesSum", Balance<AccountChangesSumReport>((s, o) => s.Org("AccountChanges", o), new[] { "ClientID", "AccountType" },
-                r => V.Dec(Meta.Get(r, "Amount")), r => V.Dec(Meta.Get(r, "BalanceAmount")),
+                r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
                 "Amount", "PeroidAmount", "PeroidAmountBalance", "EndPeroidAmount") },
             { "BankChangesSum", Balance<BankChangesSumReport>((s, o) => s.Org("BankAccountChanges", o), new[] { "AccountID" },
                 r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
@@ -60,7 +60,7 @@ namespace RestService
             { "PointChangesSum", Balance<PointChangesSumReport>((s, o) => s.Org("PointChanges", o), new[] { "ClientID" },
                 r => PointValue(r) > 0 ? PointValue(r) : 0, r => PointValue(r) < 0 ? -PointValue(r) : 0,
                 "PointValue", "PeroidPointIn", "PeroidPointOut", "EndPeroidPoint") },
-            { "ProfitReport", new Def { Row = typeof(ProfitReport), Rows = Profit } },
+            { "ProfitReport", new Def { Row = typeof(ProfitReport) } },
             { "BalanceSheet", new Def { Row = typeof(BalanceSheetReport) } },
         };
 
@@ -114,6 +114,7 @@ namespace RestService
         {
             List<object> rows;
             if (def.Row == typeof(BalanceSheetReport)) return BalanceSheet(s, f);
+            if (def.Row == typeof(ProfitReport)) return Profit(s, f);
             if (def.Names != null) rows = Balances(s, def, f);
             else if (def.Detail != null)
             {
@@ -411,16 +412,35 @@ namespace RestService
                 .Select(m => { WM_TraceSNo t = new WM_TraceSNo(); Meta.CopyTo(m, t, true); t.Quantity = Math.Abs(t.Quantity ?? 0); return t; }).ToList();
         }
 
-        /// <summary>ProfitReport: the bills' amounts (or their lines' when the bill has none) summed per BizType (sales, purchases, income, expenses).</summary>
-        static IEnumerable<object> Profit(Store s, long? org)
+        /// <summary>
+        /// ProfitReport: per BizType of the audited bills that pass the filter (its period): sales before tax less
+        /// their cost, returns negative (as the sales sums count them); other income, less expenses; rebates
+        /// received (采购返利), less rebates given (销售返利).
+        /// </summary>
+        static List<object> Profit(Store s, FilterInfo f)
         {
-            return new[] { "OutStore", "EnterStore", "InOutCome", "ReturnProfit" }.SelectMany(r => s.Org(r, org))
-                .GroupBy(b => V.Dec(Meta.Get(b, "BizType")))
-                .Select(g => new ProfitReport { OrgID = org, BizType = (long)g.Key, Amount = g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
+            Func<object, bool> audited = b => V.Dec(Meta.Get(b, "Status")) == (int)EnumBillStatus.已审核;
+            HashSet<long?> sales = new HashSet<long?>(s.Org("OutStore", f.OrgID).Where(audited).Cast<XS_OutStore>().Select(b => b.OutStoreID));
+            List<object> rows = new List<object>();
+            foreach (var g in Rows(s, Defs["SalesDetail"], f).Cast<SalesDetailReport>().Where(l => sales.Contains(l.OutStoreID)).GroupBy(l => l.BizType ?? 6))
+            {
+                SalesClientSumReport sum = (SalesClientSumReport)Total(typeof(SalesClientSumReport), g.Cast<object>().ToList());
+                rows.Add(new ProfitReport { OrgID = f.OrgID, BizType = g.Key, Amount = sum.SaleAmount - sum.CostAmount });
+            }
+            foreach (var g in new[] { "InOutCome", "ReturnProfit" }.SelectMany(r => Store.Filter(s.Org(r, f.OrgID).Where(audited), f))
+                .GroupBy(b => (int)V.Dec(Meta.Get(b, "BizType"))))
+            {
+                int sign = g.Key == (int)EnumBizType.费用支出 || g.Key == (int)EnumBizType.销售返利 ? -1 : 1;
+                rows.Add(new ProfitReport { OrgID = f.OrgID, BizType = g.Key, Amount = sign * g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
                     : ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>().Sum(l => V.Dec(Meta.Get(l, "Amount")))) });
+            }
+            return rows;
         }
 
-        /// <summary>BalanceSheet: bank accounts, receivables/payables by account type and stock value, from the balance reports.</summary>
+        /// <summary>
+        /// BalanceSheet: bank accounts, receivables/payables by account type and stock value (at cost), from the balance
+        /// reports; payables count negative, so that the rows add up to the net assets.
+        /// </summary>
         static List<object> BalanceSheet(Store s, FilterInfo f)
         {
             List<object> rows = new List<object>();
@@ -428,10 +448,13 @@ namespace RestService
                 rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "资金账户", ItemName = b.AccountName ?? b.AccountID,
                     Amount = b.Amount, PeroidAmount = b.PeroidAmountIn - b.PeroidAmountOut, EndPeroidAmount = b.EndPeroidAmount });
             foreach (var g in Rows(s, Defs["AccountChangesSum"], f).Cast<AccountChangesSumReport>().GroupBy(a => a.AccountType))
-                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = "账户类型" + g.Key,
-                    Amount = g.Sum(a => a.Amount), PeroidAmount = g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = g.Sum(a => a.EndPeroidAmount) });
+            {
+                int sign = g.Key == (short)EnumAccountType.应付款 ? -1 : 1;
+                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = g.Key.HasValue ? Enum.GetName(typeof(EnumAccountType), (int)g.Key) : null,
+                    Amount = sign * g.Sum(a => a.Amount), PeroidAmount = sign * g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = sign * g.Sum(a => a.EndPeroidAmount) });
+            }
             List<StorageChangesSumReport> stock = Rows(s, Defs["StorageChangesSum"], f).Cast<StorageChangesSumReport>().ToList();
-            Func<StorageChangesSumReport, decimal> price = r => V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
+            Func<StorageChangesSumReport, decimal> price = r => r.CostPrice ?? V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
             rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "库存商品", ItemName = "库存金额",
                 Amount = stock.Sum(r => (r.Quantity ?? 0) * price(r)), EndPeroidAmount = stock.Sum(r => (r.EndPeroidQuantity ?? 0) * price(r)),
                 PeroidAmount = stock.Sum(r => ((r.PeroidQuantityIn ?? 0) - (r.PeroidQuantityOut ?? 0)) * price(r)) });

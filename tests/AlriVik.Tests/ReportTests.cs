@@ -49,7 +49,11 @@ namespace AlriVik.Tests
             UiDriver.Click(main, menu);
             FrmSearchBase form = (FrmSearchBase)UiDriver.Active(main);
             for (int i = 0; i < filters.Length; i += 2)
-                form.SearchBar.Controls.Find("value_" + filters[i], true).Single().Text = filters[i + 1];
+            {
+                System.Windows.Forms.Control value = form.SearchBar.Controls.Find("value_" + filters[i], true).Single();
+                if (value is System.Windows.Forms.DateTimePicker) ((System.Windows.Forms.DateTimePicker)value).Value = DateTime.Parse(filters[i + 1]);
+                else value.Text = filters[i + 1];
+            }
             UiDriver.Click(form.SearchBar, "btnSearch");
             UiDriver.WaitFor(() => form.Grid.DataSource != null, "the rows of " + form.Text);
             return form;
@@ -195,6 +199,140 @@ namespace AlriVik.Tests
 
                 form = Open(main, "其它收支汇总报表ToolStripMenuItem");
                 Assert.Equal(650m, Row<InOutComeSumReport>(form, r => r.InOutItemID == item.ID).Amount);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void StorageSumShowsTheOpeningStockTheMovesInThePeriodAndTheClosingStock()
+        {
+            string product = NewProduct();
+            CG_EnterStore old = Purchase(0, "0001", "001,张经理", product, 5);
+            old.BillDate = DateTime.Today.AddYears(-1);
+            Checked("EnterStore", old);
+            Checked("EnterStore", Purchase(0, "0001", "001,张经理", product, 3));
+            Checked("OutStore", Sale(6, "0001", "001,张经理", product, 2));
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu库存汇总报表", "ProductID", product);
+                StorageChangesSumReport row = Row<StorageChangesSumReport>(form, r => true);
+                Assert.Equal(new decimal?[] { 5, 3, 2, 6 }, new[] { row.Quantity, row.PeroidQuantityIn, row.PeroidQuantityOut, row.EndPeroidQuantity });
+                Assert.Equal(6m, Total(form, "colEndPeroidQuantity"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        /// <summary>A day of its own, far back, so that a report over that one day shows only the test's bills.</summary>
+        static DateTime OwnDay()
+        {
+            return DateTime.Today.AddDays(-new Random(Guid.NewGuid().GetHashCode()).Next(2000, 9000));
+        }
+
+        [Fact]
+        public void ProfitIsTheAuditedSalesLessTheirCostPlusIncomeLessExpensesOfThePeriod()
+        {
+            DateTime day = OwnDay();
+            string product = NewProduct();
+            foreach (XS_OutStore sale in new[] { Sale(6, "0001", "001,张经理", product, 4), Sale(8, "0001", "001,张经理", product, 1) })
+            {
+                sale.BillDate = day;
+                Checked("OutStore", sale);
+            }
+            XS_OutStore unaudited = Sale(6, "0001", "001,张经理", product, 9);
+            unaudited.BillDate = day;
+            string error;
+            fixture.Server.Store.Save("OutStore", unaudited, "Save", "admin", out error);
+            ZK_InOutCome income = Income(null, 100), expense = Income(null, 30);
+            expense.BizType = 52;
+            foreach (ZK_InOutCome bill in new[] { income, expense })
+            {
+                bill.BillDate = day;
+                Checked("InOutCome", bill);
+            }
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                string date = day.ToString("yyyy-MM-dd");
+                FrmSearchBase form = Open(main, "menu利润报表", "BeginBillDate", date, "EndBillDate", date);
+                // 40 before tax less 4 x 6 cost; the return 10 less 6; income 100; expense 30
+                Assert.Equal(new decimal?[] { 16, -4, 100, -30 }, new[] { 6, 8, 51, 52 }.Select(b => Row<ProfitReport>(form, r => r.BizType == b).Amount));
+                Assert.Equal(82m, Total(form, "colAmount"));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void BalanceSheetShowsWhatThePeriodsBillsChangedOfTheStockValue()
+        {
+            DateTime day = OwnDay();
+            string product = NewProduct();
+            CG_EnterStore purchase = Purchase(0, "0001", "001,张经理", product, 5);
+            XS_OutStore sale = Sale(6, "0001", "001,张经理", product, 2);
+            purchase.BillDate = sale.BillDate = day;
+            Checked("EnterStore", purchase);
+            Checked("OutStore", sale);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                string date = day.ToString("yyyy-MM-dd");
+                FrmSearchBase form = Open(main, "menu资产负债报表", "BeginBillDate", date, "EndBillDate", date);
+                // 5 in and 2 out at the purchase's cost of 10
+                Assert.Equal(30m, Row<BalanceSheetReport>(form, r => r.ItemType == "库存商品").PeroidAmount);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static HR_SalaryBalanceDetail SalaryLine(string employ, decimal basic, decimal commission)
+        {
+            HR_SalaryBalanceDetail line = new HR_SalaryBalanceDetail { OrgID = 1000, EmployID = employ, EmployName = "职员" + employ };
+            line.SetSalaryValue("基本工资", basic);
+            line.SetSalaryValue("提成", commission);
+            line.SetSalaryValue("实发工资", basic + commission);
+            return line;
+        }
+
+        [Fact]
+        public void SalaryReportShowsTheMonthsSalariesOneColumnASalaryItemWithTheirTotals()
+        {
+            string month = (1900 + new Random(Guid.NewGuid().GetHashCode()).Next(0, 99)) + "-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            Checked("SalaryBalance", new HR_SalaryBalance
+            {
+                OrgID = 1000, SalaryMonth = month, SalaryItemNames = "基本工资,提成,实发工资", BillDate = DateTime.Today,
+                Details = new List<HR_SalaryBalanceDetail> { SalaryLine("e1", 3000, 250.5m), SalaryLine("e2", 2800, 0) }
+            });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu职员工资报表", "SalaryMonth", month);
+                Assert.Equal(2, Rows(form).Count);
+                Func<string, decimal> total = item => Convert.ToDecimal(form.GridView.Columns.Cast<GridColumn>().Single(c => c.Caption == item).SummaryItem.SummaryValue);
+                Assert.Equal(new[] { 5800m, 250.5m, 6050.5m }, new[] { "基本工资", "提成", "实发工资" }.Select(total));
+                Assert.Equal("已发放", form.GridView.GetRowCellValue(0, UiDriver.Get<GridColumn>(form, "colStatus")));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void CommissionReportShowsTheMonthsCommissionsAndTheirTotals()
+        {
+            string month = (1900 + new Random(Guid.NewGuid().GetHashCode()).Next(0, 99)) + "-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            Checked("CommissionBalance", new HR_CommissionBalance
+            {
+                OrgID = 1000, Month = month, BillDate = DateTime.Today,
+                Details = new List<HR_CommissionBalanceDetail>
+                {
+                    new HR_CommissionBalanceDetail { EmployID = "c1", EmployName = "提成甲", Quantity = 4, Amount = 400, ProfitAmount = 100, CommissionAmount = 20 },
+                    new HR_CommissionBalanceDetail { EmployID = "c2", EmployName = "提成乙", Quantity = 1, Amount = 150, ProfitAmount = 50, CommissionAmount = 7.5m },
+                }
+            });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu职员销售提成报表", "Month", month);
+                Assert.Equal(2, Rows(form).Count);
+                Assert.Equal(new[] { 5m, 550m, 27.5m }, new[] { "colQuantity", "colAmount", "colCommissionAmount" }.Select(c => Total(form, c)));
+                Assert.Equal("提成甲", Row<CommissionReport>(form, r => r.EmployID == "c1").EmployName);
                 Assert.Empty(UiDriver.Errors);
             });
         }
