@@ -52,7 +52,7 @@ namespace RestService
                 r => Math.Max(V.Dec(Meta.Get(r, "Quantity")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Quantity")), 0),
                 "Quantity", "PeroidQuantityIn", "PeroidQuantityOut", "EndPeroidQuantity") },
             { "AccountChangesSum", Balance<AccountChangesSumReport>((s, o) => s.Org("AccountChanges", o), new[] { "ClientID", "AccountType" },
-                r => V.Dec(Meta.Get(r, "Amount")), r => V.Dec(Meta.Get(r, "BalanceAmount")),
+                r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
                 "Amount", "PeroidAmount", "PeroidAmountBalance", "EndPeroidAmount") },
             { "BankChangesSum", Balance<BankChangesSumReport>((s, o) => s.Org("BankAccountChanges", o), new[] { "AccountID" },
                 r => Math.Max(V.Dec(Meta.Get(r, "Amount")), 0), r => Math.Max(-V.Dec(Meta.Get(r, "Amount")), 0),
@@ -60,7 +60,7 @@ namespace RestService
             { "PointChangesSum", Balance<PointChangesSumReport>((s, o) => s.Org("PointChanges", o), new[] { "ClientID" },
                 r => PointValue(r) > 0 ? PointValue(r) : 0, r => PointValue(r) < 0 ? -PointValue(r) : 0,
                 "PointValue", "PeroidPointIn", "PeroidPointOut", "EndPeroidPoint") },
-            { "ProfitReport", new Def { Row = typeof(ProfitReport), Rows = Profit } },
+            { "ProfitReport", new Def { Row = typeof(ProfitReport) } },
             { "BalanceSheet", new Def { Row = typeof(BalanceSheetReport) } },
         };
 
@@ -114,6 +114,7 @@ namespace RestService
         {
             List<object> rows;
             if (def.Row == typeof(BalanceSheetReport)) return BalanceSheet(s, f);
+            if (def.Row == typeof(ProfitReport)) return Profit(s, f);
             if (def.Names != null) rows = Balances(s, def, f);
             else if (def.Detail != null)
             {
@@ -210,11 +211,74 @@ namespace RestService
                             list.Add(Movement(bill, line, 27, -Math.Abs(q), Meta.Get(bill, "OutWHID")));
                             list.Add(Movement(bill, line, 26, Math.Abs(q), Meta.Get(bill, "InWHID")));
                         }
-                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) ? -Math.Abs(q) : StockIn.Contains(biz) ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
+                        else list.Add(Movement(bill, line, biz, StockOut.Contains(biz) || OtherAdjust(s, bill) == "出库" ? -Math.Abs(q)
+                            : StockIn.Contains(biz) || OtherAdjust(s, bill) == "入库" ? Math.Abs(q) : q, Meta.Get(bill, "WHID")));
                     }
                 }
+            list.AddRange(WarehouseMovements(s, org));
+            list.AddRange(ClientPoints.Gifts(s, org));
             list.ForEach(s.Lookup);
             return list;
+        }
+
+        /// <summary>The direction (BASE_StorageAdjustType.TypeName, 出库 or 入库) of an other stock adjustment's type, named by its AdjustName; null for other bills.</summary>
+        static string OtherAdjust(Store s, object bill)
+        {
+            if ((int)V.Dec(Meta.Get(bill, "BizType")) != 24) return null;
+            BASE_StorageAdjustType type = AdjustTypeOf(s, bill);
+            return type == null ? null : V.Text(type.TypeName).Trim();
+        }
+
+        static BASE_StorageAdjustType AdjustTypeOf(Store s, object bill)
+        {
+            return s.Org("StorageAdjustType", Store.OrgOf(bill)).Cast<BASE_StorageAdjustType>().FirstOrDefault(t => V.Same(t.AdjustName, Meta.Get(bill, "AdjustName")));
+        }
+
+        /// <summary>A stock adjustment as a view shows it: its type's direction (AdjustTypeName) and whether it needs returning (IsNeedBack).</summary>
+        public static WM_AdjustStorage AdjustType(Store s, WM_AdjustStorage bill)
+        {
+            BASE_StorageAdjustType type = AdjustTypeOf(s, bill);
+            if (type == null) return bill;
+            bill.AdjustTypeName = bill.AdjustTypeName ?? type.TypeName;
+            bill.IsNeedBack = bill.IsNeedBack ?? type.IsNeedBack;
+            return bill;
+        }
+
+        /// <summary>
+        /// The movements of the audited warehouse bills that are not one line one movement: a stock-taking
+        /// books each line's counted quantity less the stock it was counted against (OldQuantity); an
+        /// assembly (29) takes its parts out and puts the made product (PrimaryProductID, the bill's
+        /// Quantity and CostPrice) in, a disassembly (28) the other way round; a cost price adjustment (57)
+        /// moves no quantity but gives its lines' products the new cost price in its warehouse.
+        /// </summary>
+        static IEnumerable<object> WarehouseMovements(Store s, long? org)
+        {
+            Func<object, IEnumerable<object>> audited = b => Meta.Get(b, "Status") != null && (int)V.Dec(Meta.Get(b, "Status")) == (int)AlriVik.Model.Enums.EnumBillStatus.已审核
+                ? ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>() : new object[0];
+            foreach (object bill in s.Org("StockTaking", org))
+                foreach (object line in audited(bill).Where(l => V.Dec(Meta.Get(l, "Quantity")) != V.Dec(Meta.Get(l, "OldQuantity"))))
+                    yield return Movement(bill, line, 21, V.Dec(Meta.Get(line, "Quantity")) - V.Dec(Meta.Get(line, "OldQuantity")), Meta.Get(bill, "WHID"));
+            foreach (object bill in s.Org("ProductMake", org))
+            {
+                int biz = (int)V.Dec(Meta.Get(bill, "BizType"));
+                int sign = biz == 28 ? 1 : -1;
+                bool any = false;
+                foreach (object line in audited(bill))
+                {
+                    any = true;
+                    yield return Movement(bill, line, biz, sign * Math.Abs(V.Dec(Meta.Get(line, "Quantity"))), Meta.Get(bill, "WHID"));
+                }
+                if (!any) continue;
+                WM_ProductMakeDetail made = new WM_ProductMakeDetail { ProductID = Meta.Get(bill, "PrimaryProductID") as string, CostPrice = Meta.Get(bill, "CostPrice") as decimal? };
+                yield return Movement(bill, made, biz, -sign * Math.Abs(V.Dec(Meta.Get(bill, "Quantity"))), Meta.Get(bill, "WHID"));
+            }
+            foreach (object bill in s.Org("AdjustPrice", org).Where(b => (int)V.Dec(Meta.Get(b, "BizType")) == 57))
+                foreach (object line in audited(bill))
+                {
+                    WM_StorageChanges m = (WM_StorageChanges)Movement(bill, line, 57, 0, Meta.Get(bill, "WHID"));
+                    m.CostPrice = Meta.Get(line, "NewPrice") as decimal?;
+                    yield return m;
+                }
         }
 
         static object Movement(object bill, object line, int biz, decimal quantity, object warehouse)
@@ -234,14 +298,20 @@ namespace RestService
         /// <summary>
         /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
         /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
-        /// added per product and warehouse) and StorageDetail (that storage, one row each). Null for others.
+        /// added per product and warehouse, and the serial numbers they leave in stock), StorageSerialNo (stored
+        /// rows and those serial numbers, one row each), StorageDetail (see StorageDetails), PointChanges and
+        /// Points (ClientPoints). Null for others.
         /// </summary>
         public static IEnumerable<object> Derived(Store s, string route, long? org)
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
+            if (route == "PointChanges" || route == "Points") return ClientPoints.Derived(s, route, org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
-            if (route == "StorageDetail")
-                return Derived(s, "Storage", org).Select(r => { WM_StorageDetail d = new WM_StorageDetail(); Meta.CopyTo(r, d, true); return (object)d; }).ToList();
+            if (route == "StorageSerialNo") return s.Rows(route).Where(mine).Concat(SerialNos(s, org)).ToList();
+            if (route == "StorageDetail") return StorageDetails(s, org);
+            if (route == "StorageSerialNo")
+                return s.Rows(route).Where(mine).Concat(StorageDetails(s, org).Where(d => Meta.Get(d, "SerialNo") != null)
+                    .Select(d => { WM_StorageSerialNo n = new WM_StorageSerialNo(); Meta.CopyTo(d, n, true); return (object)n; })).ToList();
             if (route != "Storage") return null;
             List<WM_Storage> rows = s.Rows(route).Where(mine).Select(r => (WM_Storage)Json.Clone(r)).ToList();
             foreach (var g in Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID))
@@ -250,10 +320,65 @@ namespace RestService
                 WM_Storage row = rows.FirstOrDefault(r => r.ProductID == first.ProductID && r.WHID == first.WHID);
                 if (row == null) rows.Add(row = new WM_Storage { OrgID = first.OrgID, ProductID = first.ProductID, WHID = first.WHID });
                 row.Quantity = (row.Quantity ?? 0) + g.Sum(m => m.Quantity ?? 0);
-                WM_StorageChanges lastIn = g.LastOrDefault(m => m.Quantity > 0 && m.CostPrice != null);
+                WM_StorageChanges lastIn = g.Where(m => (m.Quantity > 0 || m.BizType == 57) && m.CostPrice != null).OrderBy(m => m.BillDate ?? DateTime.MinValue).LastOrDefault();
                 if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
+                if (InStock(g).Count > 0) row.SerialNoList = string.Join(",", InStock(g).Keys);
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>The serial numbers that one product's movements in one warehouse leave in stock, with the date each came in.</summary>
+        static Dictionary<string, DateTime?> InStock(IEnumerable<WM_StorageChanges> moves)
+        {
+            Dictionary<string, DateTime?> serials = new Dictionary<string, DateTime?>(StringComparer.OrdinalIgnoreCase);
+            foreach (WM_StorageChanges m in moves.OrderBy(m => m.BillDate ?? DateTime.MinValue))
+                foreach (string sno in V.Text(m.SerialNoList).Split(',', ';', ' ', '\n', '\r').Select(x => x.Trim()).Where(x => x.Length > 0))
+                    if (m.Quantity > 0) serials[sno] = m.BillDate; else serials.Remove(sno);
+            return serials;
+        }
+
+        /// <summary>
+        /// StorageDetail: the storage, one row a serial number still in stock (Quantity 1, its SerialNo and the
+        /// date it came in) and one row for the rest of the product's quantity there (dated by its last coming in).
+        /// </summary>
+        static List<object> StorageDetails(Store s, long? org)
+        {
+            List<WM_StorageChanges> moves = Movements(s, org).Cast<WM_StorageChanges>().ToList();
+            List<object> rows = new List<object>();
+            foreach (object storage in Derived(s, "Storage", org))
+            {
+                string product = V.Text(Meta.Get(storage, "ProductID")), wh = V.Text(Meta.Get(storage, "WHID"));
+                List<WM_StorageChanges> mine = moves.Where(m => m.ProductID == product && m.WHID == wh).OrderBy(m => m.BillDate ?? DateTime.MinValue).ToList();
+                Dictionary<string, DateTime?> serials = InStock(mine);
+                Func<string, decimal, DateTime?, object> row = (sno, q, date) =>
+                {
+                    WM_StorageDetail d = new WM_StorageDetail();
+                    Meta.CopyTo(storage, d, true);
+                    d.SerialNo = sno;
+                    d.Quantity = q;
+                    d.StorageDate = date;
+                    return d;
+                };
+                foreach (var sno in serials) rows.Add(row(sno.Key, 1, sno.Value));
+                decimal rest = V.Dec(Meta.Get(storage, "Quantity")) - serials.Count;
+                WM_StorageChanges lastIn = mine.LastOrDefault(m => m.Quantity > 0);
+                if (rest != 0 || serials.Count == 0) rows.Add(row(null, rest, lastIn == null ? null : lastIn.BillDate));
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// The serial numbers in stock (WM_StorageSerialNo): each number on the audited bills' lines,
+        /// per product and warehouse, counts 1 where it came in and -1 where it went out.
+        /// </summary>
+        static IEnumerable<object> SerialNos(Store s, long? org)
+        {
+            return Movements(s, org).Cast<WM_StorageChanges>()
+                .SelectMany(m => V.Text(m.SerialNoList).Split(',').Select(n => n.Trim()).Where(n => n.Length > 0).Select(n => new { m, n }))
+                .GroupBy(x => x.m.ProductID + "|" + x.m.WHID + "|" + x.n)
+                .Select(g => (object)new WM_StorageSerialNo { OrgID = g.First().m.OrgID, ProductID = g.First().m.ProductID, WHID = g.First().m.WHID,
+                    SerialNo = g.First().n, CostPrice = g.First().m.CostPrice, Quantity = g.Sum(x => Math.Sign(x.m.Quantity ?? 0)) })
+                .ToList();
         }
 
         /// <summary>
@@ -287,16 +412,35 @@ namespace RestService
                 .Select(m => { WM_TraceSNo t = new WM_TraceSNo(); Meta.CopyTo(m, t, true); t.Quantity = Math.Abs(t.Quantity ?? 0); return t; }).ToList();
         }
 
-        /// <summary>ProfitReport: the bills' amounts (or their lines' when the bill has none) summed per BizType (sales, purchases, income, expenses).</summary>
-        static IEnumerable<object> Profit(Store s, long? org)
+        /// <summary>
+        /// ProfitReport: per BizType of the audited bills that pass the filter (its period): sales before tax less
+        /// their cost, returns negative (as the sales sums count them); other income, less expenses; rebates
+        /// received (采购返利), less rebates given (销售返利).
+        /// </summary>
+        static List<object> Profit(Store s, FilterInfo f)
         {
-            return new[] { "OutStore", "EnterStore", "InOutCome", "ReturnProfit" }.SelectMany(r => s.Org(r, org))
-                .GroupBy(b => V.Dec(Meta.Get(b, "BizType")))
-                .Select(g => new ProfitReport { OrgID = org, BizType = (long)g.Key, Amount = g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
+            Func<object, bool> audited = b => V.Dec(Meta.Get(b, "Status")) == (int)EnumBillStatus.已审核;
+            HashSet<long?> sales = new HashSet<long?>(s.Org("OutStore", f.OrgID).Where(audited).Cast<XS_OutStore>().Select(b => b.OutStoreID));
+            List<object> rows = new List<object>();
+            foreach (var g in Rows(s, Defs["SalesDetail"], f).Cast<SalesDetailReport>().Where(l => sales.Contains(l.OutStoreID)).GroupBy(l => l.BizType ?? 6))
+            {
+                SalesClientSumReport sum = (SalesClientSumReport)Total(typeof(SalesClientSumReport), g.Cast<object>().ToList());
+                rows.Add(new ProfitReport { OrgID = f.OrgID, BizType = g.Key, Amount = sum.SaleAmount - sum.CostAmount });
+            }
+            foreach (var g in new[] { "InOutCome", "ReturnProfit" }.SelectMany(r => Store.Filter(s.Org(r, f.OrgID).Where(audited), f))
+                .GroupBy(b => (int)V.Dec(Meta.Get(b, "BizType"))))
+            {
+                int sign = g.Key == (int)EnumBizType.费用支出 || g.Key == (int)EnumBizType.销售返利 ? -1 : 1;
+                rows.Add(new ProfitReport { OrgID = f.OrgID, BizType = g.Key, Amount = sign * g.Sum(b => Meta.Get(b, "Amount") != null ? V.Dec(Meta.Get(b, "Amount"))
                     : ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>().Sum(l => V.Dec(Meta.Get(l, "Amount")))) });
+            }
+            return rows;
         }
 
-        /// <summary>BalanceSheet: bank accounts, receivables/payables by account type and stock value, from the balance reports.</summary>
+        /// <summary>
+        /// BalanceSheet: bank accounts, receivables/payables by account type and stock value (at cost), from the balance
+        /// reports; payables count negative, so that the rows add up to the net assets.
+        /// </summary>
         static List<object> BalanceSheet(Store s, FilterInfo f)
         {
             List<object> rows = new List<object>();
@@ -304,10 +448,13 @@ namespace RestService
                 rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "资金账户", ItemName = b.AccountName ?? b.AccountID,
                     Amount = b.Amount, PeroidAmount = b.PeroidAmountIn - b.PeroidAmountOut, EndPeroidAmount = b.EndPeroidAmount });
             foreach (var g in Rows(s, Defs["AccountChangesSum"], f).Cast<AccountChangesSumReport>().GroupBy(a => a.AccountType))
-                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = "账户类型" + g.Key,
-                    Amount = g.Sum(a => a.Amount), PeroidAmount = g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = g.Sum(a => a.EndPeroidAmount) });
+            {
+                int sign = g.Key == (short)EnumAccountType.应付款 ? -1 : 1;
+                rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "往来账款", ItemName = g.Key.HasValue ? Enum.GetName(typeof(EnumAccountType), (int)g.Key) : null,
+                    Amount = sign * g.Sum(a => a.Amount), PeroidAmount = sign * g.Sum(a => a.PeroidAmount - a.PeroidAmountBalance), EndPeroidAmount = sign * g.Sum(a => a.EndPeroidAmount) });
+            }
             List<StorageChangesSumReport> stock = Rows(s, Defs["StorageChangesSum"], f).Cast<StorageChangesSumReport>().ToList();
-            Func<StorageChangesSumReport, decimal> price = r => V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
+            Func<StorageChangesSumReport, decimal> price = r => r.CostPrice ?? V.Dec(Meta.Get(s.Org("Product", f.OrgID).FirstOrDefault(p => V.Same(Meta.Get(p, "ProductID"), r.ProductID)), "BuyPrice"));
             rows.Add(new BalanceSheetReport { OrgID = f.OrgID, ItemType = "库存商品", ItemName = "库存金额",
                 Amount = stock.Sum(r => (r.Quantity ?? 0) * price(r)), EndPeroidAmount = stock.Sum(r => (r.EndPeroidQuantity ?? 0) * price(r)),
                 PeroidAmount = stock.Sum(r => ((r.PeroidQuantityIn ?? 0) - (r.PeroidQuantityOut ?? 0)) * price(r)) });
