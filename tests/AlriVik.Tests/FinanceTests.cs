@@ -20,12 +20,15 @@ namespace AlriVik.Tests
     /// account and bank views that show what the audited bills leave.
     /// </summary>
     [Collection("ui")]
-    public class FinanceTests
+    public class FinanceTests : IDisposable
     {
         const string Audited = "草稿单据已经审核生效，是否继续添加新单据？";
         readonly UiFixture fixture;
 
         public FinanceTests(UiFixture fixture) { this.fixture = fixture; }
+
+        /// <summary>Drafts and audits from lists answer no to the editors' questions; the next tests get the usual yes.</summary>
+        public void Dispose() { UiDriver.Reply = DialogResult.Yes; }
 
         static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
 
