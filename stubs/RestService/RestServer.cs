@@ -311,7 +311,9 @@ namespace RestService
                     long.TryParse(c.At(1), out org);
                     return Reply.Json(Json.Result(typeof(List<WM_TraceSNo>), Reports.TraceSNo(Store, org, c.At(2)), null, org));
                 case "GetImportDataSchema":
-                    return Routes.Types.ContainsKey(c.At(2)) ? Reply.Xml(Schema(c.At(2))) : null;
+                    string imported;
+                    if (!Routes.ImportNames.TryGetValue(c.At(2), out imported)) imported = c.At(2);
+                    return Routes.Types.ContainsKey(imported) ? Reply.Xml(Schema(imported)) : null;
                 case "ImportDataTable":
                     long.TryParse(c.At(1), out org);
                     return Reply.Xml(Import((DataTable)new DataContractSerializer(typeof(DataTable)).ReadObject(c.Request.InputStream), org, c.User));

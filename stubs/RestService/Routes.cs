@@ -52,6 +52,14 @@ DynamicColConfig SYS_DynamicColConfig; GenerateID SYS_GenerateID; Log SYS_Log";
             { "ViewClient", "Client" }, { "AccountChangesDetail", "AccountChanges" },
         };
 
+        /// <summary>
+        /// Import names the lists send (FrmBasicInfoList.ImportDataName) and the route whose rows they import.
+        /// </summary>
+        public static readonly Dictionary<string, string> ImportNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "EmployeeInfo", "Employee" }, { "ClientInfo", "Client" }, { "SupplyInfo", "Supply" }, { "ProductInfo", "Product" },
+        };
+
         public static readonly Dictionary<string, Type> Types = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Route of a model type (the first one listed when a type has several).</summary>

@@ -496,8 +496,11 @@ namespace RestService
             foreach (PropertyInfo c in m.Children)
             {
                 IList lines = c.GetValue(row, null) as IList;
-                if (lines != null && Meta.Of(Meta.ElementType(c.PropertyType)).Prop(col) != null)
-                    return lines.Cast<object>().Any(e => e != null && Match(e, para));
+                Type et = Meta.ElementType(c.PropertyType);
+                if (Meta.Of(et).Prop(col) == null) continue;
+                // lines kept inside the row (a client's classes…): a row without any has none that match
+                if (lines != null || (typeof(IList).IsAssignableFrom(c.PropertyType) && !Routes.RouteOf.ContainsKey(et)))
+                    return lines != null && lines.Cast<object>().Any(e => e != null && Match(e, para));
             }
             return true;
         }

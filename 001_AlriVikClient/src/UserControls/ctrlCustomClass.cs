@@ -123,6 +123,27 @@ namespace AlriVik.Client.UserControls
             this.BindData(nodeList);
         }
 
+        /// <summary>
+        /// 按选中分类查询的条件：选中的分类及其所有下级分类；没有选中或选中根节点时为 null
+        /// </summary>
+        public FilterPara SelectedClassPara()
+        {
+            TreeNode node = this.TreeViewControl.SelectedNode;
+            if (node == null || (node.Parent == null && node.Name == this.RootNodeID))
+                return null;
+            List<string> ids = new List<string>();
+            Stack<TreeNode> pending = new Stack<TreeNode>();
+            pending.Push(node);
+            while (pending.Count > 0)
+            {
+                TreeNode n = pending.Pop();
+                ids.Add(n.Name);
+                foreach (TreeNode child in n.Nodes) pending.Push(child);
+            }
+            // A record belongs to the class when any of its class links names one of these IDs.
+            return new FilterPara() { ParaName = "ClassID", Column = "ClassID", Oper = EnumFilterOper.In, Value = string.Join(",", ids.ToArray()), OrderNo = 99 };
+        }
+
         #endregion
         #region Menu Click
 

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using AlriVik.Client;
+using AlriVik.Client.BaseUI;
+using AlriVik.Client.BasicData;
+using AlriVik.Model;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AlriVik.Tests
+{
+    /// <summary>The basic-data lists, opened from their menu items, with the editors they open.</summary>
+    [Collection("ui")]
+    public class BasicDataTests
+    {
+        readonly UiFixture fixture;
+
+        public BasicDataTests(UiFixture fixture) { this.fixture = fixture; }
+
+        [Fact]
+        public void ClientListAddsFindsOpensChangesAndDeletes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_ClientList list = OpenList<FrmINFO_ClientList>(main, "menu客户资料管理");
+
+                Edit<FrmINFO_ClientEdit>(list, "tbtnAdd", edit =>
+                {
+                    Assert.Equal("ClientName不能为空！", Save(edit));
+                    UiDriver.SetText(edit, "txtClientName", "甲客户" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                    UiDriver.SetText(edit, "txtClientName", "乙客户" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Search(list, "value_ClientName", tag);
+                Assert.Equal(new[] { "乙客户" + tag, "甲客户" + tag }.OrderBy(n => n), Rows<INFO_Client>(list).Select(c => c.ClientName).OrderBy(n => n));
+
+                Focus(list, Rows<INFO_Client>(list).FindIndex(c => c.ClientName == "甲客户" + tag));
+                Edit<FrmINFO_ClientEdit>(list, "tbtnOpen", edit =>
+                {
+                    Assert.Equal("甲客户" + tag, UiDriver.Get<Control>(edit, "txtClientName").Text);
+                    UiDriver.SetText(edit, "txtTelephone", "010-" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Assert.Equal("010-" + tag, Rows<INFO_Client>(list).Single(c => c.ClientName == "甲客户" + tag).Telephone);
+
+                Delete(list, Rows<INFO_Client>(list).FindIndex(c => c.ClientName == "乙客户" + tag));
+                Assert.Equal(new[] { "甲客户" + tag }, Rows<INFO_Client>(list).Select(c => c.ClientName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static T OpenList<T>(FrmMain main, string menu) where T : FrmBasicInfoList
+        {
+            UiDriver.Click(main, menu);
+            T list = Assert.IsType<T>(UiDriver.Active(main));
+            Idle(list);
+            return list;
+        }
+
+        /// <summary>Waits until the list's search, delete or import has ended (the toolbar is enabled again).</summary>
+        static void Idle(FrmBasicInfoList list)
+        {
+            UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnAdd").Enabled, list.Text);
+        }
+
+        /// <summary>Clicks a list's button that opens its editor, acts in the editor once it has loaded, then closes it.</summary>
+        /// <remarks>
+        /// The steps run from a timer of their own rather than inside WhenShown's action, so that the
+        /// driver's timer is free to close the message boxes they raise.
+        /// </remarks>
+        static void Edit<T>(FrmBasicInfoList list, string button, Action<T> act) where T : FrmBasicInfo
+        {
+            Exception error = null;
+            UiDriver.WhenShown<T>(edit =>
+            {
+                Timer steps = new Timer { Interval = 1 };
+                steps.Tick += (s, e) =>
+                {
+                    steps.Dispose();
+                    try
+                    {
+                        UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(edit, "tbtnSave").Enabled, edit.Text);
+                        act(edit);
+                    }
+                    catch (Exception ex) { error = ex; }
+                    finally { edit.Close(); }
+                };
+                steps.Start();
+            });
+            UiDriver.Click(list, button);
+            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+            Idle(list);
+        }
+
+        /// <summary>Clicks the editor's save button; returns the message it ends with.</summary>
+        static string Save(FrmBasicInfo edit)
+        {
+            int seen = UiDriver.Messages.Count;
+            UiDriver.Click(edit, "tbtnSave");
+            UiDriver.WaitFor(() => UiDriver.Messages.Count > seen, "the save");
+            return UiDriver.Messages[seen];
+        }
+
+        /// <summary>Types a value into the search bar's field and searches.</summary>
+        static void Search(FrmBasicInfoList list, string field, string text)
+        {
+            list.SearchBar.Controls.Find(field, true).Single().Text = text;
+            UiDriver.Click(list.SearchBar, "btnSearch");
+            Idle(list);
+        }
+
+        static List<T> Rows<T>(FrmBasicInfoList list)
+        {
+            GridView view = list.GridView;
+            return Enumerable.Range(0, view.RowCount).Select(i => (T)view.GetRow(i)).ToList();
+        }
+
+        static void Focus(FrmBasicInfoList list, int row)
+        {
+            Assert.True(row >= 0, "the row is in the list");
+            list.GridView.FocusedRowHandle = row;
+        }
+
+        /// <summary>Deletes one row through the list's delete button (confirmed) and waits for the list to reload.</summary>
+        static void Delete(FrmBasicInfoList list, int row)
+        {
+            Focus(list, row);
+            object before = list.Grid.DataSource;
+            UiDriver.Click(list, "tbtnDelete");
+            // The toolbar comes back when the delete ends, while the search it starts may still run.
+            UiDriver.WaitFor(() => list.Grid.DataSource != null && list.Grid.DataSource != before, "the list after the delete");
+            Idle(list);
+        }
+    }
+}
