@@ -31,6 +31,9 @@ namespace RestService
 
         public Store Store { get; private set; }
 
+        /// <summary>The update folder the login's update check reads (see Updates); null: no update is offered.</summary>
+        public Updates Updates { get; set; }
+
         public void Start(int port, string seedFile)
         {
             Store = new Store();
@@ -181,9 +184,12 @@ namespace RestService
                 case "CheckCodeImage": return CheckCodeImage(c.At(1));
                 case "KeepAlive": return Reply.Json(true);
                 // the client updates only when the answer is "true"
-                case "CheckAutoUpdate": return Reply.Json("false");
-                case "GetAutoUpdateXml": return Reply.Json("");
-                case "GetAutoUpdateFile": return null;
+                case "CheckAutoUpdate": return Reply.Json(Updates != null && Updates.Check(c.At(1), c.At(2)) ? "true" : "false");
+                case "GetAutoUpdateXml": return Reply.Json(Updates == null ? "" : Updates.Xml(c.At(1)));
+                case "GetAutoUpdateFile":
+                    // the file's name may hold folders, each a path segment of its own
+                    byte[] file = Updates == null ? null : Updates.FileBytes(c.At(1), string.Join("/", c.Path.Skip(2)));
+                    return file == null ? null : new Reply { Body = file, Type = "application/octet-stream" };
                 case "User":
                     SYS_User user = (SYS_User)c.Body(typeof(SYS_User));
                     if (c.At(1) == "Logout") return Reply.Json(1);
@@ -237,7 +243,7 @@ namespace RestService
         /// <summary>
         /// RegistOrg/{token}/{code}: when the code drawn for the token matches, a new organisation
         /// (next OrgID) with its first user (LoginName, LoginPassWord as sent, administrator), and the
-        /// modules, functions, settings and lookup rows of the first organisation copied to it.
+        /// edition, modules, functions, settings and lookup rows of the first organisation copied to it.
         /// </summary>
         ResultInfo RegistOrg(SYS_OrgInfo model, string token, string code)
         {
@@ -254,10 +260,12 @@ namespace RestService
             model.OrgID = orgs.Select(o => o.OrgID ?? 0).DefaultIfEmpty(1000).Max() + 1;
             model.RegDate = DateTime.Now;
             model.Disabled = false;
+            // the new organisation runs the first one's edition
+            if (template != null) model.SysVersion = template.SysVersion;
             string error;
             Store.Save("OrgInfo", model, "Save", model.LoginName, out error);
             if (template != null)
-                foreach (string route in new[] { "Settings", "Modules", "Functions", "Price", "PaymentType", "InvoiceType", "WareHouse", "StorageAdjustType" })
+                foreach (string route in new[] { "Settings", "PointSettings", "Modules", "Functions", "Price", "PaymentType", "InvoiceType", "WareHouse", "StorageAdjustType" })
                     foreach (object row in Store.Org(route, template.OrgID).ToList())
                     {
                         object copy = Json.Clone(row);
@@ -461,6 +469,7 @@ namespace RestService
                 FilterInfo f = (FilterInfo)c.Body(typeof(FilterInfo));
                 List<object> rows = Store.Query(route, f);
                 if (route.Equals("Functions", StringComparison.OrdinalIgnoreCase)) rows = UserFunctions(rows, f);
+                if (route.Equals("WareHouse", StringComparison.OrdinalIgnoreCase)) rows = UserWareHouses(rows, f);
                 if (verb == "ModelList") return Reply.Json(Json.Result(typeof(List<>).MakeGenericType(t), Json.List(t, rows), null, f.OrgID));
                 return Reply.Json(Json.Result(typeof(PageInfo<>).MakeGenericType(t), Store.Page(t, rows, f), null, f.OrgID));
             }
@@ -487,6 +496,20 @@ namespace RestService
             user = (SYS_User)Decorate("User", Json.Clone(user));
             HashSet<string> modules = new HashSet<string>(user.Role_Functions.Where(r => r.Enable == true && r.ModuleName != null).Select(r => r.ModuleName));
             return rows.Where(r => modules.Contains(((SYS_Functions)r).ModuleName)).ToList();
+        }
+
+        /// <summary>
+        /// WareHouse/ModelList asked for a user who is not an administrator and may use only some
+        /// warehouses (WHAC 1): only the warehouses the user has rights in (SYS_User_WareHouse rows).
+        /// </summary>
+        List<object> UserWareHouses(List<object> rows, FilterInfo f)
+        {
+            SYS_User user = Store.Org("User", f.OrgID).Cast<SYS_User>()
+                .FirstOrDefault(u => string.Equals(u.UserName, f.UserName, StringComparison.OrdinalIgnoreCase));
+            if (user == null || user.IsAdmin == true || user.WHAC != 1) return rows;
+            HashSet<string> mine = new HashSet<string>(Store.Org("User_WareHouse", f.OrgID).Cast<SYS_User_WareHouse>()
+                .Where(w => string.Equals(w.UserName, user.UserName, StringComparison.OrdinalIgnoreCase)).Select(w => w.WHID));
+            return rows.Where(r => mine.Contains(((INFO_WareHouse)r).WHID)).ToList();
         }
 
         /// <summary>Saves and deletes of a view (ViewClient…) go to its source route; the answer keeps the view's type.</summary>
@@ -521,9 +544,12 @@ namespace RestService
             return true;
         }
 
-        /// <summary>A user comes with their organisation's name and the functions of their roles (SYS_User.RoleID and Role_User links), named from SYS_Functions.</summary>
+        /// <summary>A user comes with their organisation's name and the functions of their roles (SYS_User.RoleID and Role_User links), named from SYS_Functions; a stock adjustment with its type's direction.</summary>
         object Decorate(string route, object model)
         {
+            if (model is WM_AdjustStorage) return Reports.AdjustType(Store, (WM_AdjustStorage)model);
+            SYS_Role role = model as SYS_Role;
+            if (role != null && role.RoleFunctions != null) role.RoleFunctions.ForEach(NameFunction);
             SYS_User user = model as SYS_User;
             if (user == null) return model;
             HashSet<long> roles = new HashSet<long>(Store.Org("Role_User", user.OrgID).Cast<SYS_Role_User>()
@@ -531,24 +557,27 @@ namespace RestService
             if (user.RoleID != null) roles.Add(user.RoleID.Value);
             SYS_OrgInfo org = Store.Org("OrgInfo", user.OrgID).Cast<SYS_OrgInfo>().FirstOrDefault();
             if (org != null) user.OrgName = org.OrgName;
-            List<SYS_Functions> functions = Store.Org("Functions", user.OrgID).Cast<SYS_Functions>().ToList();
             user.Role_Functions = new List<SYS_Role_Function>();
             foreach (SYS_Role_Function rf in Store.Org("Role_Function", user.OrgID).Cast<SYS_Role_Function>().Where(r => roles.Contains(r.RoleID ?? 0)))
             {
                 SYS_Role_Function copy = (SYS_Role_Function)Json.Clone(rf);
-                SYS_Functions fun = functions.FirstOrDefault(f => f.FunctionID == rf.FunctionID);
-                if (fun != null)
-                {
-                    copy.FunctionName = fun.FunctionName;
-                    copy.FunctionText = fun.FunctionText;
-                    copy.ModuleName = fun.ModuleName;
-                    SYS_Modules module = Store.Org("Modules", user.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
-                    copy.ModuleText = module == null ? null : module.ModuleText;
-                    copy.GroupName = module == null ? null : module.GroupName;
-                }
+                NameFunction(copy);
                 user.Role_Functions.Add(copy);
             }
             return user;
+        }
+
+        /// <summary>A role's function named from SYS_Functions by its FunctionID, with its module's text and group (the role editor keys its ticks by module name).</summary>
+        void NameFunction(SYS_Role_Function rf)
+        {
+            SYS_Functions fun = Store.Org("Functions", rf.OrgID).Cast<SYS_Functions>().FirstOrDefault(f => f.FunctionID == rf.FunctionID);
+            if (fun == null) return;
+            rf.FunctionName = fun.FunctionName;
+            rf.FunctionText = fun.FunctionText;
+            rf.ModuleName = fun.ModuleName;
+            SYS_Modules module = Store.Org("Modules", rf.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
+            rf.ModuleText = module == null ? null : module.ModuleText;
+            rf.GroupName = module == null ? null : module.GroupName;
         }
 
         #endregion
