@@ -54,6 +54,43 @@ namespace AlriVik.Tests
             });
         }
 
+        [Fact]
+        public void SupplyListAddsFindsOpensChangesAndDeletes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_SupplyList list = OpenList<FrmINFO_SupplyList>(main, "menu供应商资料管理");
+
+                Edit<FrmINFO_SupplyEdit>(list, "tbtnAdd", edit =>
+                {
+                    Assert.StartsWith("SupplyName不能为空！", Save(edit));
+                    foreach (string name in new[] { "甲供应", "乙供应" })
+                    {
+                        UiDriver.SetText(edit, "txtSupplyName", name + tag);
+                        UiDriver.SetText(edit, "txtSimpleName", name);
+                        Assert.Equal("保存成功!", Save(edit));
+                    }
+                });
+                Search(list, "value_SupplyName", tag);
+                Assert.Equal(new[] { "乙供应" + tag, "甲供应" + tag }.OrderBy(n => n), Rows<INFO_Supply>(list).Select(c => c.SupplyName).OrderBy(n => n));
+
+                Focus(list, Rows<INFO_Supply>(list).FindIndex(c => c.SupplyName == "甲供应" + tag));
+                Edit<FrmINFO_SupplyEdit>(list, "tbtnOpen", edit =>
+                {
+                    Assert.Equal("甲供应" + tag, UiDriver.Get<Control>(edit, "txtSupplyName").Text);
+                    UiDriver.SetText(edit, "txtTel", "020-" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Assert.Equal("020-" + tag, Rows<INFO_Supply>(list).Single(c => c.SupplyName == "甲供应" + tag).Tel);
+
+                Delete(list, Rows<INFO_Supply>(list).FindIndex(c => c.SupplyName == "乙供应" + tag));
+                Assert.Equal(new[] { "甲供应" + tag }, Rows<INFO_Supply>(list).Select(c => c.SupplyName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
         static T OpenList<T>(FrmMain main, string menu) where T : FrmBasicInfoList
         {
             UiDriver.Click(main, menu);
