@@ -91,6 +91,46 @@ namespace AlriVik.Tests
             });
         }
 
+        [Fact]
+        public void ProductListAddsWithPricesFindsOpensChangesAndDeletes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_ProductList list = OpenList<FrmINFO_ProductList>(main, "menu商品资料管理");
+
+                Edit<FrmINFO_ProductEdit>(list, "tbtnAdd", edit =>
+                {
+                    Assert.StartsWith("商品名称不能为空！", Save(edit));
+                    GridView prices = UiDriver.Get<GridView>(edit, "gridViewPrice");
+                    foreach (string name in new[] { "甲商品", "乙商品" })
+                    {
+                        UiDriver.SetText(edit, "txtProductName", name + tag);
+                        UiDriver.SetText(edit, "txtUnit", "台");
+                        prices.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colPriceValue"), 88m);
+                        Assert.Equal("保存成功!", Save(edit));
+                    }
+                });
+                Search(list, "value_ProductName", tag);
+                Assert.Equal(new[] { "乙商品" + tag, "甲商品" + tag }.OrderBy(n => n), Rows<INFO_Product>(list).Select(c => c.ProductName).OrderBy(n => n));
+
+                Focus(list, Rows<INFO_Product>(list).FindIndex(c => c.ProductName == "甲商品" + tag));
+                Edit<FrmINFO_ProductEdit>(list, "tbtnOpen", edit =>
+                {
+                    Assert.Equal("甲商品" + tag, UiDriver.Get<Control>(edit, "txtProductName").Text);
+                    Assert.Equal(88m, ((INFO_Product_Price)UiDriver.Get<GridView>(edit, "gridViewPrice").GetRow(0)).PriceValue);
+                    UiDriver.SetText(edit, "txtUnit", "箱");
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Assert.Equal("箱", Rows<INFO_Product>(list).Single(c => c.ProductName == "甲商品" + tag).Unit);
+
+                Delete(list, Rows<INFO_Product>(list).FindIndex(c => c.ProductName == "乙商品" + tag));
+                Assert.Equal(new[] { "甲商品" + tag }, Rows<INFO_Product>(list).Select(c => c.ProductName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
         static T OpenList<T>(FrmMain main, string menu) where T : FrmBasicInfoList
         {
             UiDriver.Click(main, menu);
