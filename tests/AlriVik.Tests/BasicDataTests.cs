@@ -131,6 +131,57 @@ namespace AlriVik.Tests
             });
         }
 
+        [Fact]
+        public void DepartmentListAddsUnderTheSelectedDepartmentFindsOpensChangesAndDeletes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_DepartmentList list = OpenList<FrmINFO_DepartmentList>(main, "menu部门资料管理");
+                TreeView tree = UiDriver.Get<AlriVik.Client.UserControls.ctrlDepartmentTree>(list, "ctrlDepartmentTree1").TreeViewControl;
+                UiDriver.WaitFor(() => tree.Nodes.Find("01", true).Length == 1, "the department tree");
+
+                Edit<FrmINFO_DepartmentEdit>(list, "tbtnAdd", edit =>
+                {
+                    Assert.StartsWith("DeptName不能为空！", Save(edit));
+                    UiDriver.SetText(edit, "txtDeptName", "甲部" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                // The second goes under the first, picked in the tree; picking it shows it and what lies below it.
+                string first = Rows<INFO_Department>(list).Single(d => d.DeptName == "甲部" + tag).DeptID;
+                UiDriver.WaitFor(() => tree.Nodes.Find(first, true).Length == 1, "the new department in the tree");
+                tree.SelectedNode = tree.Nodes.Find(first, true)[0];
+                Idle(list);
+                Edit<FrmINFO_DepartmentEdit>(list, "tbtnAdd", edit =>
+                {
+                    Assert.Equal("甲部" + tag, UiDriver.Get<Control>(edit, "txtParentDept").Text);
+                    UiDriver.SetText(edit, "txtDeptName", "乙部" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Assert.Equal(new[] { "乙部" + tag, "甲部" + tag }.OrderBy(n => n), Rows<INFO_Department>(list).Select(d => d.DeptName).OrderBy(n => n));
+                Assert.Equal(first, Rows<INFO_Department>(list).Single(d => d.DeptName == "乙部" + tag).ParentID);
+
+                tree.SelectedNode = tree.Nodes[0];
+                Idle(list);
+                Search(list, "value_DeptName", "乙部" + tag);
+                Focus(list, 0);
+                Edit<FrmINFO_DepartmentEdit>(list, "tbtnOpen", edit =>
+                {
+                    Assert.Equal("乙部" + tag, UiDriver.Get<Control>(edit, "txtDeptName").Text);
+                    UiDriver.SetText(edit, "txtManager", "王" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                INFO_Department second = Rows<INFO_Department>(list).Single();
+                Assert.Equal("王" + tag, second.Manager);
+                Assert.Equal(first, second.ParentID);
+
+                Delete(list, 0);
+                Assert.Empty(Rows<INFO_Department>(list));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
         static T OpenList<T>(FrmMain main, string menu) where T : FrmBasicInfoList
         {
             UiDriver.Click(main, menu);

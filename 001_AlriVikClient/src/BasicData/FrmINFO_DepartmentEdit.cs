@@ -278,7 +278,7 @@ namespace AlriVik.Client.BasicData
             // 
             // txtDeptName
             // 
-            this.txtDeptName.AllowNull = true;
+            this.txtDeptName.AllowNull = false;
             this.txtDeptName.DataField = "DeptName";
             this.txtDeptName.DataName = "DeptName";
             this.txtDeptName.DataType = TypeCode.String;
