@@ -318,6 +318,8 @@ namespace RestService
                 case "TraceSNo":
                     long.TryParse(c.At(1), out org);
                     return Reply.Json(Json.Result(typeof(List<WM_TraceSNo>), Reports.TraceSNo(Store, org, c.At(2)), null, org));
+                case "ProductBOM":
+                    return c.Request.HttpMethod == "GET" ? NewProductBOM(c) : null;
                 case "GetImportDataSchema":
                     string imported;
                     if (!Routes.ImportNames.TryGetValue(c.At(2), out imported)) imported = c.At(2);
@@ -327,6 +329,21 @@ namespace RestService
                     return Reply.Xml(Import((DataTable)new DataContractSerializer(typeof(DataTable)).ReadObject(c.Request.InputStream), org, c.User));
             }
             return null;
+        }
+
+        /// <summary>
+        /// ProductBOM/{OrgID}/{ProductID}/{WHID}/…: a product whose assembly is not set yet answers with
+        /// an empty one (names from the product), so that it can be set; stored ones go the generic way.
+        /// </summary>
+        Reply NewProductBOM(Call c)
+        {
+            long org;
+            long.TryParse(c.At(1), out org);
+            string id = c.At(2);
+            if (Store.Org("ProductBOM", org).Any(r => V.Same(Meta.Get(r, "ProductID"), id))) return null;
+            if (!Store.Org("Product", org).Any(r => V.Same(Meta.Get(r, "ProductID"), id))) return null;
+            INFO_ProductForBOM bom = new INFO_ProductForBOM { OrgID = org, ProductID = id, BOMSettings = new List<INFO_ProductBOM>() };
+            return Reply.Json(Json.Result(typeof(INFO_ProductForBOM), Store.Output(bom)));
         }
 
         /// <summary>Sets, on each client or product, the property named by the EnumClientBatch / EnumProductBatch member to BatchValue.</summary>

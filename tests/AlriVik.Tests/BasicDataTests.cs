@@ -182,6 +182,56 @@ namespace AlriVik.Tests
             });
         }
 
+        [Fact]
+        public void ProductBOMListAddsAPickedProductsAssemblyFindsOpensChangesAndDeletes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8), error;
+            List<string> ids = new List<string>();
+            foreach (string name in new[] { "甲组装", "乙组装", "零件" })
+                ids.Add(((INFO_Product)fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductName = name + tag, Unit = "个" }, "Add", "admin", out error)).ProductID);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_ProductBOMList list = OpenList<FrmINFO_ProductBOMList>(main, "menu商品组装设置管理");
+
+                for (int i = 0; i < 2; i++)
+                {
+                    string id = ids[i];
+                    UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm商品选择Only>(picker =>
+                    {
+                        GridView products = UiDriver.Get<GridView>(picker, "griViewProduct");
+                        UiDriver.WaitFor(() => Enumerable.Range(0, products.RowCount).Any(r => ((INFO_Product)products.GetRow(r)).ProductID == id), "the products");
+                        products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(r => ((INFO_Product)products.GetRow(r)).ProductID == id);
+                        UiDriver.Click(picker, "tbtnCheck");
+                    });
+                    Edit<FrmINFO_ProductBOMEdit>(list, "tbtnAdd", edit =>
+                    {
+                        Assert.Equal(id, UiDriver.Get<Control>(edit, "txtProductID").Text);
+                        if (i == 0) Assert.StartsWith("组装清单名称不能为空！", Save(edit));
+                        UiDriver.SetText(edit, "txtBOMName", "组装" + i + tag);
+                        UiDriver.Get<INFO_ProductForBOM>(edit, "_ViewModel").BOMSettings.Add(new INFO_ProductBOM { ProductID = id, ChildrenID = ids[2], ProductName = "零件" + tag, Quantity = 2 });
+                        UiDriver.Get<GridView>(edit, "gridViewDetail").RefreshData();
+                        Assert.Equal("保存成功!", Save(edit));
+                    });
+                }
+                Search(list, "value_BOMName", tag);
+                Assert.Equal(new[] { "甲组装" + tag, "乙组装" + tag }.OrderBy(n => n), Rows<INFO_ProductForBOM>(list).Select(b => b.ProductName).OrderBy(n => n));
+
+                Focus(list, Rows<INFO_ProductForBOM>(list).FindIndex(b => b.ProductID == ids[0]));
+                Edit<FrmINFO_ProductBOMEdit>(list, "tbtnOpen", edit =>
+                {
+                    Assert.Equal(ids[2], ((INFO_ProductBOM)UiDriver.Get<GridView>(edit, "gridViewDetail").GetRow(0)).ChildrenID);
+                    UiDriver.SetText(edit, "txtBOMName", "改组装" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Assert.Equal("改组装" + tag, Rows<INFO_ProductForBOM>(list).Single(b => b.ProductID == ids[0]).BOMName);
+
+                Delete(list, Rows<INFO_ProductForBOM>(list).FindIndex(b => b.ProductID == ids[1]));
+                Assert.Equal(new[] { ids[0] }, Rows<INFO_ProductForBOM>(list).Select(b => b.ProductID));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
         static T OpenList<T>(FrmMain main, string menu) where T : FrmBasicInfoList
         {
             UiDriver.Click(main, menu);
@@ -204,8 +254,10 @@ namespace AlriVik.Tests
         static void Edit<T>(FrmBasicInfoList list, string button, Action<T> act) where T : FrmBasicInfo
         {
             Exception error = null;
+            bool shown = false;
             UiDriver.WhenShown<T>(edit =>
             {
+                shown = true;
                 Timer steps = new Timer { Interval = 1 };
                 steps.Tick += (s, e) =>
                 {
@@ -221,6 +273,7 @@ namespace AlriVik.Tests
                 steps.Start();
             });
             UiDriver.Click(list, button);
+            Assert.True(shown, typeof(T).Name + " shown; " + string.Join(" | ", UiDriver.Messages) + string.Join(" | ", UiDriver.Errors));
             if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
             Idle(list);
         }
