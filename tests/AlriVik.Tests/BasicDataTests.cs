@@ -55,6 +55,58 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void ClassTreeAddsAClassAndPickingItShowsOnlyItsClients()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_ClientList list = OpenList<FrmINFO_ClientList>(main, "menu客户资料管理");
+                AlriVik.Client.UserControls.ctrlCustomClass classes = UiDriver.Get<AlriVik.Client.UserControls.ctrlCustomClass>(list, "ctrlCustomClass1");
+                UiDriver.WaitFor(() => classes.TreeViewControl.Nodes.Count == 1, "the class tree");
+                classes.TreeViewControl.SelectedNode = classes.TreeViewControl.Nodes[0];
+                Idle(list);
+
+                // Right-click, 添加下级分类.
+                Dialog<AlriVik.Client.UserControls.FrmCustomClass>(() => UiDriver.Call(classes, "menuAddChildClass_Click"), frm =>
+                {
+                    UiDriver.SetText(frm, "txtClassName", "类" + tag);
+                    Assert.Equal("保存成功!", Save(frm));
+                });
+                Func<TreeView, TreeNode> added = tree => AllNodes(tree.Nodes).FirstOrDefault(n => n.Text == "类" + tag);
+                UiDriver.WaitFor(() => added(classes.TreeViewControl) != null, "the new class in the tree");
+
+                Edit<FrmINFO_ClientEdit>(list, "tbtnAdd", edit =>
+                {
+                    TreeView tree = UiDriver.Get<AlriVik.Client.UserControls.ctrlCustomClass>(edit, "ctrlCustomClass1").TreeViewControl;
+                    UiDriver.WaitFor(() => added(tree) != null, "the classes in the editor");
+                    UiDriver.SetText(edit, "txtClientName", "有类" + tag);
+                    added(tree).Checked = true;
+                    Assert.Equal("保存成功!", Save(edit));
+                    UiDriver.SetText(edit, "txtClientName", "无类" + tag);
+                    Assert.Equal("保存成功!", Save(edit));
+                });
+                Search(list, "value_ClientName", tag);
+                Assert.Equal(2, Rows<INFO_Client>(list).Count);
+
+                classes.TreeViewControl.SelectedNode = added(classes.TreeViewControl);
+                Idle(list);
+                UiDriver.WaitFor(() => list.Grid.DataSource != null, "the clients of the class");
+                Assert.Equal(new[] { "有类" + tag }, Rows<INFO_Client>(list).Select(c => c.ClientName));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        static IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in AllNodes(node.Nodes)) yield return child;
+            }
+        }
+
+        [Fact]
         public void SupplyListAddsFindsOpensChangesAndDeletes()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -247,11 +299,18 @@ namespace AlriVik.Tests
         }
 
         /// <summary>Clicks a list's button that opens its editor, acts in the editor once it has loaded, then closes it.</summary>
+        static void Edit<T>(FrmBasicInfoList list, string button, Action<T> act) where T : FrmBasicInfo
+        {
+            Dialog<T>(() => UiDriver.Click(list, button), act);
+            Idle(list);
+        }
+
+        /// <summary>Opens an editor dialog, acts in it once it has loaded, then closes it.</summary>
         /// <remarks>
         /// The steps run from a timer of their own rather than inside WhenShown's action, so that the
         /// driver's timer is free to close the message boxes they raise.
         /// </remarks>
-        static void Edit<T>(FrmBasicInfoList list, string button, Action<T> act) where T : FrmBasicInfo
+        static void Dialog<T>(Action open, Action<T> act) where T : FrmBasicInfo
         {
             Exception error = null;
             bool shown = false;
@@ -272,10 +331,9 @@ namespace AlriVik.Tests
                 };
                 steps.Start();
             });
-            UiDriver.Click(list, button);
+            open();
             Assert.True(shown, typeof(T).Name + " shown; " + string.Join(" | ", UiDriver.Messages) + string.Join(" | ", UiDriver.Errors));
             if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            Idle(list);
         }
 
         /// <summary>Clicks the editor's save button; returns the message it ends with.</summary>
