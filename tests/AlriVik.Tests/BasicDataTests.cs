@@ -107,6 +107,39 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void ImportedSheetOfEmployeesIsSavedAndListed()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "employees" + tag + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("职员");
+            string[][] cells = { new[] { "EmployName", "Sex", "Tel" }, new[] { "甲员" + tag, "男", "130" }, new[] { "乙员" + tag, "女", "131" } };
+            for (int r = 0; r < cells.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++) row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            using (System.IO.FileStream stream = System.IO.File.Create(file)) book.Write(stream);
+            try
+            {
+                UiDriver.Run(() =>
+                {
+                    FrmMain main = UiDriver.LogInLoaded("admin");
+                    FrmINFO_EmployeeList list = OpenList<FrmINFO_EmployeeList>(main, "menu职员资料管理");
+                    // The file chosen in the import button's open dialog.
+                    UiDriver.Call(list, "ImportProcess", file);
+                    Assert.Equal("导入完成：成功2条，失败0条。", UiDriver.Messages.Last());
+                    Idle(list);
+                    Search(list, "value_EmployName", tag);
+                    Assert.Equal(new[] { "乙员" + tag, "甲员" + tag }.OrderBy(n => n), Rows<INFO_Employee>(list).Select(m => m.EmployName).OrderBy(n => n));
+                    Assert.Equal("131", Rows<INFO_Employee>(list).Single(m => m.EmployName == "乙员" + tag).Tel);
+                    Assert.Empty(UiDriver.Errors);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
         public void SupplyListAddsFindsOpensChangesAndDeletes()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
