@@ -284,9 +284,19 @@ namespace AlriVik.Tests
                     string id = ids[i];
                     UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm商品选择Only>(picker =>
                     {
+                        // The products just made are on the last pages.
                         GridView products = UiDriver.Get<GridView>(picker, "griViewProduct");
-                        UiDriver.WaitFor(() => Enumerable.Range(0, products.RowCount).Any(r => ((INFO_Product)products.GetRow(r)).ProductID == id), "the products");
-                        products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(r => ((INFO_Product)products.GetRow(r)).ProductID == id);
+                        AlriVik.Client.UserControls.Pager pager = UiDriver.Get<AlriVik.Client.UserControls.Pager>(picker, "pager1");
+                        Func<int> found = () => Enumerable.Range(0, products.RowCount).Where(r => ((INFO_Product)products.GetRow(r)).ProductID == id).DefaultIfEmpty(-1).First();
+                        UiDriver.WaitFor(() => products.GridControl.DataSource != null, "the products");
+                        for (int page = pager.PageCount; found() < 0 && page > 0; page--)
+                        {
+                            object before = products.GridControl.DataSource;
+                            pager.PageCurrent = page;
+                            UiDriver.Call(picker, "pager1_PageChanged");
+                            UiDriver.WaitFor(() => products.GridControl.DataSource != before, "page " + page);
+                        }
+                        products.FocusedRowHandle = found();
                         UiDriver.Click(picker, "tbtnCheck");
                     });
                     Edit<FrmINFO_ProductBOMEdit>(list, "tbtnAdd", edit =>
