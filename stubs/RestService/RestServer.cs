@@ -305,6 +305,8 @@ namespace RestService
                     return Reply.Json(Payroll.GenSalary(Store, (HR_SalaryBalance)c.Body(typeof(HR_SalaryBalance))));
                 case "CommissionBalance/GenCommission":
                     return Reply.Json(Payroll.GenCommission(Store, (FilterInfo)c.Body(typeof(FilterInfo))));
+                case "ProductBOM/Save":
+                    return SaveProductBOM((INFO_ProductForBOM)c.Body(typeof(INFO_ProductForBOM)), c.User);
                 case "Custom_Class/SaveList":
                     return Reply.Json(CustomClass(c.BodyList(typeof(INFO_Custom_Class)).Cast<INFO_Custom_Class>(), c.At(2), null));
                 case "Custom_Class/Delete":
@@ -344,6 +346,23 @@ namespace RestService
             if (!Store.Org("Product", org).Any(r => V.Same(Meta.Get(r, "ProductID"), id))) return null;
             INFO_ProductForBOM bom = new INFO_ProductForBOM { OrgID = org, ProductID = id, BOMSettings = new List<INFO_ProductBOM>() };
             return Reply.Json(Json.Result(typeof(INFO_ProductForBOM), Store.Output(bom)));
+        }
+
+        /// <summary>
+        /// ProductBOM/Save: the assembly is kept, and the product it belongs to (the same record on the
+        /// product's server) takes its IsBOM and BOMName, which the pickers of assembled products filter on.
+        /// </summary>
+        Reply SaveProductBOM(INFO_ProductForBOM bom, string user)
+        {
+            string error;
+            object saved = Store.Save("ProductBOM", bom, "Save", user, out error);
+            object product = saved == null ? null : Store.Org("Product", bom.OrgID).FirstOrDefault(r => V.Same(Meta.Get(r, "ProductID"), bom.ProductID));
+            if (product != null)
+            {
+                Meta.Set(product, "IsBOM", bom.IsBOM);
+                Meta.Set(product, "BOMName", bom.BOMName);
+            }
+            return Reply.Json(Json.Result(typeof(INFO_ProductForBOM), saved == null || error != null ? null : Store.Output(saved), error));
         }
 
         /// <summary>Sets, on each client or product, the property named by the EnumClientBatch / EnumProductBatch member to BatchValue.</summary>

@@ -304,10 +304,21 @@ namespace AlriVik.Tests
                         Assert.Equal(id, UiDriver.Get<Control>(edit, "txtProductID").Text);
                         if (i == 0) Assert.StartsWith("组装清单名称不能为空！", Save(edit));
                         UiDriver.SetText(edit, "txtBOMName", "组装" + i + tag);
+                        ((CheckBox)UiDriver.Get<Control>(edit, "chkIsBOM")).Checked = i == 0;
                         UiDriver.Get<INFO_ProductForBOM>(edit, "_ViewModel").BOMSettings.Add(new INFO_ProductBOM { ProductID = id, ChildrenID = ids[2], ProductName = "零件" + tag, Quantity = 2 });
                         UiDriver.Get<GridView>(edit, "gridViewDetail").RefreshData();
                         Assert.Equal("保存成功!", Save(edit));
                     });
+                }
+                // The assembly editor's picker (商品组装单) offers the product marked as assembled.
+                using (AlriVik.Client.CommonUI.Frm商品选择Only picker = new AlriVik.Client.CommonUI.Frm商品选择Only { IsOnlyBOM = true })
+                {
+                    picker.Show();
+                    GridView products = UiDriver.Get<GridView>(picker, "griViewProduct");
+                    UiDriver.WaitFor(() => products.GridControl.DataSource != null, "the assembled products");
+                    List<string> offered = Rows<INFO_Product>(products).Select(p => p.ProductID).ToList();
+                    Assert.Contains(ids[0], offered);
+                    Assert.DoesNotContain(ids[1], offered);
                 }
                 Search(list, "value_BOMName", tag);
                 Assert.Equal(new[] { "甲组装" + tag, "乙组装" + tag }.OrderBy(n => n), Rows<INFO_ProductForBOM>(list).Select(b => b.ProductName).OrderBy(n => n));
@@ -398,7 +409,11 @@ namespace AlriVik.Tests
 
         static List<T> Rows<T>(FrmBasicInfoList list)
         {
-            GridView view = list.GridView;
+            return Rows<T>(list.GridView);
+        }
+
+        static List<T> Rows<T>(GridView view)
+        {
             return Enumerable.Range(0, view.RowCount).Select(i => (T)view.GetRow(i)).ToList();
         }
 
