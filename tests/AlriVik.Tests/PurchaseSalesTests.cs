@@ -181,6 +181,17 @@ namespace AlriVik.Tests
             return view;
         }
 
+        /// <summary>The supplier's or client's balance as 账款汇总 shows it.</summary>
+        static decimal Account(FrmMain main, string clientId)
+        {
+            UiDriver.Click(main, "menu账款汇总报表");
+            FrmSearchBase accounts = (FrmSearchBase)UiDriver.Active(main);
+            accounts.SearchBar.Controls.Find("value_ClientID", true).Single().Text = clientId;
+            UiDriver.Click(accounts.SearchBar, "btnSearch");
+            UiDriver.WaitFor(() => accounts.Grid.DataSource is IList && ((IList)accounts.Grid.DataSource).Count == 1, "the account of " + clientId);
+            return ((ZK_Account)((IList)accounts.Grid.DataSource)[0]).Amount.Value;
+        }
+
         /// <summary>Opens the found bill from the list (打开) and checks it in its editor, which then closes.</summary>
         static void OpenFromList<T>(FrmMain main, int lines, Action<T> check) where T : FrmBillEditBase
         {
@@ -308,6 +319,7 @@ namespace AlriVik.Tests
                 UiDriver.Click(report.SearchBar, "btnSearch");
                 UiDriver.WaitFor(() => report.Grid.DataSource != null, "the purchase detail report");
                 Assert.Equal(new[] { 30m, 14m }, ((IList)report.Grid.DataSource).Cast<object>().Select(r => ((PurchaseDetailReport)r).Amount.Value));
+                Assert.Equal(44m, Account(main, "S" + tag));
                 Assert.Empty(UiDriver.Errors);
             });
         }
@@ -427,6 +439,7 @@ namespace AlriVik.Tests
                 UiDriver.Click(report.SearchBar, "btnSearch");
                 UiDriver.WaitFor(() => report.Grid.DataSource != null, "the sales detail report");
                 Assert.Equal(new[] { 30m, 48m }, ((IList)report.Grid.DataSource).Cast<object>().Select(r => ((SalesDetailReport)r).Amount.Value));
+                Assert.Equal(78m, Account(main, "C" + tag));
                 Assert.Empty(UiDriver.Errors);
             });
         }
