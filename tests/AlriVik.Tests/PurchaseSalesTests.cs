@@ -455,7 +455,20 @@ namespace AlriVik.Tests
                 FrmXS_OutStoreReturnEdit edit = Open<FrmXS_OutStoreReturnEdit>(main, "menu销售退货单");
                 PickClient(edit, "txtClientID", client);
                 UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
-                AddProducts(edit, 2);
+                // Quick entry by product: the text matches both products, each is chosen in the quick picker.
+                UiDriver.Get<RadioButton>(edit, "rptProduct").Checked = true;
+                foreach (int pick in new[] { 0, 1 })
+                {
+                    UiDriver.WhenShown<Frm商品快捷选择>(dlg =>
+                    {
+                        GridView choices = UiDriver.Get<GridView>(dlg, "gridView1");
+                        UiDriver.WaitFor(() => choices.RowCount == 2, "both products to choose from");
+                        choices.FocusedRowHandle = pick;
+                        UiDriver.Click(dlg, "btnOK");
+                    });
+                    Scan(edit, tag);
+                }
+                Assert.Equal(2, UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount);
                 TypeLines(edit, 1, 10, 2, 12);
                 SaveAndAudit(edit);
 
