@@ -325,6 +325,25 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void PurchaseOrderNotYetAuditedIsNotTakenIntoAnEnterStoreBill()
+        {
+            string error;
+            CG_PurOrder draft = new CG_PurOrder { OrgID = 1000, SupplyID = "0001", BillDate = DateTime.Today, Details = new System.Collections.Generic.List<CG_PurOrderDetail>() };
+            lock (fixture.Server.Store.Sync) draft = (CG_PurOrder)fixture.Server.Store.Save("PurOrder", draft, "Save", "admin", out error);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_EnterStoreEdit edit = Open<FrmCG_EnterStoreEdit>(main, "menu采购入库单");
+                Control txtOrderID = UiDriver.Get<Control>(edit, "txtOrderID");
+                txtOrderID.Text = draft.OrderID.ToString();
+                UiDriver.Call(edit, "txtOrderID_KeyDown", txtOrderID, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("采购订单没有审核通过，不能使用！", UiDriver.WaitMessage());
+                Assert.Equal(0, UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
         public void PurchaseReturnIsSavedAuditedAndOpensInItsOwnEditor()
         {
             string supplier = Supplier();
