@@ -330,6 +330,7 @@ namespace AlriVik.Tests
             string error;
             CG_PurOrder draft = new CG_PurOrder { OrgID = 1000, SupplyID = "0001", BillDate = DateTime.Today, Details = new System.Collections.Generic.List<CG_PurOrderDetail>() };
             lock (fixture.Server.Store.Sync) draft = (CG_PurOrder)fixture.Server.Store.Save("PurOrder", draft, "Save", "admin", out error);
+            Assert.Null(error);
             UiDriver.Run(() =>
             {
                 FrmMain main = Start();
