@@ -181,6 +181,17 @@ namespace AlriVik.Tests
             return view;
         }
 
+        /// <summary>The supplier's or client's balance as 账款汇总 shows it.</summary>
+        static decimal Account(FrmMain main, string clientId)
+        {
+            UiDriver.Click(main, "menu账款汇总报表");
+            FrmSearchBase accounts = (FrmSearchBase)UiDriver.Active(main);
+            accounts.SearchBar.Controls.Find("value_ClientID", true).Single().Text = clientId;
+            UiDriver.Click(accounts.SearchBar, "btnSearch");
+            UiDriver.WaitFor(() => accounts.Grid.DataSource is IList && ((IList)accounts.Grid.DataSource).Count == 1, "the account of " + clientId);
+            return ((ZK_Account)((IList)accounts.Grid.DataSource)[0]).Amount.Value;
+        }
+
         /// <summary>Opens the found bill from the list (打开) and checks it in its editor, which then closes.</summary>
         static void OpenFromList<T>(FrmMain main, int lines, Action<T> check) where T : FrmBillEditBase
         {
@@ -308,6 +319,27 @@ namespace AlriVik.Tests
                 UiDriver.Click(report.SearchBar, "btnSearch");
                 UiDriver.WaitFor(() => report.Grid.DataSource != null, "the purchase detail report");
                 Assert.Equal(new[] { 30m, 14m }, ((IList)report.Grid.DataSource).Cast<object>().Select(r => ((PurchaseDetailReport)r).Amount.Value));
+                Assert.Equal(44m, Account(main, "S" + tag));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void PurchaseOrderNotYetAuditedIsNotTakenIntoAnEnterStoreBill()
+        {
+            string error;
+            CG_PurOrder draft = new CG_PurOrder { OrgID = 1000, SupplyID = "0001", BillDate = DateTime.Today, Details = new System.Collections.Generic.List<CG_PurOrderDetail>() };
+            lock (fixture.Server.Store.Sync) draft = (CG_PurOrder)fixture.Server.Store.Save("PurOrder", draft, "Save", "admin", out error);
+            Assert.Null(error);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = Start();
+                FrmCG_EnterStoreEdit edit = Open<FrmCG_EnterStoreEdit>(main, "menu采购入库单");
+                Control txtOrderID = UiDriver.Get<Control>(edit, "txtOrderID");
+                txtOrderID.Text = draft.OrderID.ToString();
+                UiDriver.Call(edit, "txtOrderID_KeyDown", txtOrderID, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("采购订单没有审核通过，不能使用！", UiDriver.WaitMessage());
+                Assert.Equal(0, UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount);
                 Assert.Empty(UiDriver.Errors);
             });
         }
@@ -427,6 +459,7 @@ namespace AlriVik.Tests
                 UiDriver.Click(report.SearchBar, "btnSearch");
                 UiDriver.WaitFor(() => report.Grid.DataSource != null, "the sales detail report");
                 Assert.Equal(new[] { 30m, 48m }, ((IList)report.Grid.DataSource).Cast<object>().Select(r => ((SalesDetailReport)r).Amount.Value));
+                Assert.Equal(78m, Account(main, "C" + tag));
                 Assert.Empty(UiDriver.Errors);
             });
         }
@@ -442,7 +475,20 @@ namespace AlriVik.Tests
                 FrmXS_OutStoreReturnEdit edit = Open<FrmXS_OutStoreReturnEdit>(main, "menu销售退货单");
                 PickClient(edit, "txtClientID", client);
                 UiDriver.Get<ComboBox>(edit, "cboWHID").SelectedValue = "01";
-                AddProducts(edit, 2);
+                // Quick entry by product: the text matches both products, each is chosen in the quick picker.
+                UiDriver.Get<RadioButton>(edit, "rptProduct").Checked = true;
+                foreach (int pick in new[] { 0, 1 })
+                {
+                    UiDriver.WhenShown<Frm商品快捷选择>(dlg =>
+                    {
+                        GridView choices = UiDriver.Get<GridView>(dlg, "gridView1");
+                        UiDriver.WaitFor(() => choices.RowCount == 2, "both products to choose from");
+                        choices.FocusedRowHandle = pick;
+                        UiDriver.Click(dlg, "btnOK");
+                    });
+                    Scan(edit, tag);
+                }
+                Assert.Equal(2, UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount);
                 TypeLines(edit, 1, 10, 2, 12);
                 SaveAndAudit(edit);
 
