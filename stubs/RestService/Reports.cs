@@ -251,7 +251,7 @@ namespace RestService
         /// </summary>
         static IEnumerable<object> WarehouseMovements(Store s, long? org)
         {
-            Func<object, IEnumerable<object>> audited = b => Meta.Get(b, "Status") != null && (int)V.Dec(Meta.Get(b, "Status")) == (int)AlriVik.Model.Enums.EnumBillStatus.已审核
+            Func<object, IEnumerable<object>> audited = b => V.Dec(Meta.Get(b, "Status")) == (int)EnumBillStatus.已审核
                 ? ((Meta.Get(b, "Details") as System.Collections.IList) ?? new object[0]).Cast<object>() : new object[0];
             foreach (object bill in s.Org("StockTaking", org))
                 foreach (object line in audited(bill).Where(l => V.Dec(Meta.Get(l, "Quantity")) != V.Dec(Meta.Get(l, "OldQuantity"))))
