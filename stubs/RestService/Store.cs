@@ -202,6 +202,8 @@ namespace RestService
         public IEnumerable<object> Org(string route, long? org)
         {
             string source;
+            IEnumerable<object> money = Finance.Derived(this, route, org);
+            if (money != null) return money;
             if (route.Equals("ViewClient", StringComparison.OrdinalIgnoreCase)) return ClientView(org);
             if (Routes.Views.TryGetValue(route, out source))
             {
@@ -299,6 +301,7 @@ namespace RestService
             Cascade(model, user);
             if (old != null) rows[rows.FindIndex(r => ReferenceEquals(r, old))] = model;
             else rows.Add(model);
+            Prices.AfterSave(this, route, model, action);
             return model;
         }
 
@@ -355,7 +358,8 @@ namespace RestService
                 {
                     if (e == null) continue;
                     foreach (PropertyInfo k in pm.Keys) Meta.Set(e, k.Name, k.GetValue(parent, null));
-                    if (parent is BillInfo) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
+                    // a line's own BillID (the bill a receipt settles) stays
+                    if (parent is BillInfo && V.Empty(Meta.Get(e, "BillID"))) Meta.Set(e, "BillID", ((BillInfo)parent).BillID);
                 }
                 foreach (PropertyInfo k in em.IdKeys.Where(k => pm.Prop(k.Name) == null && k.PropertyType != typeof(string)))
                 {
@@ -375,7 +379,8 @@ namespace RestService
             IList lines = Meta.Get(bill, "Details") as IList;
             if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
             List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
-            if (list.Count == 0) return;
+            // lines that carry neither quantity nor amount (a salary bill's) leave the bill's own totals
+            if (list.Count == 0 || list.All(l => l.Quantity == null && l.Amount == null)) return;
             if (new[] { "EnterStore", "OutStore", "PurOrder", "SaleOrder" }.Contains(route, StringComparer.OrdinalIgnoreCase))
                 foreach (BillProdDetail line in list.Where(l => l.Quantity != null && l.Price != null))
                     line.Amount = Math.Round(line.AmountCalc.Value, 2);
@@ -484,7 +489,7 @@ namespace RestService
         {
             List<object> rows = Org(route, f.OrgID).ToList();
             rows.ForEach(Lookup);
-            return Filter(Reports.WithStock(this, rows, f), f);
+            return Finance.OnlyAccounts(route, Filter(Reports.WithStock(this, rows, f), f), f);
         }
 
         public static List<object> Filter(IEnumerable<object> rows, FilterInfo f)
@@ -545,6 +550,8 @@ namespace RestService
             Meta m = Meta.Of(row.GetType());
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
+            // the pickers' "FuzzyValue": the typed text within any of the row's texts (id, name, code…)
+            if (col == "FuzzyValue") return m.All.Any(t => t.PropertyType == typeof(string) && Compare(t.GetValue(row, null), para.Value, "contains"));
             foreach (PropertyInfo c in m.Children)
             {
                 IList lines = c.GetValue(row, null) as IList;
