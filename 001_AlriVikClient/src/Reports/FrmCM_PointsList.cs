@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraGrid.Views.Base;
+using AlriVik.Client.AccessControl;
+using AlriVik.Client.BaseUI;
+using AlriVik.Client.Utility;
+using AlriVik.Model;
+using AlriVik.Model.Enums;
+using AlriVik.Model.Views;
+using AlriVik.RestWrapper;
+using RestAPI.Wrapper;
+
+namespace AlriVik.Client.Reports
+{
+    /// <summary>
+    /// 客户积分汇总报表：各客户当前的积分和积分剩余金额
+    /// </summary>
+    [UIACModule("报表查询")]
+    public partial class FrmCM_PointsList : FrmSearchBase
+    {
+        private ResultInfoExt<List<CM_Points>> searchResult;
+
+        public FrmCM_PointsList()
+        {
+            InitializeComponent();
+            Grid = gridInfo;
+            GridView = gridView1;
+            SearchBar = ctrlSearchBar1;
+            // The search button shows or hides the filter bar; the bar's own button searches.
+            tbtnSearch.Click -= tbtnSearch_ButtonClick;
+            tbtnSearch.CheckStateChanged += tbtnSearch_CheckStateChanged;
+            IniFilterBar();
+        }
+
+        private void tbtnSearch_CheckStateChanged(object sender, EventArgs e)
+        {
+            splitContainer1.Panel1Collapsed = !tbtnSearch.Checked;
+        }
+
+        private void ctrlSearchBar1_ClickSearch(object sender, EventArgs e)
+        {
+            this.tbtnSearch_ButtonClick(sender, e);
+        }
+
+        #region 查询
+
+        /// <summary>
+        /// 汇总行不分页：一次取回全部，表尾合计即全部合计
+        /// </summary>
+        protected override void Search()
+        {
+            FilterInfo filter = null;
+            searchResult = null;
+            this.Invoke(new InvokeHandler(() =>
+            {
+                filter = ctrlSearchBar1.Filter;
+            }));
+            if (filter != null)
+            {
+                searchResult = new AlriVikService().CM_Points_GetModelList(filter);
+            }
+            base.Search();
+        }
+
+        protected override void SearchInvoke()
+        {
+            if (ProcResultMsg(searchResult))
+            {
+                gridInfo.DataSource = searchResult.DataExt ?? new List<CM_Points>();
+                GridViewHelper.BestFit(gridView1, null);
+            }
+        }
+
+        #endregion
+
+        private void gridView1_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
+        {
+            if (e.RowHandle >= 0 && e.Column == clmSqNo)
+            {
+                e.Value = string.Format("{0}.", e.RowHandle + 1);
+            }
+        }
+
+        /// <summary>
+        /// 查询条件：客户
+        /// </summary>
+        private void IniFilterBar()
+        {
+            ctrlSearchBar1.UIFilterConfigs = new List<ViewFilterPara>()
+            {
+                SearchBarHelper.NewTextClientID(EnumClientType.客户),
+                SearchBarHelper.NewTextClientName(EnumClientType.客户),
+            };
+        }
+    }
+}
