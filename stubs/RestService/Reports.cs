@@ -216,6 +216,7 @@ namespace RestService
                     }
                 }
             list.AddRange(WarehouseMovements(s, org));
+            list.AddRange(ClientPoints.Gifts(s, org));
             list.ForEach(s.Lookup);
             return list;
         }
@@ -224,8 +225,23 @@ namespace RestService
         static string OtherAdjust(Store s, object bill)
         {
             if ((int)V.Dec(Meta.Get(bill, "BizType")) != 24) return null;
-            object type = s.Org("StorageAdjustType", Store.OrgOf(bill)).FirstOrDefault(t => V.Same(Meta.Get(t, "AdjustName"), Meta.Get(bill, "AdjustName")));
-            return type == null ? null : V.Text(Meta.Get(type, "TypeName")).Trim();
+            BASE_StorageAdjustType type = AdjustTypeOf(s, bill);
+            return type == null ? null : V.Text(type.TypeName).Trim();
+        }
+
+        static BASE_StorageAdjustType AdjustTypeOf(Store s, object bill)
+        {
+            return s.Org("StorageAdjustType", Store.OrgOf(bill)).Cast<BASE_StorageAdjustType>().FirstOrDefault(t => V.Same(t.AdjustName, Meta.Get(bill, "AdjustName")));
+        }
+
+        /// <summary>A stock adjustment as a view shows it: its type's direction (AdjustTypeName) and whether it needs returning (IsNeedBack).</summary>
+        public static WM_AdjustStorage AdjustType(Store s, WM_AdjustStorage bill)
+        {
+            BASE_StorageAdjustType type = AdjustTypeOf(s, bill);
+            if (type == null) return bill;
+            bill.AdjustTypeName = bill.AdjustTypeName ?? type.TypeName;
+            bill.IsNeedBack = bill.IsNeedBack ?? type.IsNeedBack;
+            return bill;
         }
 
         /// <summary>
@@ -282,14 +298,20 @@ namespace RestService
         /// <summary>
         /// Routes whose rows also come from the bills: StorageChanges (stored rows and the bills'
         /// stock movements), Storage (stored rows, e.g. alert limits, with the movements' quantities
-        /// added per product and warehouse, and the serial numbers they leave in stock) and StorageDetail (that storage, one row each). Null for others.
+        /// added per product and warehouse, and the serial numbers they leave in stock), StorageSerialNo (stored
+        /// rows and those serial numbers, one row each), StorageDetail (see StorageDetails), PointChanges and
+        /// Points (ClientPoints). Null for others.
         /// </summary>
         public static IEnumerable<object> Derived(Store s, string route, long? org)
         {
             Func<object, bool> mine = r => org == null || V.Same(Store.OrgOf(r), org);
+            if (route == "PointChanges" || route == "Points") return ClientPoints.Derived(s, route, org);
             if (route == "StorageChanges") return s.Rows(route).Where(mine).Concat(Movements(s, org)).ToList();
             if (route == "StorageSerialNo") return s.Rows(route).Where(mine).Concat(SerialNos(s, org)).ToList();
             if (route == "StorageDetail") return StorageDetails(s, org);
+            if (route == "StorageSerialNo")
+                return s.Rows(route).Where(mine).Concat(StorageDetails(s, org).Where(d => Meta.Get(d, "SerialNo") != null)
+                    .Select(d => { WM_StorageSerialNo n = new WM_StorageSerialNo(); Meta.CopyTo(d, n, true); return (object)n; })).ToList();
             if (route != "Storage") return null;
             List<WM_Storage> rows = s.Rows(route).Where(mine).Select(r => (WM_Storage)Json.Clone(r)).ToList();
             foreach (var g in Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID))
