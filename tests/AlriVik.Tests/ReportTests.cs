@@ -263,7 +263,7 @@ namespace AlriVik.Tests
         }
 
         [Fact]
-        public void BalanceSheetShowsWhatThePeriodsBillsChangedOfTheStockValue()
+        public void BalanceSheetShowsWhatThePeriodsBillsChangedOfTheStockValueAndTheAccounts()
         {
             DateTime day = OwnDay();
             string product = NewProduct();
@@ -277,8 +277,9 @@ namespace AlriVik.Tests
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 string date = day.ToString("yyyy-MM-dd");
                 FrmSearchBase form = Open(main, "menu资产负债报表", "BeginBillDate", date, "EndBillDate", date);
-                // 5 in and 2 out at the purchase's cost of 10
+                // 5 in and 2 out at the purchase's cost of 10; the sale owed to us, the purchase owed by us
                 Assert.Equal(30m, Row<BalanceSheetReport>(form, r => r.ItemType == "库存商品").PeroidAmount);
+                Assert.Equal(new decimal?[] { 25, -62.5m }, new[] { "应收款", "应付款" }.Select(n => Row<BalanceSheetReport>(form, r => r.ItemName == n).PeroidAmount));
                 Assert.Empty(UiDriver.Errors);
             });
         }
@@ -333,6 +334,104 @@ namespace AlriVik.Tests
                 Assert.Equal(2, Rows(form).Count);
                 Assert.Equal(new[] { 5m, 550m, 27.5m }, new[] { "colQuantity", "colAmount", "colCommissionAmount" }.Select(c => Total(form, c)));
                 Assert.Equal("提成甲", Row<CommissionReport>(form, r => r.EmployID == "c1").EmployName);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        /// <summary>A new client with a point adjustment of 100 a year ago, and today one of 50 and an exchange of 30 points.</summary>
+        string ClientWithPoints()
+        {
+            string client = Add("Client", new INFO_Client { OrgID = 1000, ClientName = "积分客户" + Guid.NewGuid().ToString("N").Substring(0, 8) }).ClientID;
+            foreach (var adjust in new[] { Tuple.Create(100m, DateTime.Today.AddYears(-1)), Tuple.Create(50m, DateTime.Today) })
+                Checked("PointAdjust", new CM_PointAdjust { OrgID = 1000, BizType = 92, ClientID = client, BillDate = adjust.Item2, PointValue = adjust.Item1, Handler = "001,张经理" });
+            Checked("PointExchange", new CM_PointExchange { OrgID = 1000, BizType = 90, ClientID = client, BillDate = DateTime.Today, PointValue = 30, Handler = "001,张经理" });
+            return client;
+        }
+
+        [Fact]
+        public void PointsReportShowsTheClientsPointsThatItsBillsLeave()
+        {
+            string client = ClientWithPoints();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu客户积分汇总报表", "ClientID", client);
+                CM_Points row = Row<CM_Points>(form, r => r.ClientID == client);
+                Assert.Equal(120m, row.PointValue);
+                Assert.StartsWith("积分客户", row.ClientName);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void PointChangesShowEachBillsPointsAndTheirSumOverThePeriodAndARowOpensItsBill()
+        {
+            string client = ClientWithPoints();
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu客户积分变动明细报表", "ClientID", client);
+                Assert.Equal(2, Rows(form).Count);
+                Assert.Equal(20m, Total(form, "colPointValue"));
+
+                object opened = null;
+                CM_PointChanges exchange = Row<CM_PointChanges>(form, r => r.BizType == 90);
+                form.GridView.FocusedRowHandle = Rows(form).IndexOf(exchange);
+                UiDriver.WhenShown<AlriVik.Client.Points.FrmCM_PointExchangeEdit>(dlg => { opened = dlg.ModelID; dlg.Close(); });
+                UiDriver.Call(form, "gridView1_DoubleClick");
+                Assert.Equal(exchange.BillID, Convert.ToInt64(opened));
+
+                form = Open(main, "menu客户积分变动汇总报表", "ClientID", client);
+                PointChangesSumReport sum = Row<PointChangesSumReport>(form, r => r.ClientID == client);
+                Assert.Equal(new decimal?[] { 100, 50, 30, 120 }, new[] { sum.PointValue, sum.PeroidPointIn, sum.PeroidPointOut, sum.EndPeroidPoint });
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void BankSumShowsEachAccountsOpeningItsIncomeAndOutgoOfThePeriodAndItsBalance()
+        {
+            Func<string> newAccount = () => Add("Bank", new INFO_BankAccount { OrgID = 1000, AccountName = "报表账户" + Guid.NewGuid().ToString("N").Substring(0, 8), AccountType = "银行" }).AccountID;
+            string from = newAccount(), to = newAccount();
+            foreach (var bill in new[] { Tuple.Create(51, 500m, DateTime.Today.AddYears(-1)), Tuple.Create(51, 200m, DateTime.Today), Tuple.Create(52, 80m, DateTime.Today) })
+            {
+                ZK_InOutCome io = Income(null, bill.Item2);
+                io.BizType = bill.Item1;
+                io.AccountID = from;
+                io.BillDate = bill.Item3;
+                Checked("InOutCome", io);
+            }
+            Checked("TransBankAccount", new ZK_TransBankAccount { OrgID = 1000, FromAccountID = from, ToAccountID = to, Amount = 150, BillDate = DateTime.Today, Handler = "001,张经理" });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "menu现金银行变动汇总表");
+                BankChangesSumReport a = Row<BankChangesSumReport>(form, r => r.AccountID == from), b = Row<BankChangesSumReport>(form, r => r.AccountID == to);
+                Assert.Equal(new decimal?[] { 500, 200, 230, 470 }, new[] { a.Amount, a.PeroidAmountIn, a.PeroidAmountOut, a.EndPeroidAmount });
+                Assert.Equal(new decimal?[] { 0, 150, 0, 150 }, new[] { b.Amount, b.PeroidAmountIn, b.PeroidAmountOut, b.EndPeroidAmount });
+                Assert.StartsWith("报表账户", a.AccountName);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
+        public void AccountsSumShowsTheClientsOpeningReceivableWhatThePeriodAddedAndSettledAndItsBalance()
+        {
+            string client = Add("Client", new INFO_Client { OrgID = 1000, ClientName = "账款客户" + Guid.NewGuid().ToString("N").Substring(0, 8) }).ClientID;
+            string product = NewProduct();
+            XS_OutStore old = Sale(6, client, "001,张经理", product, 4);
+            old.BillDate = DateTime.Today.AddYears(-1);
+            Checked("OutStore", old);
+            Checked("OutStore", Sale(6, client, "001,张经理", product, 2));
+            Checked("Payment", new ZK_Payment { OrgID = 1000, BizType = 40, ClientID = client, AccountID = "01", PaidAmount = 40, BillDate = DateTime.Today, Handler = "001,张经理" });
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmSearchBase form = Open(main, "账款变动汇总报表ToolStripMenuItem", "ClientID", client);
+                AccountChangesSumReport row = Row<AccountChangesSumReport>(form, r => true);
+                // 4 x 12.5 a year ago; 2 x 12.5 and a receipt of 40 now
+                Assert.Equal(new decimal?[] { 50, 25, 40, 35 }, new[] { row.Amount, row.PeroidAmount, row.PeroidAmountBalance, row.EndPeroidAmount });
+                Assert.Equal("应收款", form.GridView.GetRowCellValue(0, UiDriver.Get<GridColumn>(form, "colAccountType")));
                 Assert.Empty(UiDriver.Errors);
             });
         }
