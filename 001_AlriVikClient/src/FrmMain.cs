@@ -604,6 +604,11 @@ namespace AlriVik.Client
         {
             ToolStripItem menuItem = sender as ToolStripItem;
 
+            // An item that opens a submenu (the report groups) opens no form.
+            if (menuItem is ToolStripMenuItem && ((ToolStripMenuItem)menuItem).HasDropDownItems)
+            {
+                return;
+            }
             // A menu item without a tag shows a warning instead of throwing in ShowChildForm.
             if (menuItem.Tag == null || string.IsNullOrEmpty(menuItem.Tag.ToString()))
             {

@@ -435,5 +435,19 @@ namespace AlriVik.Tests
                 Assert.Empty(UiDriver.Errors);
             });
         }
+
+        [Fact]
+        public void TheReportMenusGroupItemsOpenTheirSubmenusWithoutAMessage()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                foreach (string group in new[] { "meun销售分析", "menu采购明细报表", "menu采购员报表", "menu客户积分" })
+                    UiDriver.Click(main, group);
+                UiDriver.Pump();
+                Assert.Empty(UiDriver.Messages);
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
     }
 }
