@@ -401,7 +401,7 @@ namespace AlriVik.Tests
                 io.BillDate = bill.Item3;
                 Checked("InOutCome", io);
             }
-            Checked("TransBankAccount", new ZK_TransBankAccount { OrgID = 1000, FromAccountID = from, ToAccountID = to, Amount = 150, BillDate = DateTime.Today, Handler = "001,张经理" });
+            Checked("TransBankAccount", new ZK_TransBankAccount { OrgID = 1000, BizType = 80, FromAccountID = from, ToAccountID = to, Amount = 150, BillDate = DateTime.Today, Handler = "001,张经理" });
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
