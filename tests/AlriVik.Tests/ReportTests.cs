@@ -338,35 +338,14 @@ namespace AlriVik.Tests
             });
         }
 
-        /// <summary>A new client with a point adjustment of 100 a year ago, and today one of 50 and an exchange of 30 points.</summary>
-        string ClientWithPoints()
+        [Fact]
+        public void PointReportsShowEachBillsPointsTheirSumOverThePeriodAndTheClientsPointsAndARowOpensItsBill()
         {
+            // a point adjustment of 100 a year ago, and today one of 50 and an exchange of 30 points
             string client = Add("Client", new INFO_Client { OrgID = 1000, ClientName = "积分客户" + Guid.NewGuid().ToString("N").Substring(0, 8) }).ClientID;
             foreach (var adjust in new[] { Tuple.Create(100m, DateTime.Today.AddYears(-1)), Tuple.Create(50m, DateTime.Today) })
                 Checked("PointAdjust", new CM_PointAdjust { OrgID = 1000, BizType = 92, ClientID = client, BillDate = adjust.Item2, PointValue = adjust.Item1, Handler = "001,张经理" });
             Checked("PointExchange", new CM_PointExchange { OrgID = 1000, BizType = 90, ClientID = client, BillDate = DateTime.Today, PointValue = 30, Handler = "001,张经理" });
-            return client;
-        }
-
-        [Fact]
-        public void PointsReportShowsTheClientsPointsThatItsBillsLeave()
-        {
-            string client = ClientWithPoints();
-            UiDriver.Run(() =>
-            {
-                FrmMain main = UiDriver.LogInLoaded("admin");
-                FrmSearchBase form = Open(main, "menu客户积分汇总报表", "ClientID", client);
-                CM_Points row = Row<CM_Points>(form, r => r.ClientID == client);
-                Assert.Equal(120m, row.PointValue);
-                Assert.StartsWith("积分客户", row.ClientName);
-                Assert.Empty(UiDriver.Errors);
-            });
-        }
-
-        [Fact]
-        public void PointChangesShowEachBillsPointsAndTheirSumOverThePeriodAndARowOpensItsBill()
-        {
-            string client = ClientWithPoints();
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
@@ -384,6 +363,11 @@ namespace AlriVik.Tests
                 form = Open(main, "menu客户积分变动汇总报表", "ClientID", client);
                 PointChangesSumReport sum = Row<PointChangesSumReport>(form, r => r.ClientID == client);
                 Assert.Equal(new decimal?[] { 100, 50, 30, 120 }, new[] { sum.PointValue, sum.PeroidPointIn, sum.PeroidPointOut, sum.EndPeroidPoint });
+
+                form = Open(main, "menu客户积分汇总报表", "ClientID", client);
+                CM_Points points = Row<CM_Points>(form, r => r.ClientID == client);
+                Assert.Equal(120m, points.PointValue);
+                Assert.StartsWith("积分客户", points.ClientName);
                 Assert.Empty(UiDriver.Errors);
             });
         }
