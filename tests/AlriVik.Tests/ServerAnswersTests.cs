@@ -23,6 +23,16 @@ namespace AlriVik.Tests
 
         static List<T> Rows<T>(GridView view) { return Enumerable.Range(0, view.RowCount).Select(i => (T)view.GetRow(i)).ToList(); }
 
+        /// <summary>Types a name into a picker's search box and searches, once its first search has ended.</summary>
+        static void Find(Form picker, GridView view, string text, Func<bool> found)
+        {
+            Button search = UiDriver.Get<Button>(picker, "btnSearch");
+            UiDriver.WaitFor(() => search.Enabled, "the picker's first search");
+            UiDriver.SetText(picker, "txtFuzzyValue", text);
+            UiDriver.Click(picker, "btnSearch");
+            UiDriver.WaitFor(() => search.Enabled && view.RowCount > 0 && found(), text);
+        }
+
         [Fact]
         public void EditedWarehouseIsSavedAndShowsInItsList()
         {
@@ -77,7 +87,7 @@ namespace AlriVik.Tests
                     GridView view = UiDriver.Get<GridView>(dlg, "gridView1");
                     UiDriver.WaitFor(() => view.RowCount > 0, "the customers");
                     clients = Rows<VIEW_Client>(view);
-                    view.FocusedRowHandle = clients.FindIndex(c => c.ClientID == client.ClientID);
+                    Find(dlg, view, client.ClientName, () => ((VIEW_Client)view.GetRow(0)).ClientID == client.ClientID);
                     UiDriver.Click(dlg, "tbtnCheck");
                 });
                 UiDriver.Call(UiDriver.Get<object>(bill, "txtClientID"), "OnSelect");
@@ -86,21 +96,21 @@ namespace AlriVik.Tests
                 Assert.DoesNotContain(clients, c => c.ClientType != (long)EnumClientType.客户);
                 Assert.Equal(client.ClientName, UiDriver.Get<Control>(bill, "txtClientID").Text);
 
-                List<INFO_Product> products = null;
+                List<INFO_Product> products = new List<INFO_Product>();
                 UiDriver.WhenShown<Frm商品选择>(dlg =>
                 {
                     GridView view = UiDriver.Get<GridView>(dlg, "griViewProduct");
-                    UiDriver.WaitFor(() => view.RowCount > 0, "the products");
-                    products = Rows<INFO_Product>(view);
-                    foreach (string id in new[] { "0001", product.ProductID })
+                    foreach (INFO_Product p in new[] { (INFO_Product)fixture.Server.Store.Rows("Product")[0], product })
                     {
-                        view.FocusedRowHandle = products.FindIndex(p => p.ProductID == id);
+                        Find(dlg, view, p.ProductName, () => Rows<INFO_Product>(view).Any(r => r.ProductID == p.ProductID));
+                        products.AddRange(Rows<INFO_Product>(view));
+                        view.FocusedRowHandle = Rows<INFO_Product>(view).FindIndex(r => r.ProductID == p.ProductID);
                         UiDriver.Call(dlg, "chkChecked_EditValueChanging", new DevExpress.XtraEditors.CheckEdit(), new DevExpress.XtraEditors.Controls.ChangingEventArgs());
                     }
                     UiDriver.Click(dlg, "tbtnCheck");
                 });
                 UiDriver.Click(bill, "btnAddDetail");
-                Assert.Equal(5m, products.Single(p => p.ProductID == product.ProductID).Quantity);
+                Assert.Equal(5m, products.First(p => p.ProductID == product.ProductID).Quantity);
                 Assert.Equal(2, bill._ViewModel.Details.Count);
                 bill._ViewModel.Details.ForEach(d => d.Price = 90);
 

@@ -470,8 +470,10 @@ namespace AlriVik.Client.BasicData
 
             // The row handle and the list index differ once rows are reordered, so the list is
             // indexed through the data source index. New or temporary rows give a negative value.
+            // While Save builds a new model on its worker thread, the grid's lines are not the
+            // model's yet, so nothing is drawn from it then.
             int i = gridViewDetail.GetDataSourceRowIndex(e.RowHandle);
-            if (i < 0)
+            if (i < 0 || _ViewModel == null || _ViewModel.BOMSettings == null || i >= _ViewModel.BOMSettings.Count)
             {
                 return;
             }
