@@ -367,17 +367,13 @@ namespace RestService
             return rows;
         }
 
-        /// <summary>
-        /// The serial numbers in stock (WM_StorageSerialNo): each number on the audited bills' lines,
-        /// per product and warehouse, counts 1 where it came in and -1 where it went out.
-        /// </summary>
+        /// <summary>The serial numbers in stock (WM_StorageSerialNo): per product and warehouse, those its audited movements leave in stock.</summary>
         static IEnumerable<object> SerialNos(Store s, long? org)
         {
-            return Movements(s, org).Cast<WM_StorageChanges>()
-                .SelectMany(m => V.Text(m.SerialNoList).Split(',').Select(n => n.Trim()).Where(n => n.Length > 0).Select(n => new { m, n }))
-                .GroupBy(x => x.m.ProductID + "|" + x.m.WHID + "|" + x.n)
-                .Select(g => (object)new WM_StorageSerialNo { OrgID = g.First().m.OrgID, ProductID = g.First().m.ProductID, WHID = g.First().m.WHID,
-                    SerialNo = g.First().n, CostPrice = g.First().m.CostPrice, Quantity = g.Sum(x => Math.Sign(x.m.Quantity ?? 0)) })
+            return Movements(s, org).Cast<WM_StorageChanges>().GroupBy(m => m.ProductID + "|" + m.WHID)
+                .SelectMany(g => InStock(g).Keys.Select(n => (object)new WM_StorageSerialNo { OrgID = g.First().OrgID, ProductID = g.First().ProductID,
+                    WHID = g.First().WHID, SerialNo = n, Quantity = 1,
+                    CostPrice = g.First(m => V.Text(m.SerialNoList).IndexOf(n, StringComparison.OrdinalIgnoreCase) >= 0).CostPrice }))
                 .ToList();
         }
 
