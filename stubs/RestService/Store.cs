@@ -550,8 +550,6 @@ namespace RestService
             Meta m = Meta.Of(row.GetType());
             PropertyInfo p = m.Prop(col) ?? m.Prop(col.StartsWith("Begin") ? col.Substring(5) : col.StartsWith("End") ? col.Substring(3) : col);
             if (p != null) return Compare(p.GetValue(row, null), para.Value, op);
-            // the pickers' "FuzzyValue": the typed text within any of the row's texts (id, name, code…)
-            if (col == "FuzzyValue") return m.All.Any(t => t.PropertyType == typeof(string) && Compare(t.GetValue(row, null), para.Value, "contains"));
             foreach (PropertyInfo c in m.Children)
             {
                 IList lines = c.GetValue(row, null) as IList;
