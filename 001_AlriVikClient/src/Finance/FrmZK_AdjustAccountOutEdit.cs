@@ -55,8 +55,6 @@ namespace AlriVik.Client.Finance
             // 
             // FrmZK_AdjustAccountOutEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ModuleGroup = "财务管理";
             this.Name = "FrmZK_AdjustAccountOutEdit";
             this.TabText = "应付账款调整";

@@ -49,8 +49,6 @@ namespace AlriVik.Client.Finance
             // 
             // FrmZK_InOutComeEdit_Out
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ModuleGroup = "财务管理";
             this.Name = "FrmZK_InOutComeEdit_Out";
             this.TabText = "费用支出";

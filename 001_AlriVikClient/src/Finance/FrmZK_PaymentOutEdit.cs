@@ -58,8 +58,6 @@ namespace AlriVik.Client.Finance
             // 
             // FrmZK_PaymentOutEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ModuleGroup = "财务管理";
             this.Name = "FrmZK_PaymentOutEdit";
             this.TabText = "采购付款单";

@@ -58,8 +58,6 @@ namespace AlriVik.Client.Finance
             // 
             // FrmZK_PaymentPreOutEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ModuleGroup = "财务管理";
             this.Name = "FrmZK_PaymentPreOutEdit";
             this.TabText = "采购预付款单";

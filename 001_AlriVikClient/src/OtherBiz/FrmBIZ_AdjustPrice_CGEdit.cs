@@ -49,8 +49,6 @@ namespace AlriVik.Client.OtherBiz
             // 
             // FrmBIZ_AdjustPrice_CGEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ModuleGroup = "其他业务";
             this.Name = "FrmBIZ_AdjustPrice_CGEdit";
             this.TabText = "采购调价单";

@@ -38,8 +38,6 @@ namespace AlriVik.Client.Sales
             // 
             // FrmXS_OutStoreReturnEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "FrmXS_OutStoreReturnEdit";
             this.TabText = "销售退货单";
             this.Text = "销售退货单";

@@ -39,8 +39,6 @@ namespace AlriVik.Client.WM
             // 
             // FrmWM_AdjustRequisitionEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "FrmWM_AdjustRequisitionEdit";
             this.TabText = "仓库领料单";
             this.Text = "仓库领料单";

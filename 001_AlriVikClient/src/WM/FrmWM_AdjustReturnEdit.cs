@@ -39,8 +39,6 @@ namespace AlriVik.Client.WM
             // 
             // FrmWM_AdjustReturnEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "FrmWM_AdjustReturnEdit";
             this.TabText = "仓库退料单";
             this.Text = "仓库退料单";

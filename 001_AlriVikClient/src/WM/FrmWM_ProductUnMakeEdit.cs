@@ -38,8 +38,6 @@ namespace AlriVik.Client.WM
             // 
             // FrmWM_ProductUnMakeEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "FrmWM_ProductUnMakeEdit";
             this.TabText = "商品拆卸单";
             this.Text = "商品拆卸单";
