@@ -200,6 +200,7 @@ namespace AlriVik.Tests
                 UiDriver.WaitFor(() => Enumerable.Range(0, 2).All(i => ((WM_StockTakingDetail)lines.GetRow(i)).OldQuantity == 10m), "the stock on hand");
                 SetCell(edit, 0, "colQuantity", 7m);
                 SetCell(edit, 1, "colQuantity", 12m);
+                Assert.Equal(-1m, Convert.ToDecimal(UiDriver.Get<GridColumn>(edit, "colCaluQuantity").SummaryItem.SummaryValue));
                 SaveAndAudit(edit);
 
                 Assert.Equal(7m, Stock(main, a)["02"]);
@@ -430,6 +431,7 @@ namespace AlriVik.Tests
                 FrmWM_Storage view = Assert.IsType<FrmWM_Storage>(UiDriver.Active(main));
                 Assert.Equal(12m, Search<WM_Storage>(view, "ProductID", a).Single().CostPrice);
                 Assert.Equal(8m, Search<WM_Storage>(view, "ProductID", b).Single().CostPrice);
+                Assert.Equal(40m, Convert.ToDecimal(UiDriver.Get<GridColumn>(view, "colCostAmount").SummaryItem.SummaryValue));
                 Assert.Empty(UiDriver.Errors);
             });
         }

@@ -1576,7 +1576,7 @@ namespace AlriVik.Client.WM
             this.colCaluQuantity.Caption = "盈亏数量";
             this.colCaluQuantity.DisplayFormat.FormatString = "{0:N2}";
             this.colCaluQuantity.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.colCaluQuantity.FieldName = "colCaluQuantity";
+            this.colCaluQuantity.FieldName = "CaluQuantity";
             this.colCaluQuantity.Name = "colCaluQuantity";
             this.colCaluQuantity.OptionsColumn.AllowEdit = false;
             this.colCaluQuantity.OptionsColumn.ReadOnly = true;

@@ -196,7 +196,7 @@ namespace AlriVik.Client.WM
             this.colCostAmount.Caption = "成本金额";
             this.colCostAmount.DisplayFormat.FormatString = "{0:C2}";
             this.colCostAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colCostAmount.FieldName = "CostAmount;";
+            this.colCostAmount.FieldName = "CostAmount";
             this.colCostAmount.Name = "colCostAmount";
             this.colCostAmount.OptionsColumn.AllowEdit = false;
             this.colCostAmount.OptionsColumn.ReadOnly = true;
