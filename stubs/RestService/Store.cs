@@ -469,7 +469,8 @@ namespace RestService
                 if (src == null) continue;
                 foreach (PropertyInfo p in empty.ToList())
                 {
-                    object v = Meta.Get(src, p.Name);
+                    string other;
+                    object v = Meta.Get(src, p.Name) ?? (NameAliases.TryGetValue(p.Name, out other) ? Meta.Get(src, other) : null);
                     if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
                 }
             }
@@ -483,6 +484,9 @@ namespace RestService
 
         /// <summary>Key columns that other models name otherwise: an employee's DepartID is the department's DeptID.</summary>
         static readonly Dictionary<string, string> KeyAliases = new Dictionary<string, string> { { "DeptID", "DepartID" } };
+
+        /// <summary>Names that other models give otherwise: a user's DepartName is the department's DeptName.</summary>
+        static readonly Dictionary<string, string> NameAliases = new Dictionary<string, string> { { "DepartName", "DeptName" } };
 
         /// <summary>The rows of FilterInfo's organisation that pass all its Paras, names looked up first.</summary>
         public List<object> Query(string route, FilterInfo f)

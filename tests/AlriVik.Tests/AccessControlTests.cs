@@ -202,7 +202,7 @@ namespace AlriVik.Tests
                 Assert.True(right.InStore);
                 Search(list, "UserName", a);
                 SYS_User found = Assert.Single(Rows<SYS_User>(list));
-                Assert.Equal(new object[] { a, "销售员", "李销售" }, new object[] { found.UserName, found.RoleName, found.EmployName });
+                Assert.Equal(new object[] { a, "销售员", "李销售", "销售部" }, new object[] { found.UserName, found.RoleName, found.EmployName, found.DepartName });
                 Search(list, "UserName", "");
 
                 InEditor<FrmSYS_UserEdit>(dlg =>

@@ -464,6 +464,7 @@ namespace AlriVik.Tests
                 FrmWM_TraceSNo trace = Assert.IsType<FrmWM_TraceSNo>(UiDriver.Active(main));
                 WM_TraceSNo traced = Search<WM_TraceSNo>(trace, "SerialNo", sno + "-2").Single();
                 Assert.Equal(new object[] { a, "02", (int)EnumBizType.库存初始化 }, new object[] { traced.ProductID, traced.WHID, traced.BizType });
+                Assert.Equal("张经理", UiDriver.Get<GridView>(trace, "gridView1").GetRowCellValue(0, UiDriver.Get<GridColumn>(trace, "colHandler")));
 
                 UiDriver.Click(main, "menu库存明细查询");
                 FrmWM_StorageDetail detail = Assert.IsType<FrmWM_StorageDetail>(UiDriver.Active(main));

@@ -32,7 +32,6 @@ namespace AlriVik.Client.OtherBiz
             this.colClientName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBillCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBillDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colAdjAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colHandlerName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBillMakerName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAuditorName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -72,7 +71,6 @@ namespace AlriVik.Client.OtherBiz
             this.colClientName,
             this.colBillCode,
             this.colBillDate,
-            this.colAdjAmount,
             this.colHandlerName,
             this.colBillMakerName,
             this.colAuditorName,
@@ -168,22 +166,6 @@ namespace AlriVik.Client.OtherBiz
             this.colBillDate.Visible = true;
             this.colBillDate.VisibleIndex = 6;
             this.colBillDate.Width = 80;
-            // 
-            // colAdjAmount
-            // 
-            this.colAdjAmount.Caption = "调价金额";
-            this.colAdjAmount.DisplayFormat.FormatString = "{0:C2}";
-            this.colAdjAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colAdjAmount.FieldName = "AdjAmount";
-            this.colAdjAmount.Name = "colAdjAmount";
-            this.colAdjAmount.OptionsColumn.AllowEdit = false;
-            this.colAdjAmount.OptionsColumn.ReadOnly = true;
-            this.colAdjAmount.SummaryItem.DisplayFormat = "{0:C2}";
-            this.colAdjAmount.SummaryItem.FieldName = "AdjAmount";
-            this.colAdjAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.colAdjAmount.Visible = true;
-            this.colAdjAmount.VisibleIndex = 7;
-            this.colAdjAmount.Width = 90;
             // 
             // colHandlerName
             // 
@@ -352,7 +334,6 @@ namespace AlriVik.Client.OtherBiz
         private DevExpress.XtraGrid.Columns.GridColumn colClientName;
         private DevExpress.XtraGrid.Columns.GridColumn colBillCode;
         private DevExpress.XtraGrid.Columns.GridColumn colBillDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colAdjAmount;
         private DevExpress.XtraGrid.Columns.GridColumn colHandlerName;
         private DevExpress.XtraGrid.Columns.GridColumn colBillMakerName;
         private DevExpress.XtraGrid.Columns.GridColumn colAuditorName;

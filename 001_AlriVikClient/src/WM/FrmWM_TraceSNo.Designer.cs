@@ -229,7 +229,7 @@ namespace AlriVik.Client.WM
             // colHandler
             // 
             this.colHandler.Caption = "经手人";
-            this.colHandler.FieldName = "Handler";
+            this.colHandler.FieldName = "HandlerName";
             this.colHandler.Name = "colHandler";
             this.colHandler.OptionsColumn.AllowEdit = false;
             this.colHandler.OptionsColumn.ReadOnly = true;
