@@ -197,6 +197,14 @@ namespace DevExpress.XtraGrid
             catch (ArgumentOutOfRangeException) { }
         }
 
+        protected override void OnResize(EventArgs e)
+        {
+            // Mono's scrolling after a resize (a dialog laying out) likewise at times indexes past
+            // the columns' display order; the next resize scrolls again.
+            try { base.OnResize(e); }
+            catch (ArgumentOutOfRangeException) { }
+        }
+
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValueNeeded(e);

@@ -1171,6 +1171,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 // The grid refuses while a cell value is invalid; the view keeps its own focus.
             }
+            catch (ArgumentOutOfRangeException)
+            {
+                // Mono then scrolls the cell into view through the same column order that at times
+                // indexes past the columns (see GridDataGridView.OnResize); the cell is current.
+            }
             finally
             {
                 _syncing = false;

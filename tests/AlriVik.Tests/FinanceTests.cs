@@ -421,29 +421,20 @@ namespace AlriVik.Tests
         /// <summary>Adds the client as an adjustment line through the picking dialog (searched by name there) and types its amount.</summary>
         static void AddAdjustmentLine(FrmZK_AdjustAccountInEdit edit, string client, decimal amount)
         {
-            GridView lines = UiDriver.Get<GridView>(edit, "gridViewDetail");
-            // Mono's DataGridView now and then throws while the dialog lays out its columns (a resize
-            // of the stand-in grid); the dialog is then cancelled and, as a user would, picked again.
-            Predicate<Exception> layout = e => e.ToString().Contains("at System.Windows.Forms.DataGridView.");
-            for (int attempt = 0; attempt < 5 && lines.RowCount == 0; attempt++)
+            UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm客户选择>(dlg =>
             {
-                UiDriver.Errors.RemoveAll(layout);
-                UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm客户选择>(dlg =>
-                {
-                    GridView rows = UiDriver.Get<GridView>(dlg, "gridView1");
-                    Control search = UiDriver.Get<Control>(dlg, "btnSearch");
-                    // The dialog lists the first page as it opens; the name is searched once that is done.
-                    UiDriver.WaitFor(() => search.Enabled, "the picking dialog's first page");
-                    UiDriver.SetText(dlg, "txtFuzzyValue", client);
-                    UiDriver.Call(dlg, "tbtnSearch_Click");
-                    UiDriver.WaitFor(() => search.Enabled && Rows<VIEW_Client>(rows).Count == 1 && Rows<VIEW_Client>(rows)[0].ClientName == client, "the client in the picking dialog");
-                    UiDriver.PumpUntil(() => { try { rows.FocusedRowHandle = 0; } catch (ArgumentOutOfRangeException) { } return rows.FocusedRowHandle == 0; });
-                    UiDriver.Call(dlg, "tbtnCheck_Click");
-                });
-                UiDriver.Click(edit, "btnAddDetail");
-                UiDriver.Pump(100);
-            }
-            UiDriver.Errors.RemoveAll(layout);
+                GridView rows = UiDriver.Get<GridView>(dlg, "gridView1");
+                Control search = UiDriver.Get<Control>(dlg, "btnSearch");
+                // The dialog lists the first page as it opens; the name is searched once that is done.
+                UiDriver.WaitFor(() => search.Enabled, "the picking dialog's first page");
+                UiDriver.SetText(dlg, "txtFuzzyValue", client);
+                UiDriver.Call(dlg, "tbtnSearch_Click");
+                UiDriver.WaitFor(() => search.Enabled && Rows<VIEW_Client>(rows).Count == 1 && Rows<VIEW_Client>(rows)[0].ClientName == client, "the client in the picking dialog");
+                rows.FocusedRowHandle = 0;
+                UiDriver.Call(dlg, "tbtnCheck_Click");
+            });
+            UiDriver.Click(edit, "btnAddDetail");
+            GridView lines = UiDriver.Get<GridView>(edit, "gridViewDetail");
             Assert.True(lines.RowCount == 1, "the line of " + client + "; " + string.Join(" | ", UiDriver.Errors));
             lines.SetRowCellValue(0, UiDriver.Get<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colAmount"), amount);
         }
