@@ -130,6 +130,8 @@ namespace YCMIS.Controls
             }
             else
             {
+                // Mono keeps the selected item when only the text is emptied: cleared, none is selected.
+                if (text.Length == 0) SelectedIndex = -1;
                 Text = text;
             }
         }
