@@ -1,7 +1,7 @@
 // Stand-in for the Grid++Report COM printing engine (grproLib), written only from the calls in the
 // AlriVik client's files (FrmBillEditBase, GridViewHelper and the bill forms). No renderer is rebuilt:
 // the report keeps the template path, the parameter values, the detail fields, columns and the
-// records it is given, and Print/PrintPreview return without output.
+// records it is given; Print/PrintPreview raise FetchRecord for the records and return without output.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -91,8 +91,13 @@ namespace grproLib
         void PrintPreview(bool showModal);
     }
 
+    /// <summary>取明细记录事件：处理程序用 Recordset 的 Append/Post 填入记录</summary>
+    public delegate void _IGridppReportEvents_FetchRecordEventHandler();
+
     public interface GridppReport : IGridppReport
     {
+        /// <summary>打印或预览取明细记录时引发</summary>
+        event _IGridppReportEvents_FetchRecordEventHandler FetchRecord;
     }
 
     /// <summary>
@@ -105,6 +110,14 @@ namespace grproLib
 
         /// <summary>最后载入的模板文件</summary>
         public string TemplateFile { get; private set; }
+
+        /// <summary>最后一次取数 Post 保存的明细记录</summary>
+        public IList<IDictionary<string, object>> Records
+        {
+            get { return ((RecordsetImpl)_DetailGrid.Recordset).Records; }
+        }
+
+        public event _IGridppReportEvents_FetchRecordEventHandler FetchRecord;
 
         public IGRDetailGrid DetailGrid
         {
@@ -147,10 +160,19 @@ namespace grproLib
 
         public void Print(bool showPrintDialog)
         {
+            Fetch();
         }
 
         public void PrintPreview(bool showModal)
         {
+            Fetch();
+        }
+
+        /// <summary>如引擎输出前所做：清空明细记录，再引发 FetchRecord 取数</summary>
+        private void Fetch()
+        {
+            Records.Clear();
+            if (FetchRecord != null) FetchRecord();
         }
 
         private class ParameterImpl : IGRParameter

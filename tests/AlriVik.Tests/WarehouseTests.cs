@@ -137,20 +137,23 @@ namespace AlriVik.Tests
                 FrmWM_AdjustStorageList list = OpenList<FrmWM_AdjustStorageList>(main, "menu库存调整单据列表");
                 int row = RowOf(list, "gridView1", r => ((WM_AdjustStorage)r).Quantity == 12m && ((WM_AdjustStorage)r).Status == (int)EnumBillStatus.已审核);
                 UiDriver.Get<GridView>(list, "gridView1").FocusedRowHandle = row;
-                string template = System.IO.Path.GetTempFileName();
                 UiDriver.WhenShown<FrmWM_AdjustStorageEdit>(opened =>
                 {
                     UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the bill's lines");
-                    // printed with a template of the user's choice: the bill's values go to the report
-                    opened.CustomTemplate = template;
+                    // printed and previewed with the template shipped for its title (beside the program, which
+                    // here is the test host): the bill's values and lines go to the report
+                    opened.CustomTemplate = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RtpTemplates", opened.Text + ".grf");
+                    grproLib.GridppReportClass report = (grproLib.GridppReportClass)UiDriver.Get<grproLib.GridppReport>(opened, "Report");
                     UiDriver.Click(opened, "tbtnPrint");
-                    grproLib.GridppReport report = UiDriver.Get<grproLib.GridppReport>(opened, "Report");
                     Assert.Equal(UiDriver.Get<Control>(opened, "txtAdjustID").Text, report.ParameterByName("单据编号").Value);
                     Assert.Equal("库存初始化", report.ParameterByName("业务种类").Value);
+                    Assert.Equal(2, report.Records.Count);
+                    report.Records.Clear();
+                    UiDriver.Get<ToolStripSplitButton>(opened, "tbtnPrintView").PerformButtonClick();
+                    Assert.Equal(2, report.Records.Count);
                     opened.Close();
                 });
                 UiDriver.Click(list, "tbtnOpen");
-                System.IO.File.Delete(template);
                 Assert.Empty(UiDriver.Messages.Where(m => !m.Contains("审核")));
                 Assert.Empty(UiDriver.Errors);
             });

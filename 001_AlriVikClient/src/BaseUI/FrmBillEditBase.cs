@@ -102,7 +102,7 @@ namespace AlriVik.Client.BaseUI
                 }
                 else
                 {
-                    return System.IO.Path.Combine(Application.StartupPath, @"RtpTemplates\" + this.Text + ".grf");
+                    return System.IO.Path.Combine(Application.StartupPath, "RtpTemplates", this.Text + ".grf");
                 }
             }
         }

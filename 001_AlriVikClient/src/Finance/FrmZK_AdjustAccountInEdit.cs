@@ -70,6 +70,7 @@ namespace AlriVik.Client.Finance
         public FrmZK_AdjustAccountInEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The payable adjustment editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.应收帐款调整;
             this.MasterFormType = typeof(FrmZK_AdjustAccountInList);

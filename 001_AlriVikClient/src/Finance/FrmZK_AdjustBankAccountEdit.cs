@@ -31,6 +31,7 @@ namespace AlriVik.Client.Finance
         public FrmZK_AdjustBankAccountEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.账户调整;
             this.MasterFormType = typeof(FrmZK_AdjustBankAccountList);
         }

@@ -50,6 +50,7 @@ namespace AlriVik.Client.Finance
         public FrmZK_InOutComeEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The expense editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.其它收入;
             this.MasterFormType = typeof(FrmZK_InOutComeList_In);

@@ -92,6 +92,7 @@ namespace AlriVik.Client.Finance
 		{
             //初始化界面组件
 			InitializeComponent();
+			this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The purchase payment editor derives from this form and sets its own type after this.
             this.BizType = Model.Enums.EnumBizType.销售收款;
             this.MasterFormType = typeof(FrmZK_PaymentList);

@@ -33,6 +33,7 @@ namespace AlriVik.Client.Finance
 
         public FrmZK_PaymentPreEdit() {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The advance payment editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.预收款;
             this.MasterFormType = typeof(FrmZK_PaymentList);

@@ -34,6 +34,7 @@ namespace AlriVik.Client.Finance
         public FrmZK_TransBankAccountEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.账户转帐;
             this.MasterFormType = typeof(FrmZK_TransBankAccountList);
         }

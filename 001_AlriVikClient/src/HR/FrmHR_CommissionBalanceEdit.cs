@@ -57,6 +57,7 @@ namespace AlriVik.Client.HR
         public FrmHR_CommissionBalanceEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // Commission bills have no business type of their own.
             this.BizType = EnumBizType.Null;
             this.MasterFormType = typeof(FrmHR_CommissionBalanceList);

@@ -58,6 +58,7 @@ namespace AlriVik.Client.HR
         public FrmHR_SalaryBalanceEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // Salary bills have no business type of their own.
             this.BizType = EnumBizType.Null;
             this.MasterFormType = typeof(FrmHR_SalaryBalanceList);

@@ -80,6 +80,7 @@ namespace AlriVik.Client.OtherBiz
         public FrmBIZ_AdjustPriceEdit()
         {
             this.InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The purchase price adjustment editor derives from this form and sets its own type
             // after this.
             base.BizType = EnumBizType.销售调价;

@@ -39,6 +39,7 @@ namespace AlriVik.Client.OtherBiz
         public FrmBIZ_ReturnProfitEdit()
         {
             InitializeComponent();            
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The purchase rebate editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.销售返利;
             this.MasterFormType = typeof(FrmBIZ_ReturnProfitList);

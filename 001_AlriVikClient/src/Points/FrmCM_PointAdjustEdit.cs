@@ -45,6 +45,7 @@ namespace AlriVik.Client.Points
         public FrmCM_PointAdjustEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.积分调整;
             this.MasterFormType = typeof(FrmCM_PointAdjustList);
         }

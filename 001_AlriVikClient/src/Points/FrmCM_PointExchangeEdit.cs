@@ -27,6 +27,7 @@ namespace AlriVik.Client.Points
         public FrmCM_PointExchangeEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.积分兑换;
             this.MasterFormType = typeof(FrmCM_PointExchangeList);
         }

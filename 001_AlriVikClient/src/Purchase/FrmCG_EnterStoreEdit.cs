@@ -58,6 +58,7 @@ namespace AlriVik.Client.Purchase
 		public FrmCG_EnterStoreEdit()
 		{
 			InitializeComponent();
+			this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
 			this.BizType = EnumBizType.采购入库;
 			this.MasterFormType = typeof(FrmCG_EnterStoreList);
 		}

@@ -40,6 +40,7 @@ namespace AlriVik.Client.Purchase
         public FrmCG_EnterStoreReturnEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.采购退货;
             this.MasterFormType = typeof(FrmCG_EnterStoreList);
         }

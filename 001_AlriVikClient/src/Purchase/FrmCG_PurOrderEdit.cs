@@ -86,6 +86,7 @@ namespace AlriVik.Client.Purchase
         public FrmCG_PurOrderEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.采购订货;
             this.MasterFormType = typeof(FrmCG_PurOrderList);
         }

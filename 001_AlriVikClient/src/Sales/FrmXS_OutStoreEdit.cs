@@ -97,6 +97,7 @@ namespace AlriVik.Client.Sales
         public FrmXS_OutStoreEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The sales return editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.销售出库;
             this.MasterFormType = typeof(FrmXS_OutStoreList);

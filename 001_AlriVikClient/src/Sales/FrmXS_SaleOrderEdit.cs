@@ -38,6 +38,7 @@ namespace AlriVik.Client.Sales
         public FrmXS_SaleOrderEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.销售订货;
             this.MasterFormType = typeof(FrmXS_SaleOrderList);
         }

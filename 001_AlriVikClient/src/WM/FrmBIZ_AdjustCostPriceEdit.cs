@@ -77,6 +77,7 @@ namespace AlriVik.Client.WM
         public FrmBIZ_AdjustCostPriceEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.库存成本调价;
             this.MasterFormType = typeof(FrmBIZ_AdjustCostPriceList);
         }

@@ -41,6 +41,7 @@ namespace AlriVik.Client.WM
         public FrmWM_AdjustOtherStorageEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.其它库存变动;
             this.MasterFormType = typeof(FrmWM_AdjustStorageList);
         }

@@ -44,6 +44,7 @@ namespace AlriVik.Client.WM
         public FrmWM_AdjustStorageEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The requisition and return editors derive from this form and set their own type
             // after this.
             this.BizType = EnumBizType.库存初始化;

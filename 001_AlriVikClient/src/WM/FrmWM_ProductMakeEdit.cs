@@ -63,6 +63,7 @@ namespace AlriVik.Client.WM
         public FrmWM_ProductMakeEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             // The disassembly editor derives from this form and sets its own type after this.
             this.BizType = EnumBizType.商品组装;
             this.MasterFormType = typeof(FrmWM_ProductMakeList);

@@ -53,6 +53,7 @@ namespace AlriVik.Client.WM
         public FrmWM_StockTakingEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.库存盘点;
             this.MasterFormType = typeof(FrmWM_StockTakingList);
         }

@@ -59,6 +59,7 @@ namespace AlriVik.Client.WM
         public FrmWM_TransWareHouseEdit()
         {
             InitializeComponent();
+            this.Report.FetchRecord += new grproLib._IGridppReportEvents_FetchRecordEventHandler(Report_FetchRecord);
             this.BizType = EnumBizType.库存调拨;
             this.MasterFormType = typeof(FrmWM_TransWareHouseList);
         }
