@@ -95,9 +95,20 @@ namespace RestService
                     object r = Activator.CreateInstance(row);
                     Meta.CopyTo(bill, r, true);
                     Meta.CopyTo(line, r, true);
+                    if (route == "Payment") Settles(bill, line, r);
                     yield return r;
                 }
             }
+        }
+
+        /// <summary>A receipt's line names the bill it settles: that bill goes to the Item… columns, the receipt keeps its own id, type, number and date.</summary>
+        static void Settles(object bill, object line, object r)
+        {
+            Meta.Set(r, "ItemBillID", Meta.Get(line, "BillID"));
+            Meta.Set(r, "ItemBizType", Meta.Get(line, "BizType"));
+            Meta.Set(r, "ItemBillCode", Meta.Get(line, "BillCode"));
+            Meta.Set(r, "ItemBillDate", Meta.Get(line, "BillDate"));
+            foreach (string name in new[] { "BillID", "BizType", "BillCode", "BillDate" }) Meta.Set(r, name, Meta.Get(bill, name));
         }
 
         /// <summary>The answer of a report route: ResultInfoExt of a List or of a PageInfo of the report's rows.</summary>
@@ -130,15 +141,15 @@ namespace RestService
             return rows;
         }
 
-        /// <summary>Income/expense lines are named from BASE_InOutComeType (its ID is the line's InOutItemID).</summary>
+        /// <summary>Income/expense lines are named from BASE_InOutComeType (its ID is the line's InOutItemID; InOutCome the item, TypeName 收入 or 支出).</summary>
         static void InOutItem(Store s, object r)
         {
             object item = Meta.Get(r, "InOutItemID");
             if (item == null) return;
             object type = s.Org("InOutComeType", Store.OrgOf(r)).FirstOrDefault(t => V.Same(Meta.Get(t, "ID"), item));
             if (type == null) return;
-            if (Meta.Get(r, "InOutComeName") == null) Meta.Set(r, "InOutComeName", Meta.Get(type, "TypeName"));
-            if (Meta.Get(r, "TypeName") == null) Meta.Set(r, "TypeName", Meta.Get(type, "InOutCome"));
+            if (Meta.Get(r, "InOutComeName") == null) Meta.Set(r, "InOutComeName", Meta.Get(type, "InOutCome"));
+            if (Meta.Get(r, "TypeName") == null) Meta.Set(r, "TypeName", Meta.Get(type, "TypeName"));
         }
 
         /// <summary>One sum row: the group's first row copied, then quantity and amounts summed, returns counted negative.</summary>

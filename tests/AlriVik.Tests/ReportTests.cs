@@ -180,13 +180,13 @@ namespace AlriVik.Tests
         [Fact]
         public void InOutComeReportsShowTheItemsLinesAndTheirSumAndARowOpensItsBill()
         {
-            BASE_InOutComeType item = Add("InOutComeType", new BASE_InOutComeType { OrgID = 1000, InOutCome = "收入", TypeName = "租金" + Guid.NewGuid().ToString("N").Substring(0, 8) });
+            BASE_InOutComeType item = Add("InOutComeType", new BASE_InOutComeType { OrgID = 1000, InOutCome = "租金" + Guid.NewGuid().ToString("N").Substring(0, 8), TypeName = "收入" });
             Checked("InOutCome", Income(item.ID, 300, 200));
             Checked("InOutCome", Income(item.ID, 150));
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
-                FrmSearchBase form = Open(main, "其它收支明细报表ToolStripMenuItem", "InOutComeName", item.TypeName);
+                FrmSearchBase form = Open(main, "其它收支明细报表ToolStripMenuItem", "InOutComeName", item.InOutCome);
                 Assert.Equal(3, Rows(form).Count);
                 Assert.Equal(650m, Total(form, "colAmount"));
                 InOutComeDetailReport row = Row<InOutComeDetailReport>(form, r => r.Amount == 300);
