@@ -160,7 +160,8 @@ namespace RestService
             Func<Func<object, decimal>, decimal> sum = f => Math.Round(group.Sum(r => Sign(r) * f(r)), 2);
             Func<object, decimal> amount = r => V.Dec(Meta.Get(r, "Amount"));
             Func<object, decimal> tax = r => { decimal c = V.Dec(Meta.Get(r, "Cess")); return amount(r) * c / (1 + c); };
-            Func<object, decimal> cost = r => Meta.Get(r, "CostPrice") != null
+            // a sales line costs its stock cost (set at its audit), never its sales amount
+            Func<object, decimal> cost = r => Meta.Get(r, "CostPrice") != null || r is SalesDetailReport
                 ? V.Dec(Meta.Get(r, "Quantity")) * V.Dec(Meta.Get(r, "CostPrice")) : amount(r) - tax(r);
             Meta.Set(row, "Quantity", sum(r => V.Dec(Meta.Get(r, "Quantity"))));
             Meta.Set(row, "Amount", sum(amount));
@@ -302,7 +303,8 @@ namespace RestService
             m.InOutFlag = (short)(quantity < 0 ? -1 : 1);
             m.WHID = V.Text(warehouse);
             m.ProductName = null;
-            if (m.CostPrice == null) m.CostPrice = (decimal?)Meta.Convert(Meta.Get(line, "Price"), typeof(decimal?));
+            // a sales line's price is what it sold for, not what it cost
+            if (m.CostPrice == null && !(line is XS_OutStoreDetail)) m.CostPrice = (decimal?)Meta.Convert(Meta.Get(line, "Price"), typeof(decimal?));
             return m;
         }
 
@@ -331,11 +333,36 @@ namespace RestService
                 WM_Storage row = rows.FirstOrDefault(r => r.ProductID == first.ProductID && r.WHID == first.WHID);
                 if (row == null) rows.Add(row = new WM_Storage { OrgID = first.OrgID, ProductID = first.ProductID, WHID = first.WHID });
                 row.Quantity = (row.Quantity ?? 0) + g.Sum(m => m.Quantity ?? 0);
-                WM_StorageChanges lastIn = g.Where(m => (m.Quantity > 0 || m.BizType == 57) && m.CostPrice != null).OrderBy(m => m.BillDate ?? DateTime.MinValue).LastOrDefault();
-                if (row.CostPrice == null && lastIn != null) row.CostPrice = lastIn.CostPrice;
+                if (row.CostPrice == null) row.CostPrice = AverageCost(g);
                 if (InStock(g).Count > 0) row.SerialNoList = string.Join(",", InStock(g).Keys);
             }
             return rows.Cast<object>().ToList();
+        }
+
+        /// <summary>
+        /// The stock cost that one product's movements in one warehouse leave: the moving weighted average, in date
+        /// order, of what came in at a cost price (an incoming movement into no stock takes its own price, a cost
+        /// price adjustment (57) sets it); what goes out leaves it. Null when nothing came in at a price.
+        /// </summary>
+        static decimal? AverageCost(IEnumerable<WM_StorageChanges> moves)
+        {
+            decimal quantity = 0;
+            decimal? cost = null;
+            foreach (WM_StorageChanges m in moves.OrderBy(m => m.BillDate ?? DateTime.MinValue))
+            {
+                decimal q = m.Quantity ?? 0;
+                if (m.BizType == 57 && m.CostPrice != null) cost = m.CostPrice;
+                else if (q > 0 && m.CostPrice != null) cost = quantity <= 0 || cost == null ? m.CostPrice : (quantity * cost + q * m.CostPrice) / (quantity + q);
+                quantity += q;
+            }
+            return cost == null ? null : (decimal?)Math.Round(cost.Value, 4);
+        }
+
+        /// <summary>A product's stock cost in a warehouse (AverageCost) from the audited movements, a bill's own left out (its cost at the time of its audit).</summary>
+        public static decimal? StockCost(Store s, long? org, string product, string wh, BillInfo bill)
+        {
+            return AverageCost(Movements(s, org).Cast<WM_StorageChanges>().Where(m => m.ProductID == product && m.WHID == wh
+                && (bill == null || m.BillID != bill.BillID || m.BizType != bill.BizType)));
         }
 
         /// <summary>The serial numbers that one product's movements in one warehouse leave in stock, with the date each came in.</summary>

@@ -335,14 +335,22 @@ namespace RestService
 
         /// <summary>
         /// ProductBOM/{OrgID}/{ProductID}/{WHID}/…: a product whose assembly is not set yet answers with
-        /// an empty one (names from the product), so that it can be set; stored ones go the generic way.
+        /// an empty one (names from the product), so that it can be set; a stored one comes with each part's
+        /// stock cost in the warehouse (where anything came in there at a price) as its CostPrice.
         /// </summary>
         Reply NewProductBOM(Call c)
         {
             long org;
             long.TryParse(c.At(1), out org);
             string id = c.At(2);
-            if (Store.Org("ProductBOM", org).Any(r => V.Same(Meta.Get(r, "ProductID"), id))) return null;
+            object stored = Store.Org("ProductBOM", org).FirstOrDefault(r => V.Same(Meta.Get(r, "ProductID"), id));
+            if (stored != null)
+            {
+                INFO_ProductForBOM answer = (INFO_ProductForBOM)Store.Output(stored);
+                foreach (INFO_ProductBOM part in answer.BOMSettings ?? new List<INFO_ProductBOM>())
+                    part.CostPrice = Reports.StockCost(Store, org, part.ChildrenID, c.At(3), null) ?? part.CostPrice;
+                return Reply.Json(Json.Result(typeof(INFO_ProductForBOM), answer));
+            }
             if (!Store.Org("Product", org).Any(r => V.Same(Meta.Get(r, "ProductID"), id))) return null;
             INFO_ProductForBOM bom = new INFO_ProductForBOM { OrgID = org, ProductID = id, BOMSettings = new List<INFO_ProductBOM>() };
             return Reply.Json(Json.Result(typeof(INFO_ProductForBOM), Store.Output(bom)));

@@ -234,6 +234,14 @@ namespace AlriVik.Tests
         {
             DateTime day = OwnDay();
             string product = NewProduct();
+            // 3 bought at 6 and 1 at 10: the stock costs 7 a piece
+            foreach (var buy in new[] { Tuple.Create(3m, 6m), Tuple.Create(1m, 10m) })
+            {
+                CG_EnterStore purchase = Purchase(0, "0001", "001,张经理", product, buy.Item1);
+                purchase.BillDate = day;
+                purchase.Details[0].Price = buy.Item2;
+                Checked("EnterStore", purchase);
+            }
             foreach (XS_OutStore sale in new[] { Sale(6, "0001", "001,张经理", product, 4), Sale(8, "0001", "001,张经理", product, 1) })
             {
                 sale.BillDate = day;
@@ -255,9 +263,9 @@ namespace AlriVik.Tests
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 string date = day.ToString("yyyy-MM-dd");
                 FrmSearchBase form = Open(main, "menu利润报表", "BeginBillDate", date, "EndBillDate", date);
-                // 40 before tax less 4 x 6 cost; the return 10 less 6; income 100; expense 30
-                Assert.Equal(new decimal?[] { 16, -4, 100, -30 }, new[] { 6, 8, 51, 52 }.Select(b => Row<ProfitReport>(form, r => r.BizType == b).Amount));
-                Assert.Equal(82m, Total(form, "colAmount"));
+                // 40 before tax less 4 x 7 (the stock cost at the audit); the return 10 less 7; income 100; expense 30
+                Assert.Equal(new decimal?[] { 12, -3, 100, -30 }, new[] { 6, 8, 51, 52 }.Select(b => Row<ProfitReport>(form, r => r.BizType == b).Amount));
+                Assert.Equal(79m, Total(form, "colAmount"));
                 Assert.Empty(UiDriver.Errors);
             });
         }

@@ -340,6 +340,8 @@ namespace AlriVik.Tests
                 UiDriver.SetText(make, "txtQuantity", "2");
                 UiDriver.SetText(make, "txtCostPrice", "30");
                 Assert.Equal(new decimal?[] { 4m, 2m }, Lines<WM_ProductMakeDetail>(make).Select(l => l.Quantity));
+                // the parts come at their stock cost in the warehouse
+                Assert.Equal(new decimal?[] { 10m, 10m }, Lines<WM_ProductMakeDetail>(make).Select(l => l.CostPrice));
                 SaveAndAudit(make);
 
                 UiDriver.Click(main, "menu商品拆卸单");
@@ -348,12 +350,14 @@ namespace AlriVik.Tests
                 // a disassembly starts from the stock on hand
                 Assert.Equal("2", UiDriver.Get<Control>(unmake, "txtQuantity").Text);
                 UiDriver.SetText(unmake, "txtQuantity", "1");
-                SetCell(unmake, 0, "colCostPriceFormat", 10m);
+                SetCell(unmake, 0, "colCostPriceFormat", 16m);
                 SetCell(unmake, 1, "colCostPriceFormat", 10m);
                 SaveAndAudit(unmake);
 
                 Assert.Equal(1m, Stock(main, made)["01"]);
                 Assert.Equal(8m, Stock(main, a)["01"]);
+                // 6 left at 10 and 2 back at 16
+                Assert.Equal(11.5m, Search<WM_Storage>((FrmBase)UiDriver.Active(main), "ProductID", a).Single().CostPrice);
                 Assert.Equal(9m, Stock(main, b)["01"]);
                 FrmWM_ProductMakeList list = OpenList<FrmWM_ProductMakeList>(main, "menu商品拆装单据列表");
                 UiDriver.Get<GridView>(list, "gridView1").FocusedRowHandle = RowOf(list, "gridView1", r => ((WM_ProductMake)r).PrimaryProductID == made && ((WM_ProductMake)r).BizType == (int)EnumBizType.商品拆卸);
