@@ -11,10 +11,11 @@ namespace RestService
     /// <summary>
     /// Receivables, payables and bank balances as the audited bills leave them:
     /// AccountChanges (one row a bill and client: sales and purchases open what was not paid at once,
-    /// receipts and payments settle it, pre-receipts and adjustments move the balance),
-    /// AccountChangesDetail (the bills' lines, with what was settled line by line),
+    /// receipts and payments settle it, pre-receipts, adjustments and what rebates leave unpaid move the balance),
+    /// AccountChangesDetail (the bills' lines, with what was settled of the bill and line by line),
     /// Account (each client's or supplier's balance), BankAccountChanges (one row a bill and bank
     /// account) and BankAccount (each account's balance). Stored rows of these routes are kept besides.
+    /// An audited receipt or payment sets the settled amounts on the bills it settles (Settle).
     /// </summary>
     public static class Finance
     {
@@ -77,6 +78,26 @@ namespace RestService
             }
         }
 
+        /// <summary>
+        /// A receipt or payment audited or unaudited again: each bill it settles takes what the audited receipts and
+        /// payments settled of it as its own BalanceAmount and ReduceAmount, which the bill lists show.
+        /// </summary>
+        public static void Settle(Store s, object pay, string action)
+        {
+            if (!(pay is ZK_Payment) || (action != "Check" && action != "UnCheck")) return;
+            Dictionary<string, decimal[]> settled = new Dictionary<string, decimal[]>(), lines = new Dictionary<string, decimal[]>();
+            Settled(s, Store.OrgOf(pay), settled, lines);
+            HashSet<string> mine = new HashSet<string>(Lines(pay, "Details").Cast<object>().Concat(Lines(pay, "BillDetails").Cast<object>())
+                .Select(d => Meta.Get(d, "BizType") + "|" + Meta.Get(d, "BillID")));
+            foreach (var t in TradeBills(s, Store.OrgOf(pay)).Where(t => mine.Contains(t.Item2 + "|" + BillID(t.Item1))))
+            {
+                decimal[] done;
+                settled.TryGetValue(t.Item2 + "|" + BillID(t.Item1), out done);
+                Meta.Set(t.Item1, "BalanceAmount", done == null ? 0 : done[0]);
+                Meta.Set(t.Item1, "ReduceAmount", done == null ? 0 : done[1]);
+            }
+        }
+
         static void Add(Dictionary<string, decimal[]> sums, string key, params decimal[] values)
         {
             decimal[] v;
@@ -102,7 +123,7 @@ namespace RestService
         static long? BillID(object bill)
         {
             object id = Meta.Get(bill, "OutStoreID") ?? Meta.Get(bill, "EnterStoreID") ?? Meta.Get(bill, "PaymentID") ?? Meta.Get(bill, "AdjAccountID")
-                ?? Meta.Get(bill, "InOutID") ?? Meta.Get(bill, "AdjBankID") ?? Meta.Get(bill, "TransAccountID");
+                ?? Meta.Get(bill, "InOutID") ?? Meta.Get(bill, "AdjBankID") ?? Meta.Get(bill, "TransAccountID") ?? Meta.Get(bill, "RetProfitID");
             return id == null ? (long?)null : (long)V.Dec(id);
         }
 
@@ -150,6 +171,14 @@ namespace RestService
                 foreach (object d in Lines(adj, "Details"))
                     rows.Add(Change(adj, biz, type, V.Text(Meta.Get(d, "ClientID")), V.Dec(Meta.Get(d, "Amount")), 0, 0, false));
             }
+            foreach (object rp in s.Org("ReturnProfit", org).Where(Audited))
+            {
+                // a rebate is owed to the client (by the supplier): what is not paid at once lowers the receivable (payable)
+                int biz = Biz(rp, EnumBizType.销售返利);
+                short type = (short)(biz == (int)EnumBizType.采购返利 ? EnumAccountType.应付款 : EnumAccountType.应收款);
+                decimal open = -(BillAmount(rp) - V.Dec(Meta.Get(rp, "PaidAmount")));
+                if (open != 0) rows.Add(Change(rp, biz, type, V.Text(Meta.Get(rp, "ClientID")), open, 0, 0, false));
+            }
             return rows;
         }
 
@@ -162,6 +191,8 @@ namespace RestService
             foreach (var t in TradeBills(s, org))
                 foreach (object line in Lines(t.Item1, "Details"))
                 {
+                    decimal[] bill;
+                    settled.TryGetValue(t.Item2 + "|" + BillID(t.Item1), out bill);
                     ZK_AccountChangesDetail d = new ZK_AccountChangesDetail();
                     Meta.CopyTo(Change(t.Item1, t.Item2, t.Item4, t.Item5, 0, 0, 0, true), d, true);
                     Meta.CopyTo(line, d, true);
@@ -176,6 +207,10 @@ namespace RestService
                     d.ItemBalancedAmount = done == null ? 0 : done[0];
                     d.ItemBalancedReduceAmount = done == null ? 0 : done[1];
                     d.BalancedQuantity = done == null ? 0 : done[2];
+                    // the bill's own amount still owed after what was paid at once, and what receipts settled of it
+                    d.Amount = (BillAmount(t.Item1) - V.Dec(Meta.Get(t.Item1, "PaidAmount"))) * t.Item3;
+                    d.BalancedAmount = bill == null ? 0 : bill[0];
+                    d.ReduceAmount = bill == null ? 0 : bill[1];
                     rows.Add(d);
                 }
             return rows;
@@ -226,6 +261,12 @@ namespace RestService
             {
                 int biz = Biz(io, EnumBizType.其它收入);
                 rows.Add(Movement(io, biz, Meta.Get(io, "AccountID"), (biz == (int)EnumBizType.费用支出 ? -1 : 1) * BillAmount(io)));
+            }
+            foreach (object rp in s.Org("ReturnProfit", org).Where(Audited))
+            {
+                // a sales rebate is paid out of its account, a purchase rebate paid into it
+                int biz = Biz(rp, EnumBizType.销售返利);
+                rows.Add(Movement(rp, biz, Meta.Get(rp, "AccountID"), (biz == (int)EnumBizType.采购返利 ? 1 : -1) * V.Dec(Meta.Get(rp, "PaidAmount"))));
             }
             foreach (object adj in s.Org("AdjustBankAccount", org).Where(Audited))
                 rows.Add(Movement(adj, Biz(adj, EnumBizType.账户调整), Meta.Get(adj, "AccountID"), V.Dec(Meta.Get(adj, "Amount"))));

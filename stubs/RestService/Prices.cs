@@ -12,7 +12,7 @@ namespace RestService
     /// line's NewPrice: the (latest) sale price for a sales adjustment, the (latest) purchase price for a purchase one;
     /// unaudited again, the line's OldPrice comes back. A rebate (BIZ_ReturnProfit) amounts to its
     /// lines' quantity times rebate price. An audited sales or purchase bill sets its lines' cost and its
-    /// products' latest prices (Audited).
+    /// products' latest prices (Audited); an audited receipt or payment the settled amounts of its bills (Finance.Settle).
     /// </summary>
     public static class Prices
     {
@@ -21,6 +21,7 @@ namespace RestService
             BIZ_ReturnProfit rebate = saved as BIZ_ReturnProfit;
             if (rebate != null && rebate.Details != null)
                 rebate.ProfitAmount = rebate.Details.Sum(d => (d.Quantity ?? 0) * (d.ProfitPrice ?? 0));
+            Finance.Settle(s, saved, action);
             if (action == "Check") Audited(s, saved as BillInfo);
             BIZ_AdjustPrice bill = saved as BIZ_AdjustPrice;
             if (bill == null || (action != "Check" && action != "UnCheck")) return;

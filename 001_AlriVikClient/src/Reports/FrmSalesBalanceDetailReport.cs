@@ -109,6 +109,8 @@ namespace AlriVik.Client.Reports
             {
                 filter.PageSize = this.pager1.PageSize;
                 filter.PageIndex = this.pager1.PageCurrent;
+                // the sales side's report: the lines of the receivables' bills (sales and their returns) only
+                filter.Paras.Add(new FilterPara { Column = "AccountType", Oper = EnumFilterOper.Equal, ParaName = "AccountType", Value = (short)EnumAccountType.应收款 });
                 AlriVikService service = new AlriVikService();
                 searchResult = service.ZK_AccountChangesDetail_GetPageModelList(filter);
             }
