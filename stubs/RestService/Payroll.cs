@@ -147,7 +147,8 @@ namespace RestService
                     line.Quantity += qty;
                     line.Amount += amount;
                     line.ProfitAmount += profit;
-                    INFO_ProductForCommission ps = settings.FirstOrDefault(x => x.ProductID == l.ProductID);
+                    // a product's own rules, else those for all products (ProductID "-1")
+                    INFO_ProductForCommission ps = settings.FirstOrDefault(x => x.ProductID == l.ProductID) ?? settings.FirstOrDefault(x => x.ProductID == "-1");
                     foreach (HR_CommissionSettings rule in ps == null || ps.CommissionSettings == null ? new List<HR_CommissionSettings>() : ps.CommissionSettings)
                     {
                         if (plan != null && rule.PlanID != null && rule.PlanID != plan.CommissionPlanID) continue;

@@ -137,7 +137,8 @@ namespace RestService
         public static bool Same(object a, object b)
         {
             decimal x, y;
-            if (Num(a, out x) && Num(b, out y)) return x == y;
+            // two texts compare as text (codes: "1" is not "0001"), a number and its text as numbers
+            if (!(a is string && b is string) && Num(a, out x) && Num(b, out y)) return x == y;
             return string.Equals(Text(a).Trim(), Text(b).Trim(), StringComparison.OrdinalIgnoreCase);
         }
 
@@ -305,11 +306,11 @@ namespace RestService
             return model;
         }
 
-        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1).</summary>
+        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1); a code (text) only when empty, "-1" being a code too (all products).</summary>
         static bool NewKey(object v)
         {
             decimal d;
-            return V.Empty(v) || (V.Num(v, out d) && d < 0);
+            return V.Empty(v) || (!(v is string) && V.Num(v, out d) && d < 0);
         }
 
         /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>

@@ -113,7 +113,8 @@ namespace AlriVik.Tests
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "employees" + tag + ".xls");
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("职员");
-            string[][] cells = { new[] { "EmployName", "Sex", "Tel" }, new[] { "甲员" + tag, "男", "130" }, new[] { "乙员" + tag, "女", "131" } };
+            // Codes are text: "1" and "2" are not the seed's 001 and 002.
+            string[][] cells = { new[] { "EmployID", "EmployName", "Sex", "Tel" }, new[] { "1", "甲员" + tag, "男", "130" }, new[] { "2", "乙员" + tag, "女", "131" } };
             for (int r = 0; r < cells.Length; r++)
             {
                 NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
@@ -133,6 +134,7 @@ namespace AlriVik.Tests
                     Search(list, "value_EmployName", tag);
                     Assert.Equal(new[] { "乙员" + tag, "甲员" + tag }.OrderBy(n => n), Rows<INFO_Employee>(list).Select(m => m.EmployName).OrderBy(n => n));
                     Assert.Equal("131", Rows<INFO_Employee>(list).Single(m => m.EmployName == "乙员" + tag).Tel);
+                    Assert.Equal(new[] { "张经理", "李销售" }, new[] { "001", "002" }.Select(id => fixture.Server.Store.Org("Employee", 1000).Cast<INFO_Employee>().Single(m => m.EmployID == id).EmployName));
                     Assert.Empty(UiDriver.Errors);
                 });
             }
