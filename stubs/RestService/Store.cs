@@ -261,7 +261,6 @@ namespace RestService
         {
             error = null;
             user = user ?? Meta.Get(model, "User") as string;
-            Meta meta = Meta.Of(model.GetType());
             List<object> rows = Rows(route);
             object old = Find(route, model);
             if (action == "Delete")
@@ -290,9 +289,7 @@ namespace RestService
             }
             else
             {
-                // result columns are not written by an update: the stored values stay
-                foreach (PropertyInfo p in meta.ResultColumns)
-                    if (p.GetValue(model, null) == null) p.SetValue(model, p.GetValue(old, null), null);
+                // an update keeps what it is sent: the result columns (names beside ids) are looked up again when read
                 Meta.Set(model, "Modifier", user);
                 Meta.Set(model, "ModifyTime", DateTime.Now);
             }
