@@ -443,7 +443,7 @@ namespace RestService
 
         /// <summary>
         /// Fills empty result columns (names shown beside ids) from the route whose only key besides
-        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID.
+        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID; an assembly's part line by its ChildrenID.
         /// </summary>
         public void Lookup(object o)
         {
@@ -462,6 +462,8 @@ namespace RestService
                 object key = Meta.Get(o, lk.Item2);
                 string alias;
                 if (V.Empty(key) && KeyAliases.TryGetValue(lk.Item2, out alias)) key = Meta.Get(o, alias);
+                // an assembly's part line names its part, not the assembled product (its ProductID)
+                if (lk.Item2 == "ProductID" && !V.Empty(Meta.Get(o, "ChildrenID"))) key = Meta.Get(o, "ChildrenID");
                 if (V.Empty(key) || Routes.Types[lk.Item1] == o.GetType()) continue;
                 object src = Org(lk.Item1, OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, lk.Item2), key));
                 if (src == null) continue;
