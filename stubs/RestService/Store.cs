@@ -279,6 +279,7 @@ namespace RestService
                 }
                 Meta.Set(model, "Status", action == "Check" ? (int)EnumBillStatus.已审核 : (int)EnumBillStatus.待审核);
                 Meta.Set(model, "Auditor", action == "Check" ? (Meta.Get(model, "Auditor") ?? user) : null);
+                if (action == "Check") CostAdjustment(model);
             }
             if (old == null)
             {
@@ -370,12 +371,15 @@ namespace RestService
         /// <summary>
         /// A bill's Quantity and Amount are its lines' sums, as the editors send them empty (not for a
         /// product make bill, whose Quantity is the made product's); on purchase and sales bills each line's
-        /// Amount is quantity × price × (1 + tax rate) × discount, as the editors' grids show it.
+        /// Amount is quantity × price × (1 + tax rate) × discount, as the editors' grids show it. An account
+        /// adjustment's and an income or expense bill's Amount is its money lines' sum.
         /// </summary>
         static void Totals(string route, object bill)
         {
             IList lines = Meta.Get(bill, "Details") as IList;
             if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
+            if (new[] { "AdjustAccount", "InOutCome" }.Contains(route, StringComparer.OrdinalIgnoreCase))
+                Meta.Set(bill, "Amount", Math.Round(lines.Cast<object>().Sum(l => V.Dec(Meta.Get(l, "Amount"))), 2));
             List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
             // lines that carry neither quantity nor amount (a salary bill's) leave the bill's own totals
             if (list.Count == 0 || list.All(l => l.Quantity == null && l.Amount == null)) return;
@@ -384,6 +388,25 @@ namespace RestService
                     line.Amount = Math.Round(line.AmountCalc.Value, 2);
             Meta.Set(bill, "Quantity", list.Sum(l => l.Quantity ?? 0));
             Meta.Set(bill, "Amount", Math.Round(list.Sum(l => l.Amount ?? l.AmountCalc ?? 0), 2));
+        }
+
+        /// <summary>
+        /// A stock cost price adjustment audited: each line's quantity is its product's stock in the bill's
+        /// warehouse (a serial-numbered line keeps the count of its numbers), its amount the change of that
+        /// stock's value (quantity × (new − old price)); the bill's AdjAmount is their sum.
+        /// </summary>
+        void CostAdjustment(object model)
+        {
+            BIZ_AdjustPrice bill = model as BIZ_AdjustPrice;
+            if (bill == null || bill.BizType != (int)EnumBizType.库存成本调价 || bill.Details == null) return;
+            List<WM_Storage> stock = Reports.Derived(this, "Storage", bill.OrgID).Cast<WM_Storage>().Where(st => st.WHID == bill.WHID).ToList();
+            foreach (BIZ_AdjustPriceDetail line in bill.Details)
+            {
+                WM_Storage st = stock.FirstOrDefault(x => x.ProductID == line.ProductID);
+                if (line.IsSerialNo != true || line.Quantity == null) line.Quantity = st == null ? 0 : st.Quantity ?? 0;
+                line.Amount = Math.Round(line.Quantity.Value * ((line.NewPrice ?? 0) - (line.OldPrice ?? 0)), 2);
+            }
+            bill.AdjAmount = bill.Details.Sum(l => l.Amount ?? 0);
         }
 
         /// <summary>
@@ -443,7 +466,8 @@ namespace RestService
 
         /// <summary>
         /// Fills empty result columns (names shown beside ids) from the route whose only key besides
-        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID; an assembly's part line by its ChildrenID.
+        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID; an assembly's part line by its ChildrenID,
+        /// a transfer's OutWHName and InWHName by OutWHID and InWHID.
         /// </summary>
         public void Lookup(object o)
         {
@@ -453,6 +477,11 @@ namespace RestService
                 if (!Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType)) && c.GetValue(o, null) is IList)
                     foreach (object e in (IList)c.GetValue(o, null)) Lookup(e);
             List<PropertyInfo> empty = m.ResultColumns.Where(p => p.GetValue(o, null) == null).ToList();
+            foreach (PropertyInfo p in empty.Where(p => p.Name == "OutWHName" || p.Name == "InWHName").ToList())
+            {
+                object wh = Org("WareHouse", OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, "WHID"), Meta.Get(o, p.Name.Replace("Name", "ID"))));
+                if (wh != null && Meta.Set(o, p.Name, Meta.Get(wh, "WHName"))) empty.Remove(p);
+            }
             if (lookups == null)
                 lookups = Routes.Types.Where(r => !Routes.Views.ContainsKey(r.Key) && Meta.Of(r.Value).IdKeys.Count == 1 && Meta.Of(r.Value).IdKeys[0].Name != "ID")
                     .OrderBy(r => r.Value.Name.StartsWith("INFO_") ? 0 : 1).Select(r => Tuple.Create(r.Key, Meta.Of(r.Value).IdKeys[0].Name)).ToList();

@@ -405,6 +405,7 @@ namespace AlriVik.Tests
 
                 FrmZK_InOutComeList_In list = Open<FrmZK_InOutComeList_In>(main, "menu收入支出单管理");
                 ZK_InOutCome audited = Search<ZK_InOutCome>(list, b => b.AccountID == bank && b.Status == (int)EnumBillStatus.已审核).Single();
+                Assert.Equal(80m, audited.Amount);
                 OpenRow<FrmZK_InOutComeEdit_Out>(list, audited, f => { Assert.Equal(80m, f._ViewModel.Details.Single().Amount); f.Close(); });
 
                 GridView view = UiDriver.Get<GridView>(list, "gridView1");
