@@ -38,6 +38,19 @@ namespace RestService
 
         static bool Audited(BillInfo b) { return b.Status == (int)EnumBillStatus.已审核; }
 
+        /// <summary>
+        /// The refusal of a point exchange, saved or audited, for more points than its client holds when the
+        /// settings allow no negative points (SYS_Settings.AllowNegPoints false); null for other models.
+        /// </summary>
+        public static string Refusal(Store s, object model)
+        {
+            CM_PointExchange e = model as CM_PointExchange;
+            SYS_Settings settings = e == null ? null : s.Org("Settings", e.OrgID).Cast<SYS_Settings>().FirstOrDefault();
+            if (settings == null || settings.AllowNegPoints != false) return null;
+            CM_Points held = Derived(s, "Points", e.OrgID).Cast<CM_Points>().FirstOrDefault(p => p.ClientID == e.ClientID);
+            return Math.Abs(e.PointValue ?? 0) > (held == null ? 0 : held.PointValue ?? 0) ? "客户积分不足，不能兑换!" : null;
+        }
+
         /// <summary>The gifts that audited point exchanges take out of their warehouse, as stock movements.</summary>
         public static IEnumerable<object> Gifts(Store s, long? org)
         {

@@ -414,6 +414,11 @@ namespace AlriVik.Tests
                 UiDriver.Reply = DialogResult.Yes;
                 UiDriver.Click(list, "tbtnDelete");
                 UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled && !Rows<ZK_InOutCome>(view).Any(b => b.BillID == draft.BillID), "the deletion");
+                // The audited one is refused with the server's message, and stays.
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((ZK_InOutCome)view.GetRow(i)).BillID == audited.BillID);
+                UiDriver.Click(list, "tbtnDelete");
+                UiDriver.WaitFor(() => UiDriver.Messages.Last().Trim() == "单据已审核，不能删除!" && UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled, "the refusal");
+                Assert.Contains(fixture.Server.Store.Org("InOutCome", 1000).Cast<ZK_InOutCome>(), b => b.BillID == audited.BillID);
                 Assert.Equal(-80m, BankBalance(main, bank));
                 Assert.Empty(UiDriver.Errors);
             });
