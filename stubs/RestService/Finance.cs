@@ -113,7 +113,7 @@ namespace RestService
                 OrgID = Store.OrgOf(bill), BillID = BillID(bill), BizType = biz, ClientID = client, AccountType = type,
                 BillCode = Meta.Get(bill, "BillCode") as string, BillDate = Meta.Get(bill, "BillDate") as DateTime?,
                 Handler = Meta.Get(bill, "Handler") as string, Memo = (Meta.Get(bill, "Memo") ?? Meta.Get(bill, "Note")) as string,
-                PaymentPeriod = Meta.Get(bill, "PaymentPeriod") as int?, ClientName = Meta.Get(bill, "ClientName") as string,
+                PaymentPeriod = Meta.Get(bill, "PaymentPeriod") as int?,
                 Amount = amount, BillAmount = amount, BalanceAmount = balance, ReduceAmount = reduce,
             };
             c.AllowBalance = allowBalance && Math.Round(amount - balance, 2) != 0;
@@ -200,7 +200,7 @@ namespace RestService
             return new ZK_BankAccountChanges
             {
                 OrgID = Store.OrgOf(bill), BillID = BillID(bill), BizType = biz, AccountID = V.Text(account), Amount = amount,
-                ClientID = (Meta.Get(bill, "ClientID") ?? Meta.Get(bill, "SupplyID")) as string, ClientName = Meta.Get(bill, "ClientName") as string,
+                ClientID = (Meta.Get(bill, "ClientID") ?? Meta.Get(bill, "SupplyID")) as string,
                 BillCode = Meta.Get(bill, "BillCode") as string, BillDate = Meta.Get(bill, "BillDate") as DateTime?,
                 Handler = Meta.Get(bill, "Handler") as string, Memo = (Meta.Get(bill, "Memo") ?? Meta.Get(bill, "Note")) as string,
             };

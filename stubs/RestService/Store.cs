@@ -468,16 +468,20 @@ namespace RestService
 
         /// <summary>
         /// Fills empty result columns (names shown beside ids) from the route whose only key besides
-        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID; an assembly's part line by its ChildrenID,
+        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID; a row that stands for
+        /// a supplier (its ClientID a SupplyID) from INFO_Supply, an assembly's part line by its ChildrenID,
         /// a transfer's OutWHName and InWHName by OutWHID and InWHID.
         /// </summary>
-        public void Lookup(object o)
+        public void Lookup(object o) { Lookup(o, false); }
+
+        void Lookup(object o, bool supplier)
         {
             if (o == null) return;
             Meta m = Meta.Of(o.GetType());
+            supplier = supplier || Supplier(o);
             foreach (PropertyInfo c in m.Children)
                 if (!Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType)) && c.GetValue(o, null) is IList)
-                    foreach (object e in (IList)c.GetValue(o, null)) Lookup(e);
+                    foreach (object e in (IList)c.GetValue(o, null)) Lookup(e, supplier);
             List<PropertyInfo> empty = m.ResultColumns.Where(p => p.GetValue(o, null) == null).ToList();
             foreach (PropertyInfo p in empty.Where(p => p.Name == "OutWHName" || p.Name == "InWHName").ToList())
             {
@@ -490,9 +494,12 @@ namespace RestService
             foreach (var lk in lookups)
             {
                 if (empty.Count == 0) return;
+                // a supplier's row is not named from the client with the same number, but from INFO_Supply by its ClientID
+                if (supplier && lk.Item1 == "Client") continue;
                 object key = Meta.Get(o, lk.Item2);
                 string alias;
                 if (V.Empty(key) && KeyAliases.TryGetValue(lk.Item2, out alias)) key = Meta.Get(o, alias);
+                if (V.Empty(key) && supplier && lk.Item2 == "SupplyID") key = Meta.Get(o, "ClientID");
                 // an assembly's part line names its part, not the assembled product (its ProductID)
                 if (lk.Item2 == "ProductID" && !V.Empty(Meta.Get(o, "ChildrenID"))) key = Meta.Get(o, "ChildrenID");
                 if (V.Empty(key) || Routes.Types[lk.Item1] == o.GetType()) continue;
@@ -500,7 +507,8 @@ namespace RestService
                 if (src == null) continue;
                 foreach (PropertyInfo p in empty.ToList())
                 {
-                    object v = Meta.Get(src, p.Name);
+                    string name;
+                    object v = Meta.Get(src, supplier && src is INFO_Supply && SupplyColumns.TryGetValue(p.Name, out name) ? name : p.Name);
                     if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
                 }
             }
@@ -510,6 +518,20 @@ namespace RestService
                 foreach (object e in (c.GetValue(o, null) as IList) ?? new object[0])
                     foreach (PropertyInfo p in empty.ToList())
                         if (Meta.Get(e, p.Name) != null && Meta.Set(o, p.Name, Meta.Get(e, p.Name))) empty.Remove(p);
+        }
+
+        /// <summary>BizTypes of the bills that stand for a supplier: purchases and their orders and exchanges, payments and prepayments, payables, purchase price adjustments and rebates.</summary>
+        static readonly int[] SupplierBiz = { 0, 1, 14, 30, 31, 32, 42, 43, 55, 60, 67, 68, 93 };
+
+        /// <summary>A supplier's columns that a client's row names otherwise (as VIEW_Client shows a supplier).</summary>
+        static readonly Dictionary<string, string> SupplyColumns = new Dictionary<string, string> { { "ClientName", "SupplyName" }, { "Telephone", "Tel" }, { "LinkMan", "Linker" } };
+
+        /// <summary>Whether a row stands for a supplier: a purchase bill, a row of a supplier's BizType, a payable (AccountType 应付款), a supplier of VIEW_Client.</summary>
+        static bool Supplier(object o)
+        {
+            object biz = Meta.Get(o, "BizType"), account = Meta.Get(o, "AccountType"), kind = Meta.Get(o, "ClientType");
+            return o.GetType().Name.StartsWith("CG_") || (biz != null && SupplierBiz.Contains((int)V.Dec(biz)))
+                || (account != null && V.Dec(account) == (int)EnumAccountType.应付款) || (kind != null && V.Dec(kind) == (int)EnumClientType.供应商);
         }
 
         /// <summary>Key columns that other models name otherwise: an employee's DepartID is the department's DeptID.</summary>
