@@ -7,7 +7,6 @@ using AlriVik.Client.AccessControl;
 using AlriVik.Client.BaseUI;
 using AlriVik.Client.BasicData;
 using AlriVik.Client.Reports;
-using AlriVik.Client.Sales;
 using AlriVik.Client.Utility;
 using AlriVik.Model;
 using DevExpress.XtraGrid.Views.Grid;
@@ -151,9 +150,11 @@ namespace AlriVik.Tests
                         ticks[((SYS_Modules)view.GetRow(i)).ModuleName] = (bool?)view.GetRowCellValue(i, view.Columns.ColumnByName("fun1"));
                 });
                 OnRow<SYS_Role>(list, r => r.RoleID == 2, "tbtnOpen");
-                // The seed gives the clerk's role every function but those of the user and role editors.
+                // The seed gives the clerk's role the functions of its areas' modules but the costs (the sales detail report's first), none of finance or system settings.
                 Assert.True(ticks["XS_OutStoreEdit"]);
-                Assert.True(ticks["SalesDetailReport"]);
+                Assert.True(ticks["INFO_ClientList"]);
+                Assert.False(ticks["SalesDetailReport"]);
+                Assert.False(ticks["ZK_PaymentList"]);
                 Assert.False(ticks["SYS_UserEdit"]);
                 Assert.False(ticks["SYS_RoleEdit"]);
             });
@@ -222,14 +223,20 @@ namespace AlriVik.Tests
             });
         }
 
+        /// <summary>The ids of a module's functions in the seed's catalogue.</summary>
+        static IEnumerable<long> FunctionIDs(Store store, string module, string function = null)
+        {
+            return store.Org("Functions", 1000).Cast<SYS_Functions>().Where(f => f.ModuleName == module && (function == null || f.FunctionName == function)).Select(f => f.FunctionID.Value).ToList();
+        }
+
         [Fact]
         public void UserSeesOnlyTheWarehousesAndFormsOfTheirRights()
         {
             string error, user = "ur" + Unique();
             Store store = fixture.Server.Store;
             SYS_Role role = (SYS_Role)store.Save("Role", new SYS_Role { OrgID = 1000, RoleName = "报表员" + user }, "Add", "admin", out error);
-            // The role may use the sales detail report (functions 47 to 50 of the seed).
-            foreach (long id in new long[] { 47, 48, 49, 50 })
+            // The role may use the sales detail report.
+            foreach (long id in FunctionIDs(store, "SalesDetailReport"))
                 store.Save("Role_Function", new SYS_Role_Function { OrgID = 1000, RoleID = role.RoleID, FunctionID = id, Enable = true }, "Add", "admin", out error);
             store.Save("User", new SYS_User { OrgID = 1000, UserName = user, PassWord = ServerFixture.Password, EmployID = "002", RoleID = role.RoleID, IsAdmin = false, WHAC = 1 }, "Add", "admin", out error);
             store.Save("User_WareHouse", new SYS_User_WareHouse { OrgID = 1000, UserName = user, WHID = "02", SearchStore = true }, "Add", "admin", out error);
@@ -239,15 +246,15 @@ namespace AlriVik.Tests
                 Assert.Equal(new[] { "02" }, DictionaryBind.WareHouseList.Select(w => w.WHID));
                 UiDriver.Click(main, "销售明细报表ToolStripMenuItem");
                 Assert.IsType<FrmSalesDetailReport>(UiDriver.Active(main));
-                UiDriver.Click(main, "menu销售业务单据管理");
+                UiDriver.Click(main, "menu客户资料管理");
                 Assert.Equal(new[] { "当前用户没有该功能的权限" }, UiDriver.Messages);
 
-                // The role gains the sales bill list (functions 7 to 14); its user may open it at the next login.
-                for (long id = 7; id <= 14; id++)
+                // The role gains the client list of the catalogue; its user may open it at the next login.
+                foreach (long id in FunctionIDs(store, "INFO_ClientList"))
                     store.Save("Role_Function", new SYS_Role_Function { OrgID = 1000, RoleID = role.RoleID, FunctionID = id, Enable = true }, "Add", "admin", out error);
                 main = UiDriver.LogInLoaded(user);
-                UiDriver.Click(main, "menu销售业务单据管理");
-                Assert.IsType<FrmXS_OutStoreList>(UiDriver.Active(main));
+                UiDriver.Click(main, "menu客户资料管理");
+                Assert.IsType<FrmINFO_ClientList>(UiDriver.Active(main));
                 Assert.Single(UiDriver.Messages);
                 Assert.Empty(UiDriver.Errors);
             });
@@ -298,8 +305,8 @@ namespace AlriVik.Tests
                 OnRow<SYS_Role>(list, r => r.RoleName == a, "tbtnOpen");
                 Assert.Equal("报表和销售单据", Rows<SYS_Role>(list).Single(r => r.RoleName == a).Memo);
                 long id = Rows<SYS_Role>(list).Single(r => r.RoleName == a).RoleID.Value;
-                Assert.Equal(new long?[] { 47 }, fixture.Server.Store.Rows("Role_Function").Cast<SYS_Role_Function>()
-                    .Where(f => f.RoleID == id).Select(f => f.FunctionID));
+                Assert.Equal(FunctionIDs(fixture.Server.Store, "SalesDetailReport", "ACSearch"), fixture.Server.Store.Rows("Role_Function").Cast<SYS_Role_Function>()
+                    .Where(f => f.RoleID == id).Select(f => f.FunctionID.Value));
 
                 OnRow<SYS_Role>(list, r => r.RoleName == b, "tbtnDelete");
                 UiDriver.WaitFor(() => Rows<SYS_Role>(list).Any(r => r.RoleName == a)

@@ -98,9 +98,9 @@ namespace AlriVik.Tests
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("clerk");
-                UiDriver.Click(main, "menu银行账户管理");
+                UiDriver.Click(main, "menu现金银行转账单列表");
                 Assert.Equal(new[] { NoRight }, UiDriver.Messages);
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmINFO_BankAccountList && f.Visible);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is AlriVik.Client.Finance.FrmZK_TransBankAccountList && f.Visible);
                 Assert.Empty(UiDriver.Errors);
             });
         }
