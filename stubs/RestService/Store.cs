@@ -137,7 +137,8 @@ namespace RestService
         public static bool Same(object a, object b)
         {
             decimal x, y;
-            if (Num(a, out x) && Num(b, out y)) return x == y;
+            // two texts compare as text (codes: "1" is not "0001"), a number and its text as numbers
+            if (!(a is string && b is string) && Num(a, out x) && Num(b, out y)) return x == y;
             return string.Equals(Text(a).Trim(), Text(b).Trim(), StringComparison.OrdinalIgnoreCase);
         }
 
@@ -260,12 +261,12 @@ namespace RestService
         {
             error = null;
             user = user ?? Meta.Get(model, "User") as string;
-            Meta meta = Meta.Of(model.GetType());
             List<object> rows = Rows(route);
             object old = Find(route, model);
             if (action == "Delete")
             {
                 if (old == null) error = "记录不存在或已被删除!";
+                else if (old is BillInfo && V.Dec(Meta.Get(old, "Status")) == (int)EnumBillStatus.已审核) error = "单据已审核，不能删除!";
                 else rows.RemoveAt(rows.FindIndex(r => ReferenceEquals(r, old)));
                 return old;
             }
@@ -279,7 +280,9 @@ namespace RestService
                 }
                 Meta.Set(model, "Status", action == "Check" ? (int)EnumBillStatus.已审核 : (int)EnumBillStatus.待审核);
                 Meta.Set(model, "Auditor", action == "Check" ? (Meta.Get(model, "Auditor") ?? user) : null);
+                if (action == "Check") CostAdjustment(model);
             }
+            if (action != "UnCheck" && (error = ClientPoints.Refusal(this, model)) != null) return null;
             if (old == null)
             {
                 NewKeys(route, model);
@@ -289,9 +292,7 @@ namespace RestService
             }
             else
             {
-                // result columns are not written by an update: the stored values stay
-                foreach (PropertyInfo p in meta.ResultColumns)
-                    if (p.GetValue(model, null) == null) p.SetValue(model, p.GetValue(old, null), null);
+                // an update keeps what it is sent: the result columns (names beside ids) are looked up again when read
                 Meta.Set(model, "Modifier", user);
                 Meta.Set(model, "ModifyTime", DateTime.Now);
             }
@@ -305,11 +306,11 @@ namespace RestService
             return model;
         }
 
-        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1).</summary>
+        /// <summary>A key a new bill leaves empty, or sets to a negative number (the editors send -1); a code (text) only when empty, "-1" being a code too (all products).</summary>
         static bool NewKey(object v)
         {
             decimal d;
-            return V.Empty(v) || (V.Num(v, out d) && d < 0);
+            return V.Empty(v) || (!(v is string) && V.Num(v, out d) && d < 0);
         }
 
         /// <summary>Empty key columns of a new row: numbers take the largest stored value + 1, texts the next number as text.</summary>
@@ -372,12 +373,15 @@ namespace RestService
         /// <summary>
         /// A bill's Quantity and Amount are its lines' sums, as the editors send them empty (not for a
         /// product make bill, whose Quantity is the made product's); on purchase and sales bills each line's
-        /// Amount is quantity × price × (1 + tax rate) × discount, as the editors' grids show it.
+        /// Amount is quantity × price × (1 + tax rate) × discount, as the editors' grids show it. An account
+        /// adjustment's and an income or expense bill's Amount is its money lines' sum.
         /// </summary>
         static void Totals(string route, object bill)
         {
             IList lines = Meta.Get(bill, "Details") as IList;
             if (!(bill is BillInfo) || lines == null || Meta.Of(bill.GetType()).Prop("PrimaryProductID") != null) return;
+            if (new[] { "AdjustAccount", "InOutCome" }.Contains(route, StringComparer.OrdinalIgnoreCase))
+                Meta.Set(bill, "Amount", Math.Round(lines.Cast<object>().Sum(l => V.Dec(Meta.Get(l, "Amount"))), 2));
             List<BillProdDetail> list = lines.OfType<BillProdDetail>().ToList();
             // lines that carry neither quantity nor amount (a salary bill's) leave the bill's own totals
             if (list.Count == 0 || list.All(l => l.Quantity == null && l.Amount == null)) return;
@@ -386,6 +390,25 @@ namespace RestService
                     line.Amount = Math.Round(line.AmountCalc.Value, 2);
             Meta.Set(bill, "Quantity", list.Sum(l => l.Quantity ?? 0));
             Meta.Set(bill, "Amount", Math.Round(list.Sum(l => l.Amount ?? l.AmountCalc ?? 0), 2));
+        }
+
+        /// <summary>
+        /// A stock cost price adjustment audited: each line's quantity is its product's stock in the bill's
+        /// warehouse (a serial-numbered line keeps the count of its numbers), its amount the change of that
+        /// stock's value (quantity × (new − old price)); the bill's AdjAmount is their sum.
+        /// </summary>
+        void CostAdjustment(object model)
+        {
+            BIZ_AdjustPrice bill = model as BIZ_AdjustPrice;
+            if (bill == null || bill.BizType != (int)EnumBizType.库存成本调价 || bill.Details == null) return;
+            List<WM_Storage> stock = Reports.Derived(this, "Storage", bill.OrgID).Cast<WM_Storage>().Where(st => st.WHID == bill.WHID).ToList();
+            foreach (BIZ_AdjustPriceDetail line in bill.Details)
+            {
+                WM_Storage st = stock.FirstOrDefault(x => x.ProductID == line.ProductID);
+                if (line.IsSerialNo != true || line.Quantity == null) line.Quantity = st == null ? 0 : st.Quantity ?? 0;
+                line.Amount = Math.Round(line.Quantity.Value * ((line.NewPrice ?? 0) - (line.OldPrice ?? 0)), 2);
+            }
+            bill.AdjAmount = bill.Details.Sum(l => l.Amount ?? 0);
         }
 
         /// <summary>
@@ -445,32 +468,48 @@ namespace RestService
 
         /// <summary>
         /// Fills empty result columns (names shown beside ids) from the route whose only key besides
-        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID.
+        /// OrgID has the same name, e.g. ClientName from INFO_Client by ClientID; a row that stands for
+        /// a supplier (its ClientID a SupplyID) from INFO_Supply, an assembly's part line by its ChildrenID,
+        /// a transfer's OutWHName and InWHName by OutWHID and InWHID.
         /// </summary>
-        public void Lookup(object o)
+        public void Lookup(object o) { Lookup(o, false); }
+
+        void Lookup(object o, bool supplier)
         {
             if (o == null) return;
             Meta m = Meta.Of(o.GetType());
+            supplier = supplier || Supplier(o);
             foreach (PropertyInfo c in m.Children)
                 if (!Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType)) && c.GetValue(o, null) is IList)
-                    foreach (object e in (IList)c.GetValue(o, null)) Lookup(e);
+                    foreach (object e in (IList)c.GetValue(o, null)) Lookup(e, supplier);
             List<PropertyInfo> empty = m.ResultColumns.Where(p => p.GetValue(o, null) == null).ToList();
+            foreach (PropertyInfo p in empty.Where(p => p.Name == "OutWHName" || p.Name == "InWHName").ToList())
+            {
+                object wh = Org("WareHouse", OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, "WHID"), Meta.Get(o, p.Name.Replace("Name", "ID"))));
+                if (wh != null && Meta.Set(o, p.Name, Meta.Get(wh, "WHName"))) empty.Remove(p);
+            }
             if (lookups == null)
                 lookups = Routes.Types.Where(r => !Routes.Views.ContainsKey(r.Key) && Meta.Of(r.Value).IdKeys.Count == 1 && Meta.Of(r.Value).IdKeys[0].Name != "ID")
                     .OrderBy(r => r.Value.Name.StartsWith("INFO_") ? 0 : 1).Select(r => Tuple.Create(r.Key, Meta.Of(r.Value).IdKeys[0].Name)).ToList();
             foreach (var lk in lookups)
             {
                 if (empty.Count == 0) return;
+                // a supplier's row is not named from the client with the same number, but from INFO_Supply by its ClientID
+                if (supplier && lk.Item1 == "Client") continue;
                 object key = Meta.Get(o, lk.Item2);
                 string alias;
                 if (V.Empty(key) && KeyAliases.TryGetValue(lk.Item2, out alias)) key = Meta.Get(o, alias);
+                if (V.Empty(key) && supplier && lk.Item2 == "SupplyID") key = Meta.Get(o, "ClientID");
+                // an assembly's part line names its part, not the assembled product (its ProductID)
+                if (lk.Item2 == "ProductID" && !V.Empty(Meta.Get(o, "ChildrenID"))) key = Meta.Get(o, "ChildrenID");
                 if (V.Empty(key) || Routes.Types[lk.Item1] == o.GetType()) continue;
                 object src = Org(lk.Item1, OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, lk.Item2), key));
                 if (src == null) continue;
                 foreach (PropertyInfo p in empty.ToList())
                 {
-                    string other;
-                    object v = Meta.Get(src, p.Name) ?? (NameAliases.TryGetValue(p.Name, out other) ? Meta.Get(src, other) : null);
+                    string name, other;
+                    object v = Meta.Get(src, supplier && src is INFO_Supply && SupplyColumns.TryGetValue(p.Name, out name) ? name : p.Name)
+                        ?? (NameAliases.TryGetValue(p.Name, out other) ? Meta.Get(src, other) : null);
                     if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
                 }
             }
@@ -480,6 +519,20 @@ namespace RestService
                 foreach (object e in (c.GetValue(o, null) as IList) ?? new object[0])
                     foreach (PropertyInfo p in empty.ToList())
                         if (Meta.Get(e, p.Name) != null && Meta.Set(o, p.Name, Meta.Get(e, p.Name))) empty.Remove(p);
+        }
+
+        /// <summary>BizTypes of the bills that stand for a supplier: purchases and their orders and exchanges, payments and prepayments, payables, purchase price adjustments and rebates.</summary>
+        static readonly int[] SupplierBiz = { 0, 1, 14, 30, 31, 32, 42, 43, 55, 60, 67, 68, 93 };
+
+        /// <summary>A supplier's columns that a client's row names otherwise (as VIEW_Client shows a supplier).</summary>
+        static readonly Dictionary<string, string> SupplyColumns = new Dictionary<string, string> { { "ClientName", "SupplyName" }, { "Telephone", "Tel" }, { "LinkMan", "Linker" } };
+
+        /// <summary>Whether a row stands for a supplier: a purchase bill, a row of a supplier's BizType, a payable (AccountType 应付款), a supplier of VIEW_Client.</summary>
+        static bool Supplier(object o)
+        {
+            object biz = Meta.Get(o, "BizType"), account = Meta.Get(o, "AccountType"), kind = Meta.Get(o, "ClientType");
+            return o.GetType().Name.StartsWith("CG_") || (biz != null && SupplierBiz.Contains((int)V.Dec(biz)))
+                || (account != null && V.Dec(account) == (int)EnumAccountType.应付款) || (kind != null && V.Dec(kind) == (int)EnumClientType.供应商);
         }
 
         /// <summary>Key columns that other models name otherwise: an employee's DepartID is the department's DeptID.</summary>

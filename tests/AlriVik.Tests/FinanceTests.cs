@@ -405,6 +405,7 @@ namespace AlriVik.Tests
 
                 FrmZK_InOutComeList_In list = Open<FrmZK_InOutComeList_In>(main, "menu收入支出单管理");
                 ZK_InOutCome audited = Search<ZK_InOutCome>(list, b => b.AccountID == bank && b.Status == (int)EnumBillStatus.已审核).Single();
+                Assert.Equal(80m, audited.Amount);
                 OpenRow<FrmZK_InOutComeEdit_Out>(list, audited, f => { Assert.Equal(80m, f._ViewModel.Details.Single().Amount); f.Close(); });
 
                 GridView view = UiDriver.Get<GridView>(list, "gridView1");
@@ -412,7 +413,13 @@ namespace AlriVik.Tests
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetRow(i) == draft);
                 UiDriver.Reply = DialogResult.Yes;
                 UiDriver.Click(list, "tbtnDelete");
-                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled && !Rows<ZK_InOutCome>(view).Any(b => b.BillID == draft.BillID), "the deletion");
+                UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled && !Rows<ZK_InOutCome>(view).Any(b => b.BillID == draft.BillID)
+                    && Rows<ZK_InOutCome>(view).Any(b => b.BillID == audited.BillID), "the deletion");
+                // The audited one is refused with the server's message, and stays.
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((ZK_InOutCome)view.GetRow(i)).BillID == audited.BillID);
+                UiDriver.Click(list, "tbtnDelete");
+                UiDriver.WaitFor(() => UiDriver.Messages.Last().Trim() == "单据已审核，不能删除!" && UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled, "the refusal");
+                Assert.Contains(fixture.Server.Store.Org("InOutCome", 1000).Cast<ZK_InOutCome>(), b => b.BillID == audited.BillID);
                 Assert.Equal(-80m, BankBalance(main, bank));
                 Assert.Empty(UiDriver.Errors);
             });
