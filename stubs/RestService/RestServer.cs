@@ -593,9 +593,13 @@ namespace RestService
         {
             if (model is WM_AdjustStorage) return Reports.AdjustType(Store, (WM_AdjustStorage)model);
             SYS_Role role = model as SYS_Role;
-            if (role != null && role.RoleFunctions != null) role.RoleFunctions.ForEach(NameFunction);
             SYS_User user = model as SYS_User;
-            if (user == null) return model;
+            if ((role == null || role.RoleFunctions == null) && user == null) return model;
+            // the catalogue is read once for all the functions named below
+            long? orgID = role != null ? role.OrgID : user.OrgID;
+            List<SYS_Functions> funs = Store.Org("Functions", orgID).Cast<SYS_Functions>().ToList();
+            List<SYS_Modules> modules = Store.Org("Modules", orgID).Cast<SYS_Modules>().ToList();
+            if (user == null) { role.RoleFunctions.ForEach(rf => NameFunction(rf, funs, modules)); return model; }
             HashSet<long> roles = new HashSet<long>(Store.Org("Role_User", user.OrgID).Cast<SYS_Role_User>()
                 .Where(r => string.Equals(r.UserName, user.UserName, StringComparison.OrdinalIgnoreCase)).Select(r => r.RoleID ?? 0));
             if (user.RoleID != null) roles.Add(user.RoleID.Value);
@@ -605,21 +609,21 @@ namespace RestService
             foreach (SYS_Role_Function rf in Store.Org("Role_Function", user.OrgID).Cast<SYS_Role_Function>().Where(r => roles.Contains(r.RoleID ?? 0)))
             {
                 SYS_Role_Function copy = (SYS_Role_Function)Json.Clone(rf);
-                NameFunction(copy);
+                NameFunction(copy, funs, modules);
                 user.Role_Functions.Add(copy);
             }
             return user;
         }
 
         /// <summary>A role's function named from SYS_Functions by its FunctionID, with its module's text and group (the role editor keys its ticks by module name).</summary>
-        void NameFunction(SYS_Role_Function rf)
+        static void NameFunction(SYS_Role_Function rf, List<SYS_Functions> funs, List<SYS_Modules> modules)
         {
-            SYS_Functions fun = Store.Org("Functions", rf.OrgID).Cast<SYS_Functions>().FirstOrDefault(f => f.FunctionID == rf.FunctionID);
+            SYS_Functions fun = funs.FirstOrDefault(f => f.FunctionID == rf.FunctionID);
             if (fun == null) return;
             rf.FunctionName = fun.FunctionName;
             rf.FunctionText = fun.FunctionText;
             rf.ModuleName = fun.ModuleName;
-            SYS_Modules module = Store.Org("Modules", rf.OrgID).Cast<SYS_Modules>().FirstOrDefault(x => x.ModuleName == fun.ModuleName);
+            SYS_Modules module = modules.FirstOrDefault(x => x.ModuleName == fun.ModuleName);
             rf.ModuleText = module == null ? null : module.ModuleText;
             rf.GroupName = module == null ? null : module.GroupName;
         }
