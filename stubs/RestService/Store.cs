@@ -522,7 +522,8 @@ namespace RestService
         }
 
         /// <summary>BizTypes of the bills that stand for a supplier: purchases and their orders and exchanges, payments and prepayments, payables, purchase price adjustments and rebates.</summary>
-        static readonly int[] SupplierBiz = { 0, 1, 14, 30, 31, 32, 42, 43, 55, 60, 67, 68, 93 };
+        static readonly EnumBizType[] SupplierBiz = { EnumBizType.采购入库, EnumBizType.采购退货, EnumBizType.采购订货, EnumBizType.采购换货, EnumBizType.采购换入,
+            EnumBizType.采购换出, EnumBizType.采购付款, EnumBizType.预付款, EnumBizType.采购调价, EnumBizType.采购返利, EnumBizType.应付帐款初始化, EnumBizType.应付帐款调整, EnumBizType.应付账款初始化 };
 
         /// <summary>A supplier's columns that a client's row names otherwise (as VIEW_Client shows a supplier).</summary>
         static readonly Dictionary<string, string> SupplyColumns = new Dictionary<string, string> { { "ClientName", "SupplyName" }, { "Telephone", "Tel" }, { "LinkMan", "Linker" } };
@@ -531,7 +532,7 @@ namespace RestService
         static bool Supplier(object o)
         {
             object biz = Meta.Get(o, "BizType"), account = Meta.Get(o, "AccountType"), kind = Meta.Get(o, "ClientType");
-            return o.GetType().Name.StartsWith("CG_") || (biz != null && SupplierBiz.Contains((int)V.Dec(biz)))
+            return o.GetType().Name.StartsWith("CG_") || (biz != null && SupplierBiz.Contains((EnumBizType)(int)V.Dec(biz)))
                 || (account != null && V.Dec(account) == (int)EnumAccountType.应付款) || (kind != null && V.Dec(kind) == (int)EnumClientType.供应商);
         }
 
