@@ -235,6 +235,9 @@ namespace AlriVik.Tests
                 ZK_Account account = Search<ZK_Account>(accounts, a => a.ClientID == client).Single();
                 Assert.Equal(200m, account.Amount);
                 Assert.Equal((short)EnumAccountType.应收款, account.AccountType);
+                // and the sales list shows what the receipt settled of the bill
+                XS_OutStore partly = Search<XS_OutStore>(Open<AlriVik.Client.Sales.FrmXS_OutStoreList>(main, "menu销售业务单据管理"), b => b.OutStoreID == second).Single();
+                Assert.Equal(new decimal?[] { 300m, 20m }, new[] { partly.BalanceAmount, partly.ReduceAmount });
                 Assert.Empty(UiDriver.Errors);
             });
         }

@@ -74,6 +74,10 @@ namespace AlriVik.Tests
             CG_EnterStore bought = new CG_EnterStore { OrgID = 1000, BizType = (int)EnumBizType.采购入库, BillDate = DateTime.Today, SupplyID = "0001", WHID = "01",
                 Details = new List<CG_EnterStoreDetail> { new CG_EnterStoreDetail { ProductID = product.ProductID, Quantity = 5, Price = 50 } } };
             fixture.Server.Store.Save("EnterStore", fixture.Server.Store.Save("EnterStore", bought, "Add", "admin", out error), "Check", "admin", out error);
+            // sold once (from the other warehouse) at 95: the product's latest sale price
+            XS_OutStore sold = new XS_OutStore { OrgID = 1000, BizType = (int)EnumBizType.销售出库, BillDate = DateTime.Today, ClientID = "0001", WHID = "02",
+                Details = new List<XS_OutStoreDetail> { new XS_OutStoreDetail { ProductID = product.ProductID, Quantity = 1, Price = 95 } } };
+            fixture.Server.Store.Save("OutStore", fixture.Server.Store.Save("OutStore", sold, "Add", "admin", out error), "Check", "admin", out error);
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
@@ -112,6 +116,7 @@ namespace AlriVik.Tests
                 UiDriver.Click(bill, "btnAddDetail");
                 Assert.Equal(5m, products.First(p => p.ProductID == product.ProductID).Quantity);
                 Assert.Equal(2, bill._ViewModel.Details.Count);
+                Assert.Equal(95m, bill._ViewModel.Details.Single(d => d.ProductID == product.ProductID).Price);
                 bill._ViewModel.Details.ForEach(d => d.Price = 90);
 
                 UiDriver.Click(bill, "tbtnSave");
