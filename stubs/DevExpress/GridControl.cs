@@ -205,6 +205,14 @@ namespace DevExpress.XtraGrid
             catch (ArgumentOutOfRangeException) { }
         }
 
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            // and Mono's painting at times reads a row that the data source has just taken away;
+            // the new rows are painted again when they come
+            try { base.OnPaint(e); }
+            catch (ArgumentOutOfRangeException) { }
+        }
+
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValueNeeded(e);

@@ -139,7 +139,7 @@ namespace AlriVik.Tests
                 UiDriver.Get<GridView>(list, "gridView1").FocusedRowHandle = row;
                 UiDriver.WhenShown<FrmWM_AdjustStorageEdit>(opened =>
                 {
-                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2, "the bill's lines");
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(opened, "gridViewDetail").RowCount == 2 && UiDriver.Get<ToolStripItem>(opened, "tbtnPrintView").Enabled, "the bill's lines");
                     // printed and previewed with the template shipped for its title (beside the program, which
                     // here is the test host): the bill's values and lines go to the report
                     opened.CustomTemplate = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RtpTemplates", opened.Text + ".grf");
