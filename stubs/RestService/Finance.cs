@@ -23,7 +23,7 @@ namespace RestService
 
         static int Biz(object bill, EnumBizType otherwise) { return (int)V.Dec(Meta.Get(bill, "BizType") ?? (int)otherwise); }
 
-        static IList Lines(object bill, string name) { return (Meta.Get(bill, name) as IList) ?? new object[0]; }
+        internal static IList Lines(object bill, string name) { return (Meta.Get(bill, name) as IList) ?? new object[0]; }
 
         /// <summary>A bill's amount: its own, or its lines' when it has none.</summary>
         static decimal BillAmount(object bill)

@@ -1,5 +1,4 @@
 // Part of the stand-in for the product's server (see Program.cs): what price adjustments and rebates change.
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using AlriVik.Model;
@@ -44,7 +43,7 @@ namespace RestService
         static void Audited(Store s, BillInfo bill)
         {
             if (!(bill is XS_OutStore) && !(bill is CG_EnterStore)) return;
-            foreach (BillProdDetail line in ((Meta.Get(bill, "Details") as IList) ?? new object[0]).Cast<BillProdDetail>())
+            foreach (BillProdDetail line in Finance.Lines(bill, "Details").Cast<BillProdDetail>())
             {
                 decimal? cost = bill is XS_OutStore ? Reports.StockCost(s, bill.OrgID, line.ProductID, bill.WHID, bill) : null;
                 if (cost != null) line.CostPrice = cost;

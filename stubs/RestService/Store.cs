@@ -266,7 +266,7 @@ namespace RestService
             if (action == "Delete")
             {
                 if (old == null) error = "记录不存在或已被删除!";
-                else if (old is BillInfo && V.Dec(Meta.Get(old, "Status")) == (int)EnumBillStatus.已审核) error = "单据已审核，不能删除!";
+                else if (old is BillInfo && ((BillInfo)old).Status == (int)EnumBillStatus.已审核) error = "单据已审核，不能删除!";
                 else rows.RemoveAt(rows.FindIndex(r => ReferenceEquals(r, old)));
                 return old;
             }
