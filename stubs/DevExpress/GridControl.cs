@@ -275,7 +275,9 @@ namespace DevExpress.XtraGrid
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
-            base.OnMouseMove(e);
+            // Mono's hover tracking likewise at times enters a cell of a row just taken away
+            try { base.OnMouseMove(e); }
+            catch (ArgumentOutOfRangeException) { }
             View?.OnMouseMove(e);
         }
 

@@ -170,6 +170,8 @@ namespace AlriVik.Tests
         static List<T> Search<T>(Form list, Func<T, bool> mine)
         {
             GridView view = UiDriver.Get<GridView>(list, "gridView1");
+            // as a user, after the list's own first search: two at once share the list's result field
+            UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled, "the first search of " + list.Text);
             UiDriver.Call(list, "ctrlSearchBar1_ClickSearch");
             UiDriver.WaitFor(() => UiDriver.Get<ToolStripItem>(list, "tbtnSearch").Enabled && Rows<T>(view).Any(mine), "the rows of " + list.Text);
             return Rows<T>(view).Where(mine).ToList();
