@@ -200,9 +200,10 @@ namespace DevExpress.XtraGrid
         protected override void OnResize(EventArgs e)
         {
             // Mono's scrolling after a resize (a dialog laying out) likewise at times indexes past
-            // the columns' display order; the next resize scrolls again.
+            // the columns' display order, and its column sizing reads a column being rebuilt; the
+            // next resize scrolls and sizes again.
             try { base.OnResize(e); }
-            catch (ArgumentOutOfRangeException) { }
+            catch (Exception ex) when (ex is ArgumentOutOfRangeException || ex is NullReferenceException) { }
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -279,6 +280,13 @@ namespace DevExpress.XtraGrid
             try { base.OnMouseMove(e); }
             catch (ArgumentOutOfRangeException) { }
             View?.OnMouseMove(e);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            // or leaves one
+            try { base.OnMouseLeave(e); }
+            catch (ArgumentOutOfRangeException) { }
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

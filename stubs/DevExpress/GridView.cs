@@ -378,6 +378,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 // Columns that fill the grid keep their size.
             }
+            catch (Exception ex) when (ex is ArgumentOutOfRangeException || ex is NullReferenceException)
+            {
+                // and so does a column while Mono's sizing reads a row or column being rebuilt
+                // (see GridDataGridView.OnResize)
+            }
         }
 
         #endregion
