@@ -103,12 +103,22 @@ namespace AlriVik.Tests
                     catch (Exception ex) { error = ex; }
                     finally { done.Set(); }
                 });
-                done.Wait();
+                // A UI thread that ended (its display refused, say) would leave the test waiting for ever.
+                while (!done.Wait(1000))
+                    if (!thread.IsAlive) throw new InvalidOperationException("The UI thread has ended", loopError);
             }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
+        static Exception loopError;
+
         static void Loop()
+        {
+            try { MessageLoop(); }
+            catch (Exception ex) { loopError = ex; }
+        }
+
+        static void MessageLoop()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Application.ThreadException += (s, e) => Errors.Add(e.Exception);
