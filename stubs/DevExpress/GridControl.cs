@@ -208,10 +208,10 @@ namespace DevExpress.XtraGrid
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            // and Mono's painting at times reads a row that the data source has just taken away;
-            // the new rows are painted again when they come
+            // and Mono's painting at times reads a row that the data source has just taken away, or
+            // a column being rebuilt; the new rows are painted again when they come
             try { base.OnPaint(e); }
-            catch (ArgumentOutOfRangeException) { }
+            catch (Exception ex) when (ex is ArgumentOutOfRangeException || ex is InvalidOperationException) { }
         }
 
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
