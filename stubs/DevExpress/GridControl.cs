@@ -282,13 +282,6 @@ namespace DevExpress.XtraGrid
             View?.OnMouseMove(e);
         }
 
-        protected override void OnMouseLeave(EventArgs e)
-        {
-            // or leaves one
-            try { base.OnMouseLeave(e); }
-            catch (ArgumentOutOfRangeException) { }
-        }
-
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
