@@ -372,7 +372,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 Dgv.AutoResizeColumn(index, DataGridViewAutoSizeColumnMode.AllCells);
-                column.SetWidthNoLayout(Dgv.Columns[index].Width);
+                // a check editor draws its caption beside its box, which the grid's own sizing does not measure
+                int width = Dgv.Columns[index].Width;
+                for (int row = 0; row < _rows.Count; row++)
+                {
+                    if (GetCellEditor(row, column) is RepositoryItemCheckEdit check && !string.IsNullOrEmpty(check.Caption))
+                    {
+                        width = Math.Max(width, check.CheckWidth());
+                    }
+                }
+                Dgv.Columns[index].Width = width;
+                column.SetWidthNoLayout(width);
             }
             catch (InvalidOperationException)
             {

@@ -220,6 +220,12 @@ namespace DevExpress.XtraEditors.Repository
             CheckStateChanged?.Invoke(editor, EventArgs.Empty);
         }
 
+        /// <summary>The width DrawCheck needs for the box and its caption.</summary>
+        internal int CheckWidth()
+        {
+            return 3 + 13 + 3 + TextRenderer.MeasureText(Caption ?? string.Empty, SystemFonts.DefaultFont).Width + 3;
+        }
+
         /// <summary>Draws the check box (and caption) of a cell or header.</summary>
         internal void DrawCheck(Graphics g, Rectangle bounds, bool isChecked, bool enabled)
         {

@@ -280,6 +280,15 @@ namespace RestService
             return rows.Where(r => r.Amount != 0 && !V.Empty(r.AccountID)).Cast<object>().ToList();
         }
 
+        /// <summary>Bank accounts (INFO_BankAccount) as their list shows them: Amount is the account's balance (BankAccounts).</summary>
+        public static void BankBalances(Store s, string route, List<object> rows, long? org)
+        {
+            if (!route.Equals("Bank", StringComparison.OrdinalIgnoreCase)) return;
+            List<object> balances = BankAccounts(s, org);
+            foreach (object r in rows)
+                Meta.Set(r, "Amount", balances.Where(b => V.Same(Store.OrgOf(b), Store.OrgOf(r)) && V.Same(Meta.Get(b, "AccountID"), Meta.Get(r, "AccountID"))).Sum(b => V.Dec(Meta.Get(b, "Amount"))));
+        }
+
         /// <summary>Each bank account of the organisation (and each account a movement names) with the sum of its movements.</summary>
         static List<object> BankAccounts(Store s, long? org)
         {

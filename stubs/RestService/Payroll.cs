@@ -119,7 +119,8 @@ namespace RestService
         /// the product's rules (CommissionSettings): the rule whose BeginValue..EndValue holds the line's
         /// quantity (CommissionType naming 数量/Quantity) or amount gives CommissionValue a unit, or
         /// CommissionValue % of the amount (profit when CommissionType names 利润/Profit) when CalaType
-        /// names %, 比 or 率. A para IsCommission = true keeps only products marked IsCommission.
+        /// names %, 比 or 率; a rule of a plan counts only for that plan's salesmen. Only employees marked
+        /// IsCommission get a line. A para IsCommission = true keeps only products marked IsCommission.
         /// </summary>
         public static List<HR_CommissionBalanceDetail> GenCommission(Store s, FilterInfo f)
         {
@@ -133,6 +134,8 @@ namespace RestService
             {
                 HR_EmployeeCommission plan = s.Org("EmployeeCommission", f.OrgID).Cast<HR_EmployeeCommission>().FirstOrDefault(e => e.EmployID == g.Key);
                 INFO_Employee emp = s.Org("Employee", f.OrgID).Cast<INFO_Employee>().FirstOrDefault(e => e.EmployID == g.Key);
+                // only an employee who takes part in commission (参与计算提成) gets one
+                if (emp == null || emp.IsCommission != true) continue;
                 HR_CommissionBalanceDetail line = new HR_CommissionBalanceDetail
                 {
                     OrgID = f.OrgID, ID = result.Count + 1, EmployID = g.Key, EmployName = emp != null ? emp.EmployName : g.First().HandlerName,
@@ -151,7 +154,7 @@ namespace RestService
                     INFO_ProductForCommission ps = settings.FirstOrDefault(x => x.ProductID == l.ProductID) ?? settings.FirstOrDefault(x => x.ProductID == "-1");
                     foreach (HR_CommissionSettings rule in ps == null || ps.CommissionSettings == null ? new List<HR_CommissionSettings>() : ps.CommissionSettings)
                     {
-                        if (plan != null && rule.PlanID != null && rule.PlanID != plan.CommissionPlanID) continue;
+                        if (rule.PlanID != null && (plan == null || rule.PlanID != plan.CommissionPlanID)) continue;
                         string kind = (rule.CommissionType ?? ps.CommissionType ?? "") + (rule.CalaType ?? "");
                         decimal measure = kind.Contains("数量") || kind.Contains("Quantity") ? Math.Abs(qty) : Math.Abs(amount);
                         if ((rule.BeginValue != null && measure < rule.BeginValue) || (rule.EndValue != null && rule.EndValue > 0 && measure > rule.EndValue)) continue;

@@ -87,7 +87,7 @@ namespace RestService
         /// <summary>One row per detail line of the route's bills: the bill's values, overlaid by the line's.</summary>
         static IEnumerable<object> BillLines(Store s, long? org, string route, Type row)
         {
-            foreach (object bill in s.Org(route, org).ToList())
+            foreach (object bill in s.Org(route, org).Select(Json.Clone).ToList())
             {
                 s.Lookup(bill);
                 foreach (object line in (Meta.Get(bill, "Details") as System.Collections.IList) ?? new object[0])
@@ -183,7 +183,7 @@ namespace RestService
             FilterInfo rest = new FilterInfo { OrgID = f.OrgID, Paras = (f.Paras ?? new List<FilterPara>()).Where(p => !isDate(p)).ToList() };
             List<FilterPara> period = (f.Paras ?? new List<FilterPara>()).Where(isDate).ToList();
             FilterPara begin = period.FirstOrDefault(p => (p.ParaName ?? "").StartsWith("Begin") || p.Oper.ToString().StartsWith("Greater"));
-            List<object> source = def.Rows(s, f.OrgID).ToList();
+            List<object> source = def.Rows(s, f.OrgID).Select(Json.Clone).ToList();
             source.ForEach(s.Lookup);
             source = Store.Filter(source, rest);
             List<object> result = new List<object>();
@@ -197,6 +197,8 @@ namespace RestService
                 }
                 object row = Activator.CreateInstance(def.Row);
                 Meta.CopyTo(g.First(), row, true);
+                // stock is valued at its moving weighted average cost, as the storage shows it, not at its first movement's price
+                if (row is StorageChangesSumReport) ((StorageChangesSumReport)row).CostPrice = AverageCost(g.OfType<WM_StorageChanges>());
                 s.Lookup(row);
                 Meta.Set(row, def.Names[0], open);
                 Meta.Set(row, def.Names[1], add);

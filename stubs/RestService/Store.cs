@@ -482,7 +482,7 @@ namespace RestService
             foreach (PropertyInfo c in m.Children)
                 if (!Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType)) && c.GetValue(o, null) is IList)
                     foreach (object e in (IList)c.GetValue(o, null)) Lookup(e, supplier);
-            List<PropertyInfo> empty = m.ResultColumns.Where(p => p.GetValue(o, null) == null).ToList();
+            List<PropertyInfo> empty = m.ResultColumns.Where(p => p.GetValue(o, null) == null).ToList(), named = new List<PropertyInfo>();
             foreach (PropertyInfo p in empty.Where(p => p.Name == "OutWHName" || p.Name == "InWHName").ToList())
             {
                 object wh = Org("WareHouse", OrgOf(o)).FirstOrDefault(r => V.Same(Meta.Get(r, "WHID"), Meta.Get(o, p.Name.Replace("Name", "ID"))));
@@ -511,13 +511,14 @@ namespace RestService
                     object v = Meta.Get(src, supplier && src is INFO_Supply && SupplyColumns.TryGetValue(p.Name, out name) ? name : p.Name)
                         ?? (NameAliases.TryGetValue(p.Name, out other) ? Meta.Get(src, other) : null);
                     if (v != null && Meta.Set(o, p.Name, v)) empty.Remove(p);
+                    else if (Meta.Of(src.GetType()).Prop(p.Name) != null) named.Add(p);
                 }
             }
             // what no other route names comes from the row's own settings lines, as the view joins them (a product's commission type)
             if (o is BillInfo) return;
             foreach (PropertyInfo c in m.Children.Where(c => !Routes.RouteOf.ContainsKey(Meta.ElementType(c.PropertyType))))
                 foreach (object e in (c.GetValue(o, null) as IList) ?? new object[0])
-                    foreach (PropertyInfo p in empty.ToList())
+                    foreach (PropertyInfo p in empty.Except(named).ToList())
                         if (Meta.Get(e, p.Name) != null && Meta.Set(o, p.Name, Meta.Get(e, p.Name))) empty.Remove(p);
         }
 
@@ -542,11 +543,12 @@ namespace RestService
         /// <summary>Names that other models give otherwise: a user's DepartName is the department's DeptName.</summary>
         static readonly Dictionary<string, string> NameAliases = new Dictionary<string, string> { { "DepartName", "DeptName" } };
 
-        /// <summary>The rows of FilterInfo's organisation that pass all its Paras, names looked up first.</summary>
+        /// <summary>The rows of FilterInfo's organisation that pass all its Paras, names looked up first (on copies: what a look-up fills stays out of the stored rows).</summary>
         public List<object> Query(string route, FilterInfo f)
         {
-            List<object> rows = Org(route, f.OrgID).ToList();
+            List<object> rows = Org(route, f.OrgID).Select(Json.Clone).ToList();
             rows.ForEach(Lookup);
+            Finance.BankBalances(this, route, rows, f.OrgID);
             return Finance.OnlyAccounts(route, Filter(Reports.WithStock(this, rows, f), f), f);
         }
 

@@ -148,6 +148,10 @@ namespace AlriVik.Tests
                     GridView view = UiDriver.Get<GridView>(dlg, "gridView1");
                     for (int i = 0; i < view.RowCount; i++)
                         ticks[((SYS_Modules)view.GetRow(i)).ModuleName] = (bool?)view.GetRowCellValue(i, view.Columns.ColumnByName("fun1"));
+                    // each function's name shows beside its box
+                    int widest = Enumerable.Range(0, view.RowCount).Select(i => ((SYS_Modules)view.GetRow(i)).FunctionList.Find(f => f.OrderNo == 1)).Where(f => f != null)
+                        .Max(f => TextRenderer.MeasureText(f.FunctionText, System.Drawing.SystemFonts.DefaultFont).Width);
+                    Assert.True(view.Columns.ColumnByName("fun1").Width > widest);
                 });
                 OnRow<SYS_Role>(list, r => r.RoleID == 2, "tbtnOpen");
                 // The seed gives the clerk's role the functions of its areas' modules but the costs (the sales detail report's first), none of finance or system settings.

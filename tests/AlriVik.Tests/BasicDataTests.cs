@@ -142,6 +142,25 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void EmployeeListShowsTheDepartmentsNameAsItIsNow()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8), error;
+            INFO_Department dept = (INFO_Department)fixture.Server.Store.Save("Department", new INFO_Department { OrgID = 1000, DeptName = "旧部" + tag }, "Add", "admin", out error);
+            fixture.Server.Store.Save("Employee", new INFO_Employee { OrgID = 1000, EmployID = "e" + tag, EmployName = "部员" + tag, DepartID = dept.DeptID }, "Add", "admin", out error);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_EmployeeList list = OpenList<FrmINFO_EmployeeList>(main, "menu职员资料管理");
+                Search(list, "value_EmployName", tag);
+                Assert.Equal("旧部" + tag, Rows<INFO_Employee>(list).Single().DeptName);
+                // what the list looked up stays out of the stored employee: a renamed department shows its new name
+                fixture.Server.Store.Save("Department", new INFO_Department { OrgID = 1000, DeptID = dept.DeptID, DeptName = "新部" + tag }, "Update", "admin", out error);
+                Search(list, "value_EmployName", tag);
+                Assert.Equal("新部" + tag, Rows<INFO_Employee>(list).Single().DeptName);
+            });
+        }
+
+        [Fact]
         public void SupplyListAddsFindsOpensChangesAndDeletes()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -275,7 +294,7 @@ namespace AlriVik.Tests
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8), error;
             List<string> ids = new List<string>();
             foreach (string name in new[] { "甲组装", "乙组装", "零件" })
-                ids.Add(((INFO_Product)fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductName = name + tag, Unit = "个" }, "Add", "admin", out error)).ProductID);
+                ids.Add(((INFO_Product)fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductName = name + tag, Unit = "个", Spec = name == "零件" ? "10cm" : null }, "Add", "admin", out error)).ProductID);
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
@@ -324,6 +343,8 @@ namespace AlriVik.Tests
                 }
                 Search(list, "value_BOMName", tag);
                 Assert.Equal(new[] { "甲组装" + tag, "乙组装" + tag }.OrderBy(n => n), Rows<INFO_ProductForBOM>(list).Select(b => b.ProductName).OrderBy(n => n));
+                // an assembly shows its own product's 规格 (none), not its part's
+                Assert.All(Rows<INFO_ProductForBOM>(list), b => Assert.Null(b.Spec));
 
                 Focus(list, Rows<INFO_ProductForBOM>(list).FindIndex(b => b.ProductID == ids[0]));
                 Edit<FrmINFO_ProductBOMEdit>(list, "tbtnOpen", edit =>

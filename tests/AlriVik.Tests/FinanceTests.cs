@@ -274,6 +274,10 @@ namespace AlriVik.Tests
                 Assert.Equal(695m, balances.Single(b => b.AccountID == from).Amount);
                 Assert.Equal(300m, balances.Single(b => b.AccountID == to).Amount);
                 Assert.Equal(toName, balances.Single(b => b.AccountID == to).AccountName);
+                // 银行账户管理 shows the same balance
+                GridView accounts = UiDriver.Get<GridView>(Open<AlriVik.Client.BasicData.FrmINFO_BankAccountList>(main, "menu银行账户管理"), "gridView1");
+                UiDriver.WaitFor(() => Rows<INFO_BankAccount>(accounts).Any(b => b.AccountID == from), "the bank accounts");
+                Assert.Equal(695m, Rows<INFO_BankAccount>(accounts).Single(b => b.AccountID == from).Amount);
 
                 // The movements name the transfer; a row opens it.
                 FrmZK_BankAccountChangesList changes = Open<FrmZK_BankAccountChangesList>(main, "menu现金银行变动明细表");

@@ -209,10 +209,12 @@ namespace AlriVik.Tests
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 UiDriver.Click(main, "menu返利单据列表");
                 FrmBIZ_ReturnProfitList list = Assert.IsType<FrmBIZ_ReturnProfitList>(UiDriver.Active(main));
+                List<System.Drawing.Rectangle> grids = new List<System.Drawing.Rectangle>();
                 foreach (int kind in new[] { 0, 1 })
                 {
                     WhenShownLater<FrmBIZ_ReturnProfitEdit>(edit =>
                     {
+                        grids.Add(UiDriver.Get<Control>(edit, "gridInfoDetail").Bounds);
                         PickClient(edit, "0001", kind == 0 ? "示例客户" : "示例供应商");
                         UiDriver.Click(edit, "tbtnSave");
                         Assert.Equal("请添加单据明细数据", UiDriver.Messages.Last());
@@ -223,6 +225,8 @@ namespace AlriVik.Tests
                     UiDriver.Get<ToolStripDropDownItem>(list, "tbtnAdd").DropDownItems[kind].PerformClick();
                     Assert.Empty(UiDriver.Errors);
                 }
+                // the purchase rebate is drawn like the sales rebate
+                Assert.Equal(grids[0], grids[1]);
                 Func<EnumBizType, long?> bill = biz => fixture.Server.Store.Org("ReturnProfit", 1000).Cast<BIZ_ReturnProfit>()
                     .Single(b => b.BizType == (int)biz && b.Details.Any(d => d.ProductID == product)).RetProfitID;
                 AuditFromList<FrmBIZ_ReturnProfitEdit, BIZ_ReturnProfit>(list, b => b.RetProfitID == bill(EnumBizType.销售返利));
@@ -438,16 +442,19 @@ namespace AlriVik.Tests
         public void MonthsCommissionComesFromTwoAuditedSalesAndIsListed()
         {
             string error, product = Unique("P");
-            string[] employees = { Unique("E"), Unique("E") };
+            string[] employees = { Unique("E"), Unique("E") }, outside = { Unique("E") };
             DateTime month = new DateTime(2000 + new Random().Next(1, 90), new Random().Next(1, 13), 1);
             fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = product, ProductName = "提成商品" + product, IsCommission = true }, "Add", "admin", out error);
             fixture.Server.Store.Save("CommissionSettings", new INFO_ProductForCommission
             {
                 OrgID = 1000, ProductID = product, IsCommission = true,
-                CommissionSettings = new List<HR_CommissionSettings> { new HR_CommissionSettings { OrgID = 1000, ProductID = product, CalaType = "%", CommissionValue = 10 } },
+                // a plan's rule counts only for that plan's salesmen: these have none
+                CommissionSettings = new List<HR_CommissionSettings> { new HR_CommissionSettings { OrgID = 1000, PlanID = -7, ID = 1, ProductID = product, CalaType = "%", CommissionValue = 50 },
+                    new HR_CommissionSettings { OrgID = 1000, ID = 2, ProductID = product, CalaType = "%", CommissionValue = 10 } },
             }, "Add", "admin", out error);
-            foreach (string e in employees)
-                fixture.Server.Store.Save("Employee", new INFO_Employee { OrgID = 1000, EmployID = e, EmployName = "职员" + e, IsCommission = true }, "Add", "admin", out error);
+            foreach (string e in employees.Concat(outside))
+                fixture.Server.Store.Save("Employee", new INFO_Employee { OrgID = 1000, EmployID = e, EmployName = "职员" + e, IsCommission = e != outside[0] }, "Add", "admin", out error);
+            StoreSale("0001", outside[0] + ",职员" + outside[0], product, 400, month.AddDays(5), true);
             StoreSale("0001", employees[0] + ",职员" + employees[0], product, 1000, month.AddDays(3), true);
             StoreSale("0001", employees[1] + ",职员" + employees[1], product, 500, month.AddDays(9), true);
             StoreSale("0001", employees[1] + ",职员" + employees[1], product, 9000, month.AddDays(9), false);
@@ -471,6 +478,8 @@ namespace AlriVik.Tests
             HR_CommissionBalance bill = fixture.Server.Store.Org("CommissionBalance", 1000).Cast<HR_CommissionBalance>().Single(b => b.Month == month.ToString("yyyy-MM"));
             Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
             Assert.Equal(new[] { 100m, 50m }, employees.Select(e => bill.Details.Single(d => d.EmployID == e).CommissionAmount.Value));
+            // 参与计算提成 unticked: no commission
+            Assert.DoesNotContain(bill.Details, d => d.EmployID == outside[0]);
             Assert.Equal(bill.Details.Sum(d => d.CommissionAmount), bill.CommissionAmount);
         }
 

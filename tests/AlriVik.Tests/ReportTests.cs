@@ -210,7 +210,9 @@ namespace AlriVik.Tests
             CG_EnterStore old = Purchase(0, "0001", "001,张经理", product, 5);
             old.BillDate = DateTime.Today.AddYears(-1);
             Checked("EnterStore", old);
-            Checked("EnterStore", Purchase(0, "0001", "001,张经理", product, 3));
+            CG_EnterStore dearer = Purchase(0, "0001", "001,张经理", product, 3);
+            dearer.Details[0].Price = 18;
+            Checked("EnterStore", dearer);
             Checked("OutStore", Sale(6, "0001", "001,张经理", product, 2));
             UiDriver.Run(() =>
             {
@@ -218,6 +220,8 @@ namespace AlriVik.Tests
                 FrmSearchBase form = Open(main, "menu库存汇总报表", "ProductID", product);
                 StorageChangesSumReport row = Row<StorageChangesSumReport>(form, r => true);
                 Assert.Equal(new decimal?[] { 5, 3, 2, 6 }, new[] { row.Quantity, row.PeroidQuantityIn, row.PeroidQuantityOut, row.EndPeroidQuantity });
+                // 5 at 10 and 3 at 18: the moving weighted average
+                Assert.Equal(13m, row.CostPrice);
                 Assert.Equal(6m, Total(form, "colEndPeroidQuantity"));
                 Assert.Empty(UiDriver.Errors);
             });
@@ -360,6 +364,7 @@ namespace AlriVik.Tests
                 FrmSearchBase form = Open(main, "menu客户积分变动明细报表", "ClientID", client);
                 Assert.Equal(2, Rows(form).Count);
                 Assert.Equal(20m, Total(form, "colPointValue"));
+                Assert.Equal("张经理", form.GridView.GetRowCellValue(0, UiDriver.Get<GridColumn>(form, "colHandler")));
 
                 object opened = null;
                 CM_PointChanges exchange = Row<CM_PointChanges>(form, r => r.BizType == 90);

@@ -57,9 +57,6 @@ namespace AlriVik.Client.OtherBiz
             // 
             // FrmBIZ_ReturnProfit_CGEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(963, 598);
             this.ModuleGroup = "其他业务";
             this.Name = "FrmBIZ_ReturnProfit_CGEdit";
             this.TabText = "采购返利单";

@@ -221,7 +221,7 @@ namespace AlriVik.Client.Reports
             // colHandler
             // 
             this.colHandler.Caption = "经手人";
-            this.colHandler.FieldName = "Handler";
+            this.colHandler.FieldName = "HandlerName";
             this.colHandler.Name = "colHandler";
             this.colHandler.OptionsColumn.AllowEdit = false;
             this.colHandler.OptionsColumn.ReadOnly = true;
