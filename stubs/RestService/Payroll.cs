@@ -138,7 +138,7 @@ namespace RestService
                 if (emp == null || emp.IsCommission != true) continue;
                 HR_CommissionBalanceDetail line = new HR_CommissionBalanceDetail
                 {
-                    OrgID = f.OrgID, ID = result.Count + 1, EmployID = g.Key, EmployName = emp != null ? emp.EmployName : g.First().HandlerName,
+                    OrgID = f.OrgID, ID = result.Count + 1, EmployID = g.Key, EmployName = emp.EmployName,
                     Quantity = 0, Amount = 0, ProfitAmount = 0, CommissionAmount = 0,
                 };
                 foreach (SalesDetailReport l in g)
