@@ -168,6 +168,9 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A check box cell; the grid toggles it and raises the events with a CheckEdit sender.</summary>
     public class RepositoryItemCheckEdit : RepositoryItem
     {
+        /// <summary>The captions' font, made once: SystemFonts.DefaultFont makes a new one on each read.</summary>
+        static readonly Font CaptionFont = SystemFonts.DefaultFont;
+
         public string Caption { get; set; } = string.Empty;
         public StyleIndeterminate NullStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
@@ -223,7 +226,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The width DrawCheck needs for the box and its caption.</summary>
         internal int CheckWidth()
         {
-            return 3 + 13 + 3 + TextRenderer.MeasureText(Caption ?? string.Empty, SystemFonts.DefaultFont).Width + 3;
+            return 3 + 13 + 3 + TextRenderer.MeasureText(Caption ?? string.Empty, CaptionFont).Width + 3;
         }
 
         /// <summary>Draws the check box (and caption) of a cell or header.</summary>
@@ -249,7 +252,7 @@ namespace DevExpress.XtraEditors.Repository
             if (!string.IsNullOrEmpty(Caption))
             {
                 Rectangle text = new Rectangle(box.Right + 3, bounds.Y, Math.Max(0, bounds.Right - box.Right - 3), bounds.Height);
-                TextRenderer.DrawText(g, Caption, SystemFonts.DefaultFont, text, SystemColors.ControlText,
+                TextRenderer.DrawText(g, Caption, CaptionFont, text, SystemColors.ControlText,
                     TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             }
         }

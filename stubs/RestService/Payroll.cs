@@ -119,7 +119,7 @@ namespace RestService
         /// the product's rules (CommissionSettings): the rule whose BeginValue..EndValue holds the line's
         /// quantity (CommissionType naming 数量/Quantity) or amount gives CommissionValue a unit, or
         /// CommissionValue % of the amount (profit when CommissionType names 利润/Profit) when CalaType
-        /// names %, 比 or 率; a rule of a plan counts only for that plan's salesmen. Only employees marked
+        /// names %, 比 or 率; a salesman's rules are his plan's for the product, else his plan's for all products. Only employees marked
         /// IsCommission get a line. A para IsCommission = true keeps only products marked IsCommission.
         /// </summary>
         public static List<HR_CommissionBalanceDetail> GenCommission(Store s, FilterInfo f)
@@ -136,6 +136,7 @@ namespace RestService
                 INFO_Employee emp = s.Org("Employee", f.OrgID).Cast<INFO_Employee>().FirstOrDefault(e => e.EmployID == g.Key);
                 // only an employee who takes part in commission (参与计算提成) gets one
                 if (emp == null || emp.IsCommission != true) continue;
+                List<INFO_ProductForCommission> his = settings.Where(x => x.PlanID == (plan == null ? null : plan.CommissionPlanID)).ToList();
                 HR_CommissionBalanceDetail line = new HR_CommissionBalanceDetail
                 {
                     OrgID = f.OrgID, ID = result.Count + 1, EmployID = g.Key, EmployName = emp.EmployName,
@@ -150,11 +151,10 @@ namespace RestService
                     line.Quantity += qty;
                     line.Amount += amount;
                     line.ProfitAmount += profit;
-                    // a product's own rules, else those for all products (ProductID "-1")
-                    INFO_ProductForCommission ps = settings.FirstOrDefault(x => x.ProductID == l.ProductID) ?? settings.FirstOrDefault(x => x.ProductID == "-1");
+                    // his plan's rules for the product, else those for all products (ProductID "-1")
+                    INFO_ProductForCommission ps = his.FirstOrDefault(x => x.ProductID == l.ProductID) ?? his.FirstOrDefault(x => x.ProductID == "-1");
                     foreach (HR_CommissionSettings rule in ps == null || ps.CommissionSettings == null ? new List<HR_CommissionSettings>() : ps.CommissionSettings)
                     {
-                        if (rule.PlanID != null && (plan == null || rule.PlanID != plan.CommissionPlanID)) continue;
                         string kind = (rule.CommissionType ?? ps.CommissionType ?? "") + (rule.CalaType ?? "");
                         decimal measure = kind.Contains("数量") || kind.Contains("Quantity") ? Math.Abs(qty) : Math.Abs(amount);
                         if ((rule.BeginValue != null && measure < rule.BeginValue) || (rule.EndValue != null && rule.EndValue > 0 && measure > rule.EndValue)) continue;

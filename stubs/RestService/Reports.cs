@@ -342,15 +342,15 @@ namespace RestService
         }
 
         /// <summary>
-        /// The stock cost that one product's movements in one warehouse leave: the moving weighted average, in date
-        /// order, of what came in at a cost price (an incoming movement into no stock takes its own price, a cost
+        /// The stock cost that one product's movements in one warehouse leave: the moving weighted average, in the
+        /// order they count (InOrder), of what came in at a cost price (an incoming movement into no stock takes its own price, a cost
         /// price adjustment (57) sets it); what goes out leaves it. Null when nothing came in at a price.
         /// </summary>
         static decimal? AverageCost(IEnumerable<WM_StorageChanges> moves)
         {
             decimal quantity = 0;
             decimal? cost = null;
-            foreach (WM_StorageChanges m in moves.OrderBy(m => m.BillDate ?? DateTime.MinValue))
+            foreach (WM_StorageChanges m in InOrder(moves))
             {
                 decimal q = m.Quantity ?? 0;
                 if (m.BizType == 57 && m.CostPrice != null) cost = m.CostPrice;
@@ -358,6 +358,12 @@ namespace RestService
                 quantity += q;
             }
             return cost == null ? null : (decimal?)Math.Round(cost.Value, 4);
+        }
+
+        /// <summary>Movements in the order they count: by bill date, those of one day in the order their bills were audited (ModifyTime, which the audit sets).</summary>
+        static IOrderedEnumerable<WM_StorageChanges> InOrder(IEnumerable<WM_StorageChanges> moves)
+        {
+            return moves.OrderBy(m => (m.BillDate ?? DateTime.MinValue).Date).ThenBy(m => m.ModifyTime ?? DateTime.MinValue);
         }
 
         /// <summary>A product's stock cost in a warehouse (AverageCost) from the audited movements, a bill's own left out (its cost at the time of its audit).</summary>
@@ -371,7 +377,7 @@ namespace RestService
         static Dictionary<string, DateTime?> InStock(IEnumerable<WM_StorageChanges> moves)
         {
             Dictionary<string, DateTime?> serials = new Dictionary<string, DateTime?>(StringComparer.OrdinalIgnoreCase);
-            foreach (WM_StorageChanges m in moves.OrderBy(m => m.BillDate ?? DateTime.MinValue))
+            foreach (WM_StorageChanges m in InOrder(moves))
                 foreach (string sno in V.Text(m.SerialNoList).Split(',', ';', ' ', '\n', '\r').Select(x => x.Trim()).Where(x => x.Length > 0))
                     if (m.Quantity > 0) serials[sno] = m.BillDate; else serials.Remove(sno);
             return serials;
@@ -388,7 +394,7 @@ namespace RestService
             foreach (object storage in Derived(s, "Storage", org))
             {
                 string product = V.Text(Meta.Get(storage, "ProductID")), wh = V.Text(Meta.Get(storage, "WHID"));
-                List<WM_StorageChanges> mine = moves.Where(m => m.ProductID == product && m.WHID == wh).OrderBy(m => m.BillDate ?? DateTime.MinValue).ToList();
+                List<WM_StorageChanges> mine = InOrder(moves.Where(m => m.ProductID == product && m.WHID == wh)).ToList();
                 Dictionary<string, DateTime?> serials = InStock(mine);
                 Func<string, decimal, DateTime?, object> row = (sno, q, date) =>
                 {

@@ -37,6 +37,8 @@ namespace RestService
             }
             Keys = props.Values.Where(p => Attribute.GetCustomAttributes(p, typeof(ColumnAttribute), true)
                 .OfType<ColumnAttribute>().Any(c => c.IsPrimaryKey)).ToList();
+            // a product's commission rules are kept per plan, as the editor's GetModel and Delete and the rules' own keys name them
+            if (t == typeof(INFO_ProductForCommission)) Keys.Add(props["PlanID"]);
             IdKeys = Keys.Where(p => p.Name != "OrgID").ToList();
             ResultColumns = props.Values.Where(p => p.CanWrite && Attribute.IsDefined(p, typeof(ResultColumnAttribute), true)).ToList();
             Children = props.Values.Where(p => p.CanWrite && p.CanRead && ElementType(p.PropertyType) != null).ToList();
@@ -296,7 +298,7 @@ namespace RestService
                 Meta.Set(model, "Modifier", user);
                 Meta.Set(model, "ModifyTime", DateTime.Now);
             }
-            BillCode(route, model);
+            BillCode(model);
             Details(model);
             Totals(route, model);
             Cascade(model, user);
@@ -332,14 +334,14 @@ namespace RestService
             }
         }
 
-        /// <summary>A bill (BillInfo with its own numeric id) without BillCode gets "prefix + date + number".</summary>
-        void BillCode(string route, object model)
+        /// <summary>A bill (BillInfo with its own numeric id) without BillCode gets "prefix + date + number", the number counting every stored bill of that prefix (the routes of one model prefix share it).</summary>
+        void BillCode(object model)
         {
             Meta m = Meta.Of(model.GetType());
             PropertyInfo p = m.Prop("BillCode");
             if (!(model is BillInfo) || m.IdKeys.Count != 1 || m.IdKeys[0].PropertyType == typeof(string) || p == null || !V.Empty(p.GetValue(model, null))) return;
             string prefix = model.GetType().Name.Split('_')[0] + DateTime.Now.ToString("yyyyMMdd");
-            int last = Rows(route).Select(r => p.GetValue(r, null) as string)
+            int last = tables.Values.SelectMany(t => t).Select(r => Meta.Get(r, "BillCode") as string)
                 .Where(c => c != null && c.StartsWith(prefix)).Select(c => { int n; int.TryParse(c.Substring(prefix.Length), out n); return n; })
                 .DefaultIfEmpty(0).Max();
             p.SetValue(model, prefix + (last + 1).ToString("000"), null);

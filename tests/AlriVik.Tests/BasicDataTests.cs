@@ -161,6 +161,24 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void SeedsEmployeesSaveUnchanged()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                FrmINFO_EmployeeList list = OpenList<FrmINFO_EmployeeList>(main, "menu职员资料管理");
+                foreach (string name in new[] { "张经理", "李销售" })
+                {
+                    Search(list, "value_EmployName", name);
+                    Focus(list, Rows<INFO_Employee>(list).FindIndex(e => e.EmployName == name));
+                    // the seed names the salary account and the commission plan as the editor lists and requires them
+                    Edit<FrmINFO_EmployeeEdit>(list, "tbtnOpen", edit => Assert.Equal("保存成功!", Save(edit)));
+                }
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
         public void SupplyListAddsFindsOpensChangesAndDeletes()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);

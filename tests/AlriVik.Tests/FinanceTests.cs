@@ -267,6 +267,9 @@ namespace AlriVik.Tests
                 UiDriver.Click(list, "tbtnAdd");
                 ZK_TransBankAccount bill = Search<ZK_TransBankAccount>(list, t => t.ToAccountID == to).Single();
                 Assert.Equal((int)EnumBillStatus.待审核, bill.Status);
+                // the finance bills share their code's prefix (ZK) and no other has the transfer's code
+                Assert.Single(new[] { "AdjustAccount", "AdjustBankAccount", "InOutCome", "Payment", "TransBankAccount" }
+                    .SelectMany(r => fixture.Server.Store.Org(r, 1000)).Cast<BillInfo>(), b => b.BillCode == bill.BillCode);
                 OpenRow<FrmZK_TransBankAccountEdit>(list, bill, Audit);
 
                 FrmZK_BankAccountList banks = Open<FrmZK_BankAccountList>(main, "menu现金银行余额报表");

@@ -441,26 +441,36 @@ namespace AlriVik.Tests
         [Fact]
         public void MonthsCommissionComesFromTwoAuditedSalesAndIsListed()
         {
-            string error, product = Unique("P");
+            string error, product = Unique("P"), other = Unique("P");
             string[] employees = { Unique("E"), Unique("E") }, outside = { Unique("E") };
             DateTime month = new DateTime(2000 + new Random().Next(1, 90), new Random().Next(1, 13), 1);
-            fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = product, ProductName = "提成商品" + product, IsCommission = true }, "Add", "admin", out error);
-            fixture.Server.Store.Save("CommissionSettings", new INFO_ProductForCommission
-            {
-                OrgID = 1000, ProductID = product, IsCommission = true,
-                // a plan's rule counts only for that plan's salesmen: these have none
-                CommissionSettings = new List<HR_CommissionSettings> { new HR_CommissionSettings { OrgID = 1000, PlanID = -7, ID = 1, ProductID = product, CalaType = "%", CommissionValue = 50 },
-                    new HR_CommissionSettings { OrgID = 1000, ID = 2, ProductID = product, CalaType = "%", CommissionValue = 10 } },
-            }, "Add", "admin", out error);
+            long plan = new Random(Guid.NewGuid().GetHashCode()).Next(1000, int.MaxValue - 1);
+            foreach (string p in new[] { product, other })
+                fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = p, ProductName = "提成商品" + p, IsCommission = true }, "Add", "admin", out error);
+            // the salesmen's plan has 10 % for the product and 30 % for all products; another plan's 50 % for the product is not theirs
+            foreach (var set in new[] { Tuple.Create(plan, product, 10m), Tuple.Create(plan, "-1", 30m), Tuple.Create(plan + 1, product, 50m) })
+                fixture.Server.Store.Save("CommissionSettings", new INFO_ProductForCommission
+                {
+                    OrgID = 1000, PlanID = set.Item1, ProductID = set.Item2, IsCommission = true,
+                    CommissionSettings = new List<HR_CommissionSettings> { new HR_CommissionSettings { OrgID = 1000, ID = 1, ProductID = set.Item2, CalaType = "%", CommissionValue = set.Item3 } },
+                }, "Add", "admin", out error);
             foreach (string e in employees.Concat(outside))
+            {
                 fixture.Server.Store.Save("Employee", new INFO_Employee { OrgID = 1000, EmployID = e, EmployName = "职员" + e, IsCommission = e != outside[0] }, "Add", "admin", out error);
+                fixture.Server.Store.Save("EmployeeCommission", new HR_EmployeeCommission { OrgID = 1000, EmployID = e, CommissionPlanID = plan }, "Add", "admin", out error);
+            }
             StoreSale("0001", outside[0] + ",职员" + outside[0], product, 400, month.AddDays(5), true);
             StoreSale("0001", employees[0] + ",职员" + employees[0], product, 1000, month.AddDays(3), true);
             StoreSale("0001", employees[1] + ",职员" + employees[1], product, 500, month.AddDays(9), true);
+            StoreSale("0001", employees[1] + ",职员" + employees[1], other, 100, month.AddDays(9), true);
             StoreSale("0001", employees[1] + ",职员" + employees[1], product, 9000, month.AddDays(9), false);
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
+                // each plan's rules for the product are a row of their own
+                UiDriver.Click(main, "menu商品提成设置管理");
+                Form settings = UiDriver.Active(main);
+                UiDriver.WaitFor(() => ListRows<INFO_ProductForCommission>(settings).Count(r => r.ProductID == product) == 2, "both plans' rules for the product");
                 UiDriver.Click(main, "menu提成月结");
                 FrmHR_CommissionBalanceList list = Assert.IsType<FrmHR_CommissionBalanceList>(UiDriver.Active(main));
                 WhenShownLater<FrmHR_CommissionBalanceEdit>(edit =>
@@ -477,7 +487,7 @@ namespace AlriVik.Tests
             });
             HR_CommissionBalance bill = fixture.Server.Store.Org("CommissionBalance", 1000).Cast<HR_CommissionBalance>().Single(b => b.Month == month.ToString("yyyy-MM"));
             Assert.Equal((int)EnumBillStatus.已审核, bill.Status);
-            Assert.Equal(new[] { 100m, 50m }, employees.Select(e => bill.Details.Single(d => d.EmployID == e).CommissionAmount.Value));
+            Assert.Equal(new[] { 100m, 80m }, employees.Select(e => bill.Details.Single(d => d.EmployID == e).CommissionAmount.Value));
             // 参与计算提成 unticked: no commission
             Assert.DoesNotContain(bill.Details, d => d.EmployID == outside[0]);
             Assert.Equal(bill.Details.Sum(d => d.CommissionAmount), bill.CommissionAmount);

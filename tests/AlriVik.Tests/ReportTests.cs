@@ -214,15 +214,18 @@ namespace AlriVik.Tests
             dearer.Details[0].Price = 18;
             Checked("EnterStore", dearer);
             Checked("OutStore", Sale(6, "0001", "001,张经理", product, 2));
+            CG_EnterStore later = Purchase(0, "0001", "001,张经理", product, 2);
+            later.Details[0].Price = 21;
+            Checked("EnterStore", later);
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 FrmSearchBase form = Open(main, "menu库存汇总报表", "ProductID", product);
                 StorageChangesSumReport row = Row<StorageChangesSumReport>(form, r => true);
-                Assert.Equal(new decimal?[] { 5, 3, 2, 6 }, new[] { row.Quantity, row.PeroidQuantityIn, row.PeroidQuantityOut, row.EndPeroidQuantity });
-                // 5 at 10 and 3 at 18: the moving weighted average
-                Assert.Equal(13m, row.CostPrice);
-                Assert.Equal(6m, Total(form, "colEndPeroidQuantity"));
+                Assert.Equal(new decimal?[] { 5, 5, 2, 8 }, new[] { row.Quantity, row.PeroidQuantityIn, row.PeroidQuantityOut, row.EndPeroidQuantity });
+                // the moving weighted average, a day's bills in the order they were audited: 5 at 10 and 3 at 18 make 13, 2 go out, then 2 at 21
+                Assert.Equal(15m, row.CostPrice);
+                Assert.Equal(8m, Total(form, "colEndPeroidQuantity"));
                 Assert.Empty(UiDriver.Errors);
             });
         }
