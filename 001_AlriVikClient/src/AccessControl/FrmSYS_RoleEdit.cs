@@ -246,16 +246,32 @@ namespace AlriVik.Client.AccessControl
             // final by then.
             myResetEvent[0] = new AutoResetEvent(false);
             bool isExist = false ;
+            Exception checkError = null;
+            string roleName = txtRoleName.Text;
             new Thread(() =>
             {
-               
-                 isExist = IsExistRole(txtRoleName.Text);
-                 myResetEvent[0].Set();
+                try
+                {
+                    isExist = IsExistRole(roleName);
+                }
+                catch (Exception ex)
+                {
+                    checkError = ex;
+                }
+                finally
+                {
+                    myResetEvent[0].Set();
+                }
                 
             }).Start();
 
 
             WaitHandle.WaitAll(myResetEvent);
+            if (checkError != null)
+            {
+                Message(checkError.Message, MessageBoxIcon.Warning);
+                return false;
+            }
             if (isExist)
             {
                 MessageThread(this, "当前角色名称已经存在，不能继续保存!", MessageBoxIcon.Warning);
