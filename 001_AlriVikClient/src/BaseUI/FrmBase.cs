@@ -121,6 +121,30 @@ namespace AlriVik.Client.BaseUI
         //执行委托参数
         protected delegate void InvokeHandler<T>(T paramter);
 
+        /// <summary>
+        /// 在界面线程执行；窗体已关闭时不再执行
+        /// </summary>
+        protected void InvokeIfOpen(Delegate method, params object[] args)
+        {
+            if (IsDisposed || Disposing || !IsHandleCreated)
+            {
+                return;
+            }
+
+            try
+            {
+                Invoke(method, args);
+            }
+            catch (ObjectDisposedException)
+            {
+                if (!IsDisposed && !Disposing) throw;
+            }
+            catch (InvalidOperationException)
+            {
+                if (!IsDisposed && !Disposing && IsHandleCreated) throw;
+            }
+        }
+
         #endregion
 
         #region 获取使用帮助中心的地址
@@ -190,6 +214,9 @@ namespace AlriVik.Client.BaseUI
         /// <param name="result">调用资源返回对象集</param>
         public bool ProcResultMsg<T>(List<ResultInfoExt<T>> resultList, string MsgTitle)
         {
+            if (resultList == null)
+            { return false; }
+
             List<ResultInfo> entityList = new List<ResultInfo>();
             foreach (ResultInfoExt<T> item in resultList)
             {
