@@ -227,7 +227,7 @@ namespace AlriVik.Client.BaseUI
             {
                 // This runs in finally so the toolbar is re-enabled even when AddNew throws. It is
                 // marshalled with Invoke because this method may run on a worker thread.
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Add, true);
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Add, true);
             }
         }
 
@@ -289,7 +289,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Save, true);
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Save, true);
             }
 
         }
@@ -360,7 +360,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Delete, true);
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Delete, true);
             }
         }
 
@@ -421,7 +421,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
             }
         }
 
