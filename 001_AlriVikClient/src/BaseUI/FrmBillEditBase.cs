@@ -354,12 +354,12 @@ namespace AlriVik.Client.BaseUI
         protected virtual void ClearView()
         {
             this.BillStatus = EnumBillStatus.待审核;
-            this.tbtnSave.Enabled = true;
-            this.tbtnDelete.Enabled = true;
-            this.tbtnCheck.Enabled = true;
-            this.tbtnUnCheck.Enabled = true;
-            this.tbtnPrint.Enabled = true;
-            this.tbtnPrintView.Enabled = true;
+            this.tbtnSave.Enabled = this.ACSave;
+            this.tbtnDelete.Enabled = this.ACDelete;
+            this.tbtnCheck.Enabled = this.ACCheck;
+            this.tbtnUnCheck.Enabled = false;
+            this.tbtnPrint.Enabled = this.ACPrint;
+            this.tbtnPrintView.Enabled = this.ACPrintView;
         }
 
         /// <summary>
