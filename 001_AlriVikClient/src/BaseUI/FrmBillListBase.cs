@@ -71,6 +71,7 @@ namespace AlriVik.Client.BaseUI
             set 
             {
                 _ACSearch = value;
+                tbtnSearch.Enabled = value;
                 // SearchBar may still be unset when permissions are applied. The flag is stored
                 // either way, and the bar buttons follow only if it exists.
                 if (SearchBar != null)
@@ -507,7 +508,7 @@ namespace AlriVik.Client.BaseUI
             {
                 // This is in finally so the toolbar comes back after an exception as well.
                 // Otherwise a failed search would leave every button disabled.
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.All, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.All, true });
             }
         }
         /// <summary>
@@ -541,7 +542,11 @@ namespace AlriVik.Client.BaseUI
             EnabledControl(EnumActionType.All, false);
             // Returning false from CheckSaveProcess stops the save before the worker thread
             // starts.
-            if (!CheckSaveProcess()) return;
+            if (!CheckSaveProcess())
+            {
+                EnabledControl(EnumActionType.All, true);
+                return;
+            }
             new Thread(new ThreadStart(SaveProcess)).Start();
         }
 
