@@ -318,7 +318,7 @@ namespace AlriVik.Client.BaseUI
                 // The finally block re-enables the controls and hides the busy indicator on both
                 // success and failure. It runs after SearchInvoke, so the buttons return only once
                 // the grid has been fitted.
-                Invoke(new EnabledHandler<EnumActionType>(this.EnabledControl), EnumActionType.All, true);
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(this.EnabledControl), EnumActionType.All, true);
             }
         }
 
@@ -421,6 +421,7 @@ namespace AlriVik.Client.BaseUI
             EnabledControl(EnumActionType.All, false);
             if (!this.CheckSaveProcess())
             {
+                EnabledControl(EnumActionType.All, true);
                 return;
             }
             Thread thread = new Thread(SaveProcess);
