@@ -120,10 +120,11 @@ namespace AlriVik.Client.BasicData
 
                 // Product fields are bound only for a specific product, so the "-1" marker never
                 // appears in the product text boxes.
-                if (_ViewModel.ProductID != "-1")
+                if (_ViewModel != null && _ViewModel.ProductID != "-1")
                     ControlUtility.BindData(this, _ViewModel);
 
-                this.cboCommissionPlan.SelectedValue = _ViewModel.PlanID;
+                if (_ViewModel != null)
+                    this.cboCommissionPlan.SelectedValue = _ViewModel.PlanID;
 
                 base.GetModelByIDInvoke();
                 // This reattaches the handler that was detached before loading. After this, user
