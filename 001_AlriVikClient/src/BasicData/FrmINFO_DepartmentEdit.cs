@@ -83,9 +83,8 @@ namespace AlriVik.Client.BasicData
                 ControlUtility.BindData(this, _ViewModel);
 
                 this.lblBarModifier.Text = _ViewModel == null ? Constant.LoginUser.UserName : _ViewModel.Modifier;
-                // The time falls back to now when the record has none, but _ViewModel is
-                // dereferenced here even though the line above allows for it being null.
-                this.lblBarModifyTime.Text = (_ViewModel.ModifyTime ?? DateTime.Now).ToString("yyyy-MM-dd HH:mm:ss");
+                // The time falls back to now when there is no record or the record has none.
+                this.lblBarModifyTime.Text = (_ViewModel == null ? DateTime.Now : (_ViewModel.ModifyTime ?? DateTime.Now)).ToString("yyyy-MM-dd HH:mm:ss");
                 base.GetModelByIDInvoke();
             }
         }
