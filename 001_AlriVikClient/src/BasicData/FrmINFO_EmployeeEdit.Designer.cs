@@ -1195,10 +1195,6 @@ namespace AlriVik.Client.BasicData
             this.ycComboBox3.FormattingEnabled = true;
             this.ycComboBox3.IsLock = false;
             this.ycComboBox3.IsPrimaryKey = false;
-            this.ycComboBox3.Items.AddRange(new object[] {
-            "未婚",
-            "已婚",
-            "离婚"});
             this.ycComboBox3.Location = new System.Drawing.Point(100, 135);
             this.ycComboBox3.MaxLength = 30;
             this.ycComboBox3.Name = "ycComboBox3";
