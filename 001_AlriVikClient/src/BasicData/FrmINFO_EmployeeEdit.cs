@@ -266,16 +266,17 @@ namespace AlriVik.Client.BasicData
                 if (chkIsCommission.Checked)
                 {
                     var commission = new HR_EmployeeCommission();
-                    // Both base figures are stored whenever their boxes are non-empty. BasicType
+                    decimal dBase = 0;
+                    // Both base figures are stored whenever their boxes hold a number. BasicType
                     // alone records which one is the basis.
-                    if (txtBasicSaleAmount.Text.Trim() != string.Empty)
+                    if (txtBasicSaleAmount.Text.Trim() != string.Empty && decimal.TryParse(txtBasicSaleAmount.Text, out dBase))
                     {
-                        commission.BasicSaleAmount = decimal.Parse(txtBasicSaleAmount.Text);
+                        commission.BasicSaleAmount = dBase;
                     }
 
-                    if (txtBasicSaleQuantity.Text.Trim() != string.Empty)
+                    if (txtBasicSaleQuantity.Text.Trim() != string.Empty && decimal.TryParse(txtBasicSaleQuantity.Text, out dBase))
                     {
-                        commission.BasicSaleQuantity = decimal.Parse(txtBasicSaleQuantity.Text);
+                        commission.BasicSaleQuantity = dBase;
                     }
 
                     if (rbtBasicSaleAmount.Checked)
