@@ -213,7 +213,7 @@ namespace AlriVik.Client.BasicData
 		{
 			if (e.RowHandle < 0) return;
 			int index = this.gridView1.GetDataSourceRowIndex(e.RowHandle);
-			if (index < 0) return;
+			if (index < 0 || this.listGrid == null) return;
 
 			// listGrid is indexed by data-source row, so it must hold the same list bound as
 			// DataSource in SearchInvoke; if the two diverge, the wrong employee is painted as
@@ -237,7 +237,7 @@ namespace AlriVik.Client.BasicData
 		{
 			// The Designer marks clmSqNo and colDisabled as unbound string columns, so the grid
 			// asks for their values here; rows outside listGrid get no value instead of throwing.
-			if (e.ListSourceRowIndex < 0 || e.ListSourceRowIndex >= this.listGrid.Count) return;
+			if (this.listGrid == null || e.ListSourceRowIndex < 0 || e.ListSourceRowIndex >= this.listGrid.Count) return;
 			if (e.Column == this.clmSqNo)
 			{
 				// The number comes from the row handle on the current page, so it restarts at 1 on
