@@ -307,6 +307,10 @@ namespace AlriVik.Client.BasicData
             // toggles every row.
             if (info.InColumn && info.Column == colCheckBox && !colCheckBox.OptionsColumn.ReadOnly)
             {
+                if (_ViewModel == null || _ViewModel.BOMSettings == null)
+                {
+                    return;
+                }
                 // checkStatus holds the header checkbox state and is the value written to all
                 // rows. It is not recomputed from the rows.
                 checkStatus = !checkStatus;
@@ -363,6 +367,11 @@ namespace AlriVik.Client.BasicData
             }
            
              //获取明细对象
+            if (this._ViewModel == null)
+            {
+                this._ViewModel = new INFO_ProductForBOM();
+                this._ViewModel.BOMSettings = gridInfoDetail.DataSource as List<INFO_ProductBOM>;
+            }
             if (this._ViewModel.BOMSettings == null)
             {
                 this._ViewModel.BOMSettings = new List<INFO_ProductBOM>();
