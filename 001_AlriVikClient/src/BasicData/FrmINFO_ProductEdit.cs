@@ -593,6 +593,7 @@ namespace AlriVik.Client.BasicData
             this.chkDefault.AutoHeight = false;
             this.chkDefault.Name = "chkDefault";
             this.chkDefault.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
+            this.chkDefault.CheckedChanged += new System.EventHandler(this.chkDefault_CheckedChanged);
             // 
             // chkPriceDisabled
             // 
