@@ -106,7 +106,7 @@ namespace AlriVik.Client.DataDict
             if (curControl == null || curControl.GridView == null || curControl.GridView.SelectedRowsCount == 0)
             {
                 this.Message("请在表格中选择要删除的数据!", MessageBoxIcon.Warning);
-                if (curControl != null && curControl.Grid.Enabled)
+                if (curControl != null && curControl.Grid != null && curControl.Grid.Enabled)
                 {
                     this.curControl.Grid.Focus();
                 }
