@@ -48,6 +48,7 @@ namespace AlriVik.Client.Finance
                                                    Detail = new List<ZK_PaymentBillDetail>(),
                                                    OrgID = item.OrgID
                                                };
+                        _SelectedItems.Add(detail);
                     }
                 }
                 return _SelectedItems;
