@@ -316,9 +316,9 @@ namespace AlriVik.Client.Finance
 
 		private void gridView1_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
 		{
-			// ListSourceRowIndex is checked against listGrid, so listGrid must be assigned before
-			// the grid asks for unbound data.
-			if (e.ListSourceRowIndex < 0 || e.ListSourceRowIndex >= this.listGrid.Count)
+			// ListSourceRowIndex is checked against listGrid; while listGrid is null no unbound
+			// data is supplied.
+			if (this.listGrid == null || e.ListSourceRowIndex < 0 || e.ListSourceRowIndex >= this.listGrid.Count)
 			{
 				return;
 			}
