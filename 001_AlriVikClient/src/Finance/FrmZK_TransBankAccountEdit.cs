@@ -173,8 +173,8 @@ namespace AlriVik.Client.Finance
 
             //判断付费账户必须是 转入账户和转出账户二者其中之一的检查
             if (!string.IsNullOrEmpty(cboFeeAccountID.Text) &&
-                cboFeeAccountID.SelectedValue != cboFromAccountID.SelectedValue &&
-                cboFeeAccountID.SelectedValue != cboToAccountID.SelectedValue)
+                !object.Equals(cboFeeAccountID.SelectedValue, cboFromAccountID.SelectedValue) &&
+                !object.Equals(cboFeeAccountID.SelectedValue, cboToAccountID.SelectedValue))
             {
                 MessageThread(this, @"[付费账户] 必须是 [转入账户] 和 [转出账户] 二者其中之一！", MessageBoxIcon.Warning);
                 if (cboFeeAccountID.Enabled)
