@@ -265,7 +265,7 @@ namespace AlriVik.Client.Finance.UserCtrls
                 #endregion
 
                 // 准备查询数据
-                this.EnableControl(false);
+                this.Invoke(new InvokeHandler<bool>(this.EnableControl), false);
                 resultAccountChanges = new AlriVikService().ZK_AccountChangesDetail_GetModelList(filter);
 
                 // 在主窗体上执行显示方法
