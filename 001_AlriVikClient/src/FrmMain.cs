@@ -170,37 +170,46 @@ namespace AlriVik.Client
         public bool GetLoginInfo(long orgId, string userName)
         {
             loginResetEvent[0] = new System.Threading.AutoResetEvent(false);
+            Exception loginError = null;
             new System.Threading.Thread(() =>
             {
-                ResultInfoExt<AlriVik.Model.SYS_User> userResult = new SystemService().SYS_User_GetModel(orgId, userName, userName, false);
-                if (userResult != null && userResult.DataExt != null)
+                try
                 {
-                    // A failed call leaves any earlier LoginUser in place, and the lines below
-                    // read it without a null check.
-                    Constant.LoginUser = userResult.DataExt;
+                    ResultInfoExt<AlriVik.Model.SYS_User> userResult = new SystemService().SYS_User_GetModel(orgId, userName, userName, false);
+                    if (userResult != null && userResult.DataExt != null)
+                    {
+                        // A failed call leaves any earlier LoginUser in place, and the lines below
+                        // read it without a null check.
+                        Constant.LoginUser = userResult.DataExt;
+                    }
+                    FilterInfo filterInfo = new FilterInfo() { OrgID = Constant.LoginUser.OrgID, UserName = Constant.LoginUser.UserName, Paras = new List<FilterPara>(), WithCache = true };
+                    ResultInfoExt<List<SYS_Modules>> moduleResult = new SystemService().SYS_Modules_GetModelList(filterInfo);
+                    // An empty module list keeps the previous value, so a later login does not clear
+                    // modules loaded before.
+                    if (moduleResult != null && moduleResult.DataExt != null && moduleResult.DataExt.Count > 0)
+                    {
+                        Constant.ModuleList = moduleResult.DataExt;
+                    }
+
+                    ResultInfoExt<List<SYS_Settings>> sysSettingsResult = new SystemService().SYS_Settings_GetModelList(filterInfo);
+                    if (sysSettingsResult != null && sysSettingsResult.DataExt != null && sysSettingsResult.DataExt.Count > 0)
+                    {
+                        // Only the first settings record is used.
+                        Constant.SYSSettings = sysSettingsResult.DataExt[0];
+                    }
                 }
-                FilterInfo filterInfo = new FilterInfo() { OrgID = Constant.LoginUser.OrgID, UserName = Constant.LoginUser.UserName, Paras = new List<FilterPara>(), WithCache = true };
-                ResultInfoExt<List<SYS_Modules>> moduleResult = new SystemService().SYS_Modules_GetModelList(filterInfo);
-                // An empty module list keeps the previous value, so a later login does not clear
-                // modules loaded before.
-                if (moduleResult != null && moduleResult.DataExt != null && moduleResult.DataExt.Count > 0)
+                catch (Exception ex)
                 {
-                    Constant.ModuleList = moduleResult.DataExt;
+                    loginError = ex;
                 }
-
-                ResultInfoExt<List<SYS_Settings>> sysSettingsResult = new SystemService().SYS_Settings_GetModelList(filterInfo);
-                if (sysSettingsResult != null && sysSettingsResult.DataExt != null && sysSettingsResult.DataExt.Count > 0)
+                finally
                 {
-                    // Only the first settings record is used.
-                    Constant.SYSSettings = sysSettingsResult.DataExt[0];
+                    // Must be reached for WaitAll to return, also when a call above throws.
+                    loginResetEvent[0].Set();
                 }
-
-
-                // Must be reached for WaitAll to return. An exception thrown above skips it, and
-                // the UI thread then waits with no timeout.
-                loginResetEvent[0].Set();
             }).Start();
             System.Threading.WaitHandle.WaitAll(loginResetEvent);
+            if (loginError != null || Constant.LoginUser == null) return false;
 
             sbarLoginTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             sbarUserName.Text = string.Format("{0} ({1})", Constant.LoginUser.UserName, Constant.LoginUser.EmployName);
