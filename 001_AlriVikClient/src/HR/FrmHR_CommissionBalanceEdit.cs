@@ -613,13 +613,13 @@ namespace AlriVik.Client.HR
                     ParaName = "BeginBillDate",
                     Column = string.Empty,
                     Oper = EnumFilterOper.GreaterEqual,
-                    Value = dtpMonth.Value.AddDays(1 - dtpMonth.Value.Day),
+                    Value = dtpMonth.Value.Date.AddDays(1 - dtpMonth.Value.Day),
                     OrderNo = 1
                 });
                 // This is the last day of the chosen month. From day 17 of a 30-day month,
                 // AddDays(1 - 17) steps back to day 1, AddMonths(1) moves to day 1 of the next
-                // month, and AddDays(-1) gives day 30.
-                DateTime endDate = dtpMonth.Value.AddDays(1 - dtpMonth.Value.Day).AddMonths(1).AddDays(-1);
+                // month, and AddSeconds(-1) gives the last second of day 30.
+                DateTime endDate = dtpMonth.Value.Date.AddDays(1 - dtpMonth.Value.Day).AddMonths(1).AddSeconds(-1);
                 filter.Paras.Add(new FilterPara
                 {
                     ParaName = "EndBillDate",
