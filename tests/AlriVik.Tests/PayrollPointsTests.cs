@@ -119,6 +119,16 @@ namespace AlriVik.Tests
                     UiDriver.SetText(edit, "txtAccountName", name);
                     AddFormula(edit, "岗位津贴", "[基本工资]*0.1");
                     AddFormula(edit, "绩效奖金", "[岗位津贴]*2+100");
+                    // a name that differs from an item's only by its spaces is that item's
+                    WhenShownLater<FrmHR_SalaryFormulaEdit>(dlg =>
+                    {
+                        UiDriver.SetText(dlg, "txtSalaryItemName", "岗位津贴 ");
+                        UiDriver.Click(dlg, "btnOK");
+                        Assert.True(dlg.Visible);
+                        UiDriver.Click(dlg, "btnCancel");
+                    });
+                    UiDriver.Click(edit, "btnAddDetail");
+                    Assert.Contains("已经存在相同名字的工资项目！", UiDriver.Messages);
                     UiDriver.Click(edit, "tbtnSave");
                     UiDriver.WaitFor(() => UiDriver.Messages.Contains("保存成功!"), "the save");
                     edit.Close();

@@ -77,9 +77,9 @@ namespace AlriVik.Client.HR
             // own name without matching itself.
             if (ShowingMode == EnumShowingMode.AddDialog && FormulaItems != null)
             {
-                // Compares the untrimmed text with exact, case-sensitive Equals, while the name is
-                // stored trimmed below, so "Base " passes this check yet is saved as "Base".
-                int idx = FormulaItems.FindIndex(info => info.SalaryItemName.Equals(txtSalaryItemName.Text));
+                // Compares the trimmed text with exact, case-sensitive Equals, matching the
+                // trimmed name that is stored below.
+                int idx = FormulaItems.FindIndex(info => info.SalaryItemName.Equals(txtSalaryItemName.Text.Trim()));
                 if (idx >= 0)
                 {
                     Message("已经存在相同名字的工资项目！", MessageBoxIcon.Warning);
