@@ -1299,6 +1299,7 @@ namespace AlriVik.Client.Purchase
             this.colQuantity.AppearanceHeader.Options.UseTextOptions = true;
             this.colQuantity.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colQuantity.Caption = "数量";
+            this.colQuantity.ColumnEdit = this.btnSNo;
             this.colQuantity.DisplayFormat.FormatString = "{0:N2}";
             this.colQuantity.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colQuantity.FieldName = "QuantityFormat";
