@@ -153,7 +153,7 @@ namespace AlriVik.Tests
             Control txt = UiDriver.Get<Control>(bar, "txtCode");
             txt.Text = code;
             UiDriver.Call(bar, "txtCode_KeyDown", txt, new KeyEventArgs(Keys.Enter));
-            UiDriver.WaitFor(() => detail.RowCount > rows, "the scanned product");
+            UiDriver.WaitFor(() => detail.RowCount > rows && !((TextBox)txt).ReadOnly, "the scanned product");
         }
 
         /// <summary>Puts a client (or supplier) into an editor's client box, as its picker does.</summary>

@@ -49,7 +49,8 @@ namespace AlriVik.Tests
             code.Text = text;
             int seen = UiDriver.Messages.Count;
             UiDriver.Call(box, "txtCode_KeyDown", code, new KeyEventArgs(Keys.Enter));
-            UiDriver.WaitFor(() => code.Text == "" || UiDriver.Messages.Count > seen, "the quick entry of " + text);
+            // the box takes the next entry only once its search has ended
+            UiDriver.WaitFor(() => (code.Text == "" || UiDriver.Messages.Count > seen) && !((TextBox)code).ReadOnly, "the quick entry of " + text);
         }
 
         string Supplier()

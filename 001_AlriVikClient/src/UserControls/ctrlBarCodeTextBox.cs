@@ -108,7 +108,7 @@ namespace AlriVik.Client.UserControls
         /// </summary>
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
         {
-            if (string.IsNullOrEmpty(txtCode.Text.Trim()))
+            if (txtCode.ReadOnly || string.IsNullOrEmpty(txtCode.Text.Trim()))
             {
                 return;
             }
