@@ -88,7 +88,14 @@ namespace AlriVik.Client.UserControls
             filter.Paras.Add(new FilterPara() { ParaName = "DataType", Column = "DataType", Oper = EnumFilterOper.Equal, Value = this.DataType.ToString(), OrderNo = 2 });
             //查询
             this.searchResult = new ResultInfoExt<List<BASE_CustomClass>>();
-            this.searchResult = new AlriVikService().BASE_CustomClass_GetModelList(filter);
+            try
+            {
+                this.searchResult = new AlriVikService().BASE_CustomClass_GetModelList(filter);
+            }
+            catch (Exception)
+            {
+                this.searchResult = null;
+            }
             //绑定数据
             this.Invoke(new MethodInvoker(this.SearchInvoke));
         }
@@ -177,7 +184,13 @@ namespace AlriVik.Client.UserControls
             long classId = -1;
             // The node Name holds the class ID. If it does not parse, classId ends up as 0,
             // because TryParse overwrites the -1 on failure.
-            long.TryParse(this.TreeViewControl.SelectedNode.Name, out classId);
+            TreeNode node = null;
+            this.Invoke(new MethodInvoker(() =>
+            {
+                node = this.TreeViewControl.SelectedNode;
+                if (node != null)
+                    long.TryParse(node.Name, out classId);
+            }));
             BASE_CustomClass[] deleteModelList = new BASE_CustomClass[1]{
             new BASE_CustomClass()
             {
@@ -188,7 +201,11 @@ namespace AlriVik.Client.UserControls
             this.deleteResultList = new AlriVikService().BASE_CustomClass_Delete(deleteModelList);
 
             //删除节点
-            this.TreeViewControl.SelectedNode.Remove();
+            this.Invoke(new MethodInvoker(() =>
+            {
+                if (node != null)
+                    node.Remove();
+            }));
             this.Invoke(new MethodInvoker(this.DeleteInvoke));
         }
 
