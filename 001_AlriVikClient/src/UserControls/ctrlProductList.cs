@@ -180,7 +180,7 @@ namespace AlriVik.Client.UserControls
             if (!_MultiSelect)
             {
                 int index = griViewProduct.GetFocusedDataSourceRowIndex();
-                if (index < 0 || index >= listGrid.Count) return;
+                if (listGrid == null || index < 0 || index >= listGrid.Count) return;
                 string productid = listGrid[index].ProductID;
                 var ctrl = sender as DevExpress.XtraEditors.CheckEdit;
                 if (ctrl.Checked)
