@@ -21,7 +21,11 @@ namespace AlriVik.Client.UserControls
         public List<BillProdDetail> SelectedItems
         {
             get { return listSelectedItems; }
-            set { listSelectedItems = value; }
+            set
+            {
+                listSelectedItems = value;
+                gridInfoDetail.DataSource = listSelectedItems;
+            }
         }
         /// <summary>
         /// 构造函数
@@ -40,8 +44,8 @@ namespace AlriVik.Client.UserControls
             {
                 listSelectedItems = new List<BillProdDetail>();
 
-                // The grid binds to this list only when it is first created, so a list assigned
-                // through SelectedItems is not bound here.
+                // The grid binds to this list when it is created here or assigned through
+                // SelectedItems.
                 gridInfoDetail.DataSource = listSelectedItems;
             }
 
