@@ -42,10 +42,9 @@ namespace AlriVik.Client.Utility
             {
                 foreach (EnumAccountType enu in accountTypes)
                 {
-                    // Keys from a caller's list are boxed as int, but keys from the full enum
-                    // below are boxed as short. A lookup that compares keys with Equals sees int 1
-                    // and short 1 as different.
-                    lstDictionary.Add(new DictionaryEntry((int)enu, enu.ToString()));
+                    // Keys from a caller's list are boxed as short, the same as keys from the full
+                    // enum below, so a lookup that compares keys with Equals matches either branch.
+                    lstDictionary.Add(new DictionaryEntry((short)enu, enu.ToString()));
                 }
             }
             else
