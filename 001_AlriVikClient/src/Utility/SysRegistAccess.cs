@@ -53,6 +53,8 @@ namespace AlriVik.Client.Utility
             RegistryKey HKLM = Registry.CurrentUser;
             RegistryKey Software = HKLM.OpenSubKey("SOFTWARE", true);
             RegistryKey aimdir = Software.OpenSubKey("AlriVik", true);
+            if (aimdir == null)
+                return;
             subkeyNames = aimdir.GetSubKeyNames();
             foreach (string keyName in subkeyNames)
             {
