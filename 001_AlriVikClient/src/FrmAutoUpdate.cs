@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Xml;
 using AlriVik.Client.Utility;
 using AlriVik.RestWrapper;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace AlriVik.Client
 {
@@ -222,18 +221,6 @@ namespace AlriVik.Client
             // A zip carries files with their folders relative to the program folder; it is
             // unpacked apart, then each entry is installed the same way as a single file.
             string unzipDir = Path.Combine(updateDir, "~" + Path.GetFileNameWithoutExtension(file.Name));
-            // ZipTools writes a file entry only into a folder that already exists, and archives
-            // need not list their folders, so each entry's folder is made first.
-            using (ZipFile zip = new ZipFile(localFile))
-            {
-                foreach (ZipEntry entry in zip)
-                {
-                    if (entry.IsFile)
-                    {
-                        Directory.CreateDirectory(Path.GetDirectoryName(GetSafePath(unzipDir, entry.Name)));
-                    }
-                }
-            }
             ZipTools.UnZip(localFile, unzipDir);
             foreach (string extracted in Directory.GetFiles(unzipDir, "*", SearchOption.AllDirectories))
             {

@@ -10,6 +10,7 @@ using AlriVik.Client.AccessControl;
 using AlriVik.Client.Utility;
 using AlriVik.Model;
 using AlriVik.Model.Enums;
+using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
 
 namespace AlriVik.Tests
@@ -23,6 +24,8 @@ namespace AlriVik.Tests
         public readonly RestService.RestServer Server = new RestService.RestServer();
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "AlriVikUpdate" + Guid.NewGuid().ToString("N"));
         public readonly string ChangedFile = "AutoUpdate-" + Guid.NewGuid().ToString("N") + ".txt";
+        // A zip of the update whose one file lies in a subfolder that the archive does not list as an entry of its own.
+        public readonly string ZipFile = "AutoUpdate-" + Guid.NewGuid().ToString("N") + ".zip", ZippedFile = "AutoUpdate-" + Guid.NewGuid().ToString("N") + "/sub/zipped.txt";
         public readonly string AppName, AppVersion, NewVersion;
         public readonly int Port;
 
@@ -38,6 +41,11 @@ namespace AlriVik.Tests
             Directory.CreateDirectory(Dir);
             File.WriteAllText(Path.Combine(Dir, Constant.UpdateXml), List(NewVersion));
             File.WriteAllText(Path.Combine(Dir, ChangedFile), "new");
+            using (ZipOutputStream zip = new ZipOutputStream(File.Create(Path.Combine(Dir, ZipFile))))
+            {
+                zip.PutNextEntry(new ZipEntry(ZippedFile));
+                zip.Write(new byte[] { (byte)'z' }, 0, 1);
+            }
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"), Path.Combine(Dir, "seed.json"));
 
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
@@ -53,7 +61,8 @@ namespace AlriVik.Tests
         {
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><AutoUpdater><Application applicationId=\"" + AppName + "\">"
                 + "<EntryPoint>AlriVik.Client.exe</EntryPoint><Version>" + version + "</Version></Application>"
-                + "<Files><File Name=\"seed.json\" Ver=\"1\" /><File Name=\"" + ChangedFile + "\" Ver=\"" + version + "\" /></Files></AutoUpdater>";
+                + "<Files><File Name=\"seed.json\" Ver=\"1\" /><File Name=\"" + ChangedFile + "\" Ver=\"" + version + "\" />"
+                + (version == NewVersion ? "<File Name=\"" + ZipFile + "\" Ver=\"" + version + "\" />" : "") + "</Files></AutoUpdater>";
         }
 
         public void Dispose()
@@ -94,6 +103,8 @@ namespace AlriVik.Tests
                 File.Delete(Path.Combine(programDir, name));
                 File.Delete(Path.Combine(programDir, name + ".old"));
             }
+            string unzipped = Path.Combine(programDir, updates.ZippedFile.Split('/')[0]);
+            if (Directory.Exists(unzipped)) Directory.Delete(unzipped, true);
         }
 
         static FrmLogin LogInTyped(string user, string org = "1000", string password = "123456")
@@ -129,10 +140,11 @@ namespace AlriVik.Tests
                 UiDriver.Click(login, "lblLogin");
 
                 Assert.NotNull(files);
-                // Only the changed file is fetched; the unchanged one is left as it is.
-                Assert.Equal(new[] { string.Format("{0}  (版本 {1})", updates.ChangedFile, updates.NewVersion) }, files);
+                // Only the changed file and the new zip are fetched; the unchanged one is left as it is.
+                Assert.Equal(new[] { updates.ChangedFile, updates.ZipFile }.Select(f => string.Format("{0}  (版本 {1})", f, updates.NewVersion)), files);
                 Assert.Contains("最新版本：" + updates.NewVersion, version);
                 Assert.Equal("new", File.ReadAllText(Path.Combine(programDir, updates.ChangedFile)));
+                Assert.Equal("z", File.ReadAllText(Path.Combine(programDir, updates.ZippedFile)));
                 Assert.Equal(updates.List(updates.NewVersion), File.ReadAllText(Path.Combine(programDir, Constant.UpdateXml)).Trim('\uFEFF'));
                 Assert.Equal(updates.NewVersion, Constant.AppVersion);
                 Assert.False(UiDriver.ProgramField<FrmMain>("frmMain").Visible);

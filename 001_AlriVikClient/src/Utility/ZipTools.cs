@@ -38,6 +38,7 @@ namespace AlriVik.Client.Utility
                     {
                         //取得文件的完整路径
                         strFileName = GetEntryPath(outPath, theEntry.Name);
+                        Directory.CreateDirectory(Path.GetDirectoryName(strFileName));
                         //读取压缩包中的文件到指定的文件.
                         FileStream writeFiles = File.Create(strFileName);
                         // Each entry is copied in 2048-byte chunks until Read returns 0. A
