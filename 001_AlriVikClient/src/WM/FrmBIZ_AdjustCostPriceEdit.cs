@@ -698,7 +698,7 @@ namespace AlriVik.Client.WM
                     details[i].Amount = null;
                 }
             }
-            _ViewModel.Details.AddRange(details);
+            if (details != null) _ViewModel.Details.AddRange(details);
             gridViewDetail.RefreshData();
         }
 
