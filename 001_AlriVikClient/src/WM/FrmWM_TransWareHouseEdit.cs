@@ -497,11 +497,13 @@ namespace AlriVik.Client.WM
             if (info.InColumn && info.Column == colCheckBox && !colCheckBox.OptionsColumn.ReadOnly)
             {
                 checkStatus = !checkStatus;
-                // This loop uses Details without a null check, so it relies on AddNew or a loaded
-                // bill having set the list.
-                for (int i = 0; i < this._ViewModel.Details.Count; i++)
+                // A loaded bill may have no detail list, in which case no line is toggled.
+                if (this._ViewModel.Details != null)
                 {
-                    _ViewModel.Details[i].Checked = checkStatus;
+                    for (int i = 0; i < this._ViewModel.Details.Count; i++)
+                    {
+                        _ViewModel.Details[i].Checked = checkStatus;
+                    }
                 }
                 gridViewDetail.RefreshData();
             }
