@@ -88,8 +88,8 @@ namespace AlriVik.Model
 
         public override int GetHashCode()
         {
-            // The hash comes from BaseModel and does not use OrgID or ID.
-            return base.GetHashCode();
+            // The hash uses OrgID and ID, the same fields that Equals compares.
+            unchecked { return (OrgID.GetHashCode() * 397) ^ ID.GetHashCode(); }
         }
     }
 }
