@@ -101,8 +101,11 @@ namespace AlriVik.Model
 
         public override int GetHashCode()
         {
-            // The hash is taken from BaseModel and does not combine the key fields.
-            return base.GetHashCode();
+            // The hash combines the key fields OrgID and ID, matching Equals.
+            unchecked
+            {
+                return (OrgID.GetHashCode() * 397) ^ ID.GetHashCode();
+            }
         }
     }
 }
