@@ -191,9 +191,15 @@ namespace AlriVik.Model
         }
         public override int GetHashCode()
         {
-            // Equals compares key fields, but this returns the base hash, so two equal records
-            // need not hash alike; dictionary or set lookups by key should not rely on this pair.
-            return base.GetHashCode();
+            // Hashes the same key fields that Equals compares, so equal records hash alike.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (OrgID.HasValue ? OrgID.Value.GetHashCode() : 0);
+                hash = hash * 31 + (ProductID != null ? ProductID.GetHashCode() : 0);
+                hash = hash * 31 + (WHID != null ? WHID.GetHashCode() : 0);
+                return hash;
+            }
         }
     }
 
