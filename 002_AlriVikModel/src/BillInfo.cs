@@ -307,11 +307,15 @@ namespace AlriVik.Model
             return OrgID == bill.OrgID && BillID == bill.BillID;
         }
         /// <summary>
-        /// Hash comes from object identity, so two distinct instances that Equals reports equal can
-        /// hash differently; hashed collections will not treat them as the same key.
+        /// Hash comes from OrgID and BillID when both are present, matching Equals; otherwise from
+        /// object identity.
         /// </summary>
         public override int GetHashCode()
         {
+            if (OrgID.HasValue && BillID.HasValue)
+            {
+                return OrgID.Value.GetHashCode() ^ BillID.Value.GetHashCode();
+            }
             return base.GetHashCode();
         }
 
