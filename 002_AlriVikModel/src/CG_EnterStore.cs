@@ -363,10 +363,12 @@ namespace AlriVik.Model
         public List<CG_EnterStoreDetail> Details { get; set; }
         /// <summary>
         /// Two receipts are equal only when both carry OrgID and EnterStoreID and both keys match.
-        /// An unsaved receipt with a null key never equals anything, not even itself.
+        /// An unsaved receipt with a null key equals only itself.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (ReferenceEquals(this, obj))
+                return true;
             var other = obj as CG_EnterStore;
             if (other == null || OrgID == null || other.OrgID == null || EnterStoreID == null || other.EnterStoreID == null)
                 return false;
@@ -375,12 +377,14 @@ namespace AlriVik.Model
             return true;
         }
         /// <summary>
-        /// The hash comes from the base class, not from the key used by Equals. So receipts that
-        /// are equal may hash differently, and hashed collections may not treat them as duplicates.
+        /// The hash comes from the key used by Equals, so receipts that are equal hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                return OrgID.GetHashCode() * 31 + EnterStoreID.GetHashCode();
+            }
         }
     }
     /// <summary>
@@ -637,11 +641,14 @@ namespace AlriVik.Model
             return true;
         }
         /// <summary>
-        /// The hash comes from the base class, not from the three key fields that Equals uses.
+        /// The hash comes from the three key fields that Equals uses.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                return (OrgID.GetHashCode() * 31 + EnterStoreID.GetHashCode()) * 31 + ID.GetHashCode();
+            }
         }
     }
 }
