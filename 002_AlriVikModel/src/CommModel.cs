@@ -1119,7 +1119,7 @@ namespace AlriVik.Model
                 return false;
             }
 
-            if (OrgID != obj2.OrgID || User != obj2.User)
+            if (OrgID != obj2.OrgID || this.UserName != obj2.UserName)
             {
                 return false;
             }
@@ -1479,7 +1479,7 @@ namespace AlriVik.Model
                 return false;
             }
 
-            if (OrgID != obj2.OrgID || User != obj2.User || this.WHID != obj2.WHID)
+            if (OrgID != obj2.OrgID || this.UserName != obj2.UserName || this.WHID != obj2.WHID)
             {
                 return false;
             }
