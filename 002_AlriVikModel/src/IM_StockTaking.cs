@@ -115,14 +115,14 @@ namespace AlriVik.Model
 
             List<string> snList = new List<string>();
 
-            // Unlike GetLossSNList, a null list here becomes one empty entry instead of no
-            // entries. The empty entry is in both lists, so it cancels out in the intersection and
-            // is not reported.
+            // Unlike GetLossSNList, a null old list here becomes one empty entry instead of no
+            // entries. An empty counted entry then cancels out in the intersection and is not
+            // reported.
             snList.AddRange((OldSerialNoList ?? "").Split(SNFlag.ToArray()));
 
             List<string> snListNew = new List<string>();
 
-            snListNew.AddRange((SerialNoList ?? "").Split(SNFlag.ToArray()));
+            if (!string.IsNullOrEmpty(SerialNoList)) { snListNew.AddRange(SerialNoList.Split(SNFlag.ToArray())); }
 
             List<string> intersect = snList.Intersect(snListNew).ToList();
 
