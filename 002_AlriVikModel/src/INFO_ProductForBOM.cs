@@ -126,7 +126,7 @@ namespace AlriVik.Model
 
         public override bool Equals(object obj)
         {
-            INFO_Product model = obj as INFO_Product;
+            INFO_ProductForBOM model = obj as INFO_ProductForBOM;
 
             if (model == null
                 || model.OrgID == null
