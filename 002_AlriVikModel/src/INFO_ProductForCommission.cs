@@ -93,7 +93,7 @@ namespace AlriVik.Model
 
         public override bool Equals(object obj)
         {
-            HR_CommissionSettings model = obj as HR_CommissionSettings;
+            INFO_ProductForCommission model = obj as INFO_ProductForCommission;
 
             if (model == null
                 || model.OrgID == null
