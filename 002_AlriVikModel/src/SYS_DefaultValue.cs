@@ -100,12 +100,19 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// The hash comes from the base class, not from the key fields, so rows that are Equal may
-        /// have different hashes. Hash-based collections may then fail to treat them as duplicates.
+        /// The hash comes from the same key fields that Equals compares, so rows that are Equal
+        /// have the same hash.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = OrgID.GetHashCode();
+                hash = (hash * 397) ^ (User == null ? 0 : User.GetHashCode());
+                hash = (hash * 397) ^ (DataItem == null ? 0 : DataItem.GetHashCode());
+                hash = (hash * 397) ^ (GroupName == null ? 0 : GroupName.GetHashCode());
+                return hash;
+            }
         }
         #endregion
     }
