@@ -108,12 +108,18 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// The hash comes from the base class, not from OrgID, TableName and ColName, so Equal rows
-        /// may land in different buckets of a hash set or dictionary.
+        /// The hash comes from OrgID, TableName and ColName, so Equal rows land in the same
+        /// bucket of a hash set or dictionary.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = OrgID.GetHashCode();
+                hash = hash * 31 + (TableName == null ? 0 : TableName.GetHashCode());
+                hash = hash * 31 + (ColName == null ? 0 : ColName.GetHashCode());
+                return hash;
+            }
         }
         #endregion
     }
