@@ -126,12 +126,17 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// The hash comes from the base class rather than the key fields, so Equal menu rows may
-        /// hash differently in a hash-based collection.
+        /// The hash comes from OrgID, FunctionName and ModuleName, the same fields Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = OrgID.GetHashCode();
+                hash = (hash * 397) ^ (FunctionName ?? string.Empty).GetHashCode();
+                hash = (hash * 397) ^ (ModuleName ?? string.Empty).GetHashCode();
+                return hash;
+            }
         }
         #endregion
     }
