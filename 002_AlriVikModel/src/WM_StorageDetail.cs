@@ -178,11 +178,17 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// Hashing is left to BaseModel and does not look at the fields that Equals compares.
+        /// Hashing uses the same fields that Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = OrgID.GetHashCode();
+                hash = hash * 31 + (WHID == null ? 0 : WHID.GetHashCode());
+                hash = hash * 31 + (ProductID == null ? 0 : ProductID.GetHashCode());
+                return hash;
+            }
         }
     }
 }
