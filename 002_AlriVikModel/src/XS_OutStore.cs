@@ -164,12 +164,12 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// Uses the base hash rather than the key fields, so two bills that are equal here may
-        /// still hash differently in a dictionary or set.
+        /// Derived from OrgID and OutStoreID, so two bills that are equal here hash the same in a
+        /// dictionary or set.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((OrgID.GetHashCode() * 397) ^ OutStoreID.GetHashCode());
         }
     }
 
@@ -338,12 +338,12 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// Not derived from the key fields, so hashing disagrees with Equals for separate instances
+        /// Derived from the key fields, so hashing agrees with Equals for separate instances
         /// that share a key.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((((OrgID.GetHashCode() * 397) ^ ID.GetHashCode()) * 397) ^ OutStoreID.GetHashCode());
         }
     }
 }
