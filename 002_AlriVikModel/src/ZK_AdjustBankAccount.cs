@@ -258,11 +258,14 @@ namespace AlriVik.Model
             return this.OrgID == model.OrgID && this.AdjBankID == model.AdjBankID;
         }
         /// <summary>
-        /// Identity-based hash, so equal bills can hash differently in hashed collections.
+        /// Hash built from OrgID and AdjBankID, so equal bills hash alike in hashed collections.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                return (this.OrgID.GetHashCode() * 397) ^ this.AdjBankID.GetHashCode();
+            }
         }
 
       
