@@ -95,8 +95,11 @@ namespace AlriVik.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // This uses the base hash rather than the OrgID/AccountID pair that Equals compares.
-            return base.GetHashCode();
+            // The hash is built from the OrgID/AccountID pair that Equals compares.
+            unchecked
+            {
+                return (OrgID.GetHashCode() * 397) ^ (AccountID ?? string.Empty).GetHashCode();
+            }
         }
     }
 }
