@@ -181,8 +181,14 @@ namespace AlriVik.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // This uses the base hash, not the key fields compared in Equals.
-            return base.GetHashCode();
+            // This uses the same key fields that Equals compares.
+            unchecked
+            {
+                int hash = OrgID.GetHashCode();
+                hash = (hash * 397) ^ BillID.GetHashCode();
+                hash = (hash * 397) ^ BizType.GetHashCode();
+                return hash;
+            }
         }
     }
 }
