@@ -275,8 +275,8 @@ namespace AlriVik.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // This uses the base hash rather than the OrgID/InOutID pair that Equals compares.
-            return base.GetHashCode();
+            // This uses the same OrgID/InOutID pair that Equals compares.
+            return (OrgID.GetHashCode() * 397) ^ InOutID.GetHashCode();
         }
     }
 }
