@@ -118,14 +118,15 @@ namespace AlriVik.Model
         public bool Checked { get; set; }
 
         /// <summary>
-        /// Two details are equal only when OrgID, ID and InOutID are all set on both sides and
-        /// match.
+        /// Two details are equal when they are the same instance, or when OrgID, ID and InOutID
+        /// are all set on both sides and match.
         /// </summary>
         public override bool Equals(object obj)
         {
             var o = obj as ZK_InOutComeDetail;
-            // Any missing key part makes the result false, so an unsaved detail is not equal even
-            // to itself.
+            if (ReferenceEquals(this, o)) return true;
+            // Any missing key part makes the result false, so an unsaved detail is equal only to
+            // itself.
             if (o == null || OrgID == null || o.OrgID == null || ID == null || o.ID == null || InOutID == null || o.InOutID == null) return false;
 
             if (!(OrgID == o.OrgID && 
@@ -137,7 +138,14 @@ namespace AlriVik.Model
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + OrgID.GetHashCode();
+                hash = hash * 31 + ID.GetHashCode();
+                hash = hash * 31 + InOutID.GetHashCode();
+                return hash;
+            }
         }
     }
 }
