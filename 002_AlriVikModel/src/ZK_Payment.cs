@@ -190,7 +190,8 @@ namespace AlriVik.Model
         public override bool Equals(object obj)
         {
             var o = obj as ZK_Payment;
-            // A payment with no PaymentID yet is never equal to anything, including itself.
+            // A payment with no PaymentID yet is equal only to itself.
+            if (ReferenceEquals(this, obj)) return true;
             if (o == null || OrgID == null || o.OrgID == null || PaymentID == null || o.PaymentID == null) return false;
 
             if (!(OrgID == o.OrgID &&
@@ -200,11 +201,11 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// Hashing stays with the base object rather than with the key that Equals compares.
+        /// Hashing uses the same key that Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((OrgID.GetHashCode() * 397) ^ PaymentID.GetHashCode());
         }
     }
 }
