@@ -233,7 +233,7 @@ namespace AlriVik.Model
 
        
         /// <summary>
-        /// Equal only when OrgID, ID and PaymentID are all present on both lines and all match.
+        /// Equal when both are the same instance, or when OrgID, ID and PaymentID are all present on both lines and all match.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -243,6 +243,10 @@ namespace AlriVik.Model
             {
                 return false;
             }
+            if (ReferenceEquals(this, model))
+            {
+                return true;
+            }
             if (!this.OrgID.HasValue || !model.OrgID.HasValue || !this.ID.HasValue || !model.ID.HasValue || !this.PaymentID.HasValue || !model.PaymentID.HasValue)
             {
                 return false;
@@ -250,11 +254,17 @@ namespace AlriVik.Model
             return this.OrgID == model.OrgID && this.ID == model.ID && this.PaymentID == model.PaymentID;
         }
         /// <summary>
-        /// Identity-based hash, so lines that Equals reports equal may not be found as the same key
-        /// in hashed collections.
+        /// Key-based hash when OrgID, ID and PaymentID are all present; otherwise identity-based.
         /// </summary>
         public override int GetHashCode()
         {
+            if (this.OrgID.HasValue && this.ID.HasValue && this.PaymentID.HasValue)
+            {
+                unchecked
+                {
+                    return ((this.OrgID.Value.GetHashCode() * 397) ^ this.ID.Value.GetHashCode()) * 397 ^ this.PaymentID.Value.GetHashCode();
+                }
+            }
             return base.GetHashCode();
         }
     }
