@@ -181,10 +181,11 @@ namespace AlriVik.Model
         public bool Checked { get; set; }
 
         /// <summary>
-        /// Equal only when OrgID, ID and PaymentID are all set on both sides and match.
+        /// Equal to itself, and otherwise only when OrgID, ID and PaymentID are all set on both sides and match.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (ReferenceEquals(this, obj)) return true;
             var o = obj as ZK_PaymentDetail;
             // Any null key part on either side gives false.
             if (o == null || OrgID == null || o.OrgID == null || ID == null || o.ID == null || PaymentID == null || o.PaymentID == null) return false;
@@ -197,11 +198,18 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// Hashing stays with the base object rather than with the key that Equals compares.
+        /// Hashing follows the key that Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int h = 17;
+                h = h * 31 + OrgID.GetHashCode();
+                h = h * 31 + ID.GetHashCode();
+                h = h * 31 + PaymentID.GetHashCode();
+                return h;
+            }
         }
     }
 }
