@@ -188,7 +188,8 @@ namespace AlriVik.Model
         public override bool Equals(object obj)
         {
             var o = obj as ZK_TransBankAccount;
-            // A transfer that has no ID yet is never equal to anything, including itself.
+            // A transfer that has no ID yet is equal only to itself.
+            if (ReferenceEquals(this, obj)) return true;
             if (o == null || OrgID == null || o.OrgID == null || TransAccountID == null || o.TransAccountID == null) return false;
 
             if (!(OrgID == o.OrgID &&
@@ -198,11 +199,11 @@ namespace AlriVik.Model
         }
 
         /// <summary>
-        /// Hashing stays with the base object rather than with the key that Equals compares.
+        /// Hashing uses the same key that Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked { return (OrgID.GetHashCode() * 397) ^ TransAccountID.GetHashCode(); }
         }
         #endregion
     }
