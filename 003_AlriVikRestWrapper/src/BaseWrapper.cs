@@ -82,7 +82,7 @@ namespace AlriVik.RestWrapper
             string url = this.BaseUrl + resource;
             var target = new Uri(url);
             WebRequest request = WebRequest.Create(target);
-            request.Timeout = -1;
+            request.Timeout = ServerTimeout ?? (-1);
             request.Method = method;
             request.ContentType = "application/xml";
             request.Headers.Add("Authorization", this.Authorization);
@@ -102,27 +102,47 @@ namespace AlriVik.RestWrapper
         protected T Execute<T>(WebRequest request)
         {
             var response = request.GetResponse();
-            var stream = response.GetResponseStream();
+            try
+            {
+                var stream = response.GetResponseStream();
+                try
+                {
+                    T returner = SerializeHelper.JsonDeserialize<T>(stream);
 
-            T returner = SerializeHelper.JsonDeserialize<T>(stream);
-
-            stream.Close();
-            response.Close();
-
-            return returner;
+                    return returner;
+                }
+                finally
+                {
+                    stream.Close();
+                }
+            }
+            finally
+            {
+                response.Close();
+            }
         }
 
         protected T ExecuteXml<T>(WebRequest request)
         {
             var response = request.GetResponse();
-            var stream = response.GetResponseStream();
+            try
+            {
+                var stream = response.GetResponseStream();
+                try
+                {
+                    T returner = SerializeHelper.XmlDeserialize<T>(stream);
 
-            T returner = SerializeHelper.XmlDeserialize<T>(stream);
-
-            stream.Close();
-            response.Close();
-
-            return returner;
+                    return returner;
+                }
+                finally
+                {
+                    stream.Close();
+                }
+            }
+            finally
+            {
+                response.Close();
+            }
         }
     }
 }
