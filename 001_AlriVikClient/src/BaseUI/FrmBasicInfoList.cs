@@ -325,7 +325,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Search, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Search, true });
             }
         }
 
@@ -383,7 +383,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Save, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Save, true });
             }
         }
 
@@ -432,7 +432,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Delete, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Delete, true });
             }
         }
 
@@ -510,7 +510,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.All, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.All, true });
             }
         }
 

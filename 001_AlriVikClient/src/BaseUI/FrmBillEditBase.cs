@@ -419,7 +419,7 @@ namespace AlriVik.Client.BaseUI
             {
                 // Runs whether or not AddNew threw, so the toolbar never stays disabled after a
                 // failed add.
-                this.Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Add, true);
+                this.InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Add, true);
             }
         }
 
@@ -496,7 +496,7 @@ namespace AlriVik.Client.BaseUI
                 // on a closed form, so it is skipped.
                 if (!IsCloseForm)
                 {
-                    this.Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Save, true);
+                    this.InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Save, true);
                 }
                 if (invokeSave == null)
                 {
@@ -594,7 +594,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                this.Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Delete, true);
+                this.InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.Delete, true);
             }
         }
 
@@ -648,7 +648,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                this.Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
+                this.InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
             }
         }
 
@@ -919,7 +919,7 @@ namespace AlriVik.Client.BaseUI
             {
                 if (!this.IsCloseForm)
                 {
-                    this.Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
+                    this.InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
                 }
             }
         }
@@ -991,7 +991,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                this.Invoke(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
+                this.InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), EnumActionType.All, true);
             }
         }
 

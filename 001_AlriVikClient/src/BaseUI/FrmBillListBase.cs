@@ -435,7 +435,7 @@ namespace AlriVik.Client.BaseUI
             {
                 // Re-enables the buttons through the Delete branch, which clears the same busy
                 // state as All.
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Delete, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.Delete, true });
             }
         }
         /// <summary>
@@ -572,7 +572,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.All, true });
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(EnabledControl), new object[] { EnumActionType.All, true });
             }
         }
         /// <summary>

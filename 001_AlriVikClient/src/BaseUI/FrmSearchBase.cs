@@ -445,7 +445,7 @@ namespace AlriVik.Client.BaseUI
             }
             finally
             {
-                Invoke(new EnabledHandler<EnumActionType>(this.EnabledControl), EnumActionType.All, true);
+                InvokeIfOpen(new EnabledHandler<EnumActionType>(this.EnabledControl), EnumActionType.All, true);
             }
         }
 
