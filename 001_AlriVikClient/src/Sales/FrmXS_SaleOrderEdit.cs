@@ -1328,6 +1328,7 @@ namespace AlriVik.Client.Sales
             this.colQuantity.AppearanceHeader.Options.UseTextOptions = true;
             this.colQuantity.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colQuantity.Caption = "数量";
+            this.colQuantity.ColumnEdit = this.btnSNo;
             this.colQuantity.DisplayFormat.FormatString = "{0:N2}";
             this.colQuantity.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colQuantity.FieldName = "QuantityFormat";
