@@ -198,7 +198,14 @@ namespace AlriVik.Client.UserControls
                 ClassID = classId,
                 DataType = this.DataType.ToString()
             }};
-            this.deleteResultList = new AlriVikService().BASE_CustomClass_Delete(deleteModelList);
+            try
+            {
+                this.deleteResultList = new AlriVikService().BASE_CustomClass_Delete(deleteModelList);
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             //删除节点
             this.Invoke(new MethodInvoker(() =>
