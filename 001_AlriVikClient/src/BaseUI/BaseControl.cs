@@ -112,6 +112,7 @@ namespace AlriVik.Client.BaseUI
 
         public DialogResult MessageThread(IWin32Window owner, string message, MessageBoxIcon messageboxicon)
         {
+            if (IsDisposed || !IsHandleCreated) { return DialogResult.Cancel; }
             // Invoke runs the dialog on the thread that owns this control's handle and blocks the
             // caller until the user closes it, so worker threads can report errors. It needs the
             // handle to exist.
@@ -168,9 +169,34 @@ namespace AlriVik.Client.BaseUI
             // The exception is logged before the blocking dialog, so the log entry is written even
             // if the dialog is never closed.
             log.Error(exception.Message, exception);
+            if (IsDisposed || !IsHandleCreated) { return DialogResult.Cancel; }
             string Message = GetMessage(exception);
             DialogResult dr = (DialogResult)this.Invoke(new MessageInvokeHandler(this.MessageInvoke), new object[] { owner, Message, messageboxicon });
             return dr;
+        }
+
+        /// <summary>
+        /// 在控件所在的界面线程执行；控件已关闭时不再执行
+        /// </summary>
+        public static void InvokeIfOpen(Control control, Delegate method, params object[] args)
+        {
+            if (control.IsDisposed || control.Disposing || !control.IsHandleCreated)
+            {
+                return;
+            }
+
+            try
+            {
+                control.Invoke(method, args);
+            }
+            catch (ObjectDisposedException)
+            {
+                if (!control.IsDisposed && !control.Disposing) throw;
+            }
+            catch (InvalidOperationException)
+            {
+                if (!control.IsDisposed && !control.Disposing && control.IsHandleCreated) throw;
+            }
         }
 
         protected void ClearUI(Control parContainer)

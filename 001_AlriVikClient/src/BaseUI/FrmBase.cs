@@ -126,23 +126,7 @@ namespace AlriVik.Client.BaseUI
         /// </summary>
         protected void InvokeIfOpen(Delegate method, params object[] args)
         {
-            if (IsDisposed || Disposing || !IsHandleCreated)
-            {
-                return;
-            }
-
-            try
-            {
-                Invoke(method, args);
-            }
-            catch (ObjectDisposedException)
-            {
-                if (!IsDisposed && !Disposing) throw;
-            }
-            catch (InvalidOperationException)
-            {
-                if (!IsDisposed && !Disposing && IsHandleCreated) throw;
-            }
+            BaseControl.InvokeIfOpen(this, method, args);
         }
 
         #endregion

@@ -247,7 +247,7 @@ namespace AlriVik.Client.UserControls
             {
                 // Runs on every path, including exceptions, so the text box is never left
                 // read-only with the loading label showing.
-                this.Invoke(new InvokeHandler<bool>(EnabelControl), true);
+                InvokeIfOpen(this, new InvokeHandler<bool>(EnabelControl), true);
             }
         }
 
@@ -325,7 +325,7 @@ namespace AlriVik.Client.UserControls
             }
             finally
             {
-                this.Invoke(new InvokeHandler<bool>(EnabelControl), true);
+                InvokeIfOpen(this, new InvokeHandler<bool>(EnabelControl), true);
             }
         }
 
@@ -451,7 +451,7 @@ namespace AlriVik.Client.UserControls
             }
             finally
             {
-                this.Invoke(new InvokeHandler<bool>(EnabelControl), true);
+                InvokeIfOpen(this, new InvokeHandler<bool>(EnabelControl), true);
             }
         }
 

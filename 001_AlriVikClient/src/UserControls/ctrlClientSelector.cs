@@ -184,7 +184,7 @@ namespace AlriVik.Client.UserControls
             }
             finally
             {
-                this.Invoke(new InvokeHandler<bool>(this.EnabledControl), true);
+                InvokeIfOpen(this, new InvokeHandler<bool>(this.EnabledControl), true);
             }
         }
 

@@ -97,7 +97,7 @@ namespace AlriVik.Client.UserControls
                 this.searchResult = null;
             }
             //绑定数据
-            this.Invoke(new MethodInvoker(this.SearchInvoke));
+            BaseUI.BaseControl.InvokeIfOpen(this, new MethodInvoker(this.SearchInvoke));
         }
 
         /// <summary>

@@ -52,20 +52,7 @@ namespace AlriVik.Client.UserControls
             searchResult = new AlriVikService().INFO_Department_GetModelList(filter);
             // Invoke marshals to the UI thread, which must own any change to the tree nodes; it
             // blocks this worker until SearchInvoke returns.
-            if (this.IsDisposed || !this.IsHandleCreated)
-                return;
-            try
-            {
-                this.Invoke(new MethodInvoker(SearchInvoke));
-            }
-            catch (System.ObjectDisposedException)
-            {
-            }
-            catch (System.InvalidOperationException)
-            {
-                if (!this.IsDisposed && this.IsHandleCreated)
-                    throw;
-            }
+            BaseUI.BaseControl.InvokeIfOpen(this, new MethodInvoker(SearchInvoke));
         }
 
         /// <summary>

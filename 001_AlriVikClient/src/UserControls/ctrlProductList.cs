@@ -120,7 +120,7 @@ namespace AlriVik.Client.UserControls
                 // always re-enabled.
                 if (_EnabledControl != null)
                 {
-                    Invoke(new InvokeHandler<bool>(_EnabledControl), true); // 启用用户界面
+                    InvokeIfOpen(this, new InvokeHandler<bool>(_EnabledControl), true); // 启用用户界面
                 }
             }
         }

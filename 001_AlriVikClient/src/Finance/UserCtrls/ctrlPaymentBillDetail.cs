@@ -279,7 +279,7 @@ namespace AlriVik.Client.Finance.UserCtrls
             {
                 // This runs in finally so the grid is enabled again even when the query throws.
                 // RefreshDataEnd is raised on the worker thread.
-                this.Invoke(new InvokeHandler<bool>(this.EnableControl), true);
+                InvokeIfOpen(this, new InvokeHandler<bool>(this.EnableControl), true);
 
                 if (this.RefreshDataEnd != null)
                     this.RefreshDataEnd.Invoke(this, null);

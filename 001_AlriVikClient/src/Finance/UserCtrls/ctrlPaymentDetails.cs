@@ -293,7 +293,7 @@ namespace AlriVik.Client.Finance.UserCtrls
             {
                 // Runs even when the call throws, so the grid never stays disabled. RefreshDataEnd
                 // is raised on the worker thread, not the UI thread.
-                this.Invoke(new InvokeHandler<bool>(this.EnableControl), true);
+                InvokeIfOpen(this, new InvokeHandler<bool>(this.EnableControl), true);
                 if (RefreshDataEnd != null) { RefreshDataEnd.Invoke(this, null); }
             }
         }
