@@ -81,9 +81,8 @@ namespace AlriVik.Model
         {
             get
             {
-                // Price is rounded to the same QuantityPricision places as the quantity. At 2
-                // places, 3.145 gives 3.14.
-                return Price == null ? Price : Math.Round(Price.Value, (int)QuantityPricision);
+                // Price is rounded to PricePricision places. At 2 places, 3.145 gives 3.14.
+                return Price == null ? Price : Math.Round(Price.Value, (int)PricePricision);
             }
             // The raw value goes straight into Price, and rounding applies only on read.
             set { Price = value; }

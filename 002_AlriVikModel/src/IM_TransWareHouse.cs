@@ -286,11 +286,10 @@ namespace AlriVik.Model
         public decimal? QuantityFormat { get { return null == Quantity ? Quantity : Math.Round(Quantity.Value, QuantityPricision); } set { Quantity = value; } }
 
         /// <summary>
-        /// This setter writes base.Price directly and skips the overridden setter. Setting
-        /// PriceFormat therefore leaves CostPrice unchanged, while setting Price updates both.
+        /// This setter goes through the overridden Price setter, so CostPrice follows it.
         /// </summary>
         [Ignore]
-        public decimal? PriceFormat { get { return null == Price ? Price : Math.Round(Price.Value, PricePricision); } set { base.Price = value; } }
+        public decimal? PriceFormat { get { return null == Price ? Price : Math.Round(Price.Value, PricePricision); } set { Price = value; } }
 
         [Ignore]
         public decimal? DiscountFormat { get { return null == Discount ? Discount : Math.Round(Discount.Value, PricePricision); } set { Discount = value; } }

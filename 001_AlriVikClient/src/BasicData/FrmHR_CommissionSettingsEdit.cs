@@ -144,8 +144,16 @@ namespace AlriVik.Client.BasicData
             if (gridViewDetail.RowCount == 0) return;
 
             DialogResult dr = Message("更改提成规则会清空表格里面的提成设置！" + Environment.NewLine + "是否继续呢？", MessageBoxIcon.Question);
-            // Answering No keeps the rows but leaves the new type selected.
-            if (dr == DialogResult.No) return;
+            // Answering No keeps the rows and puts back their type, with the handler detached.
+            if (dr == DialogResult.No)
+            {
+                this.rbtSaleAmount.CheckedChanged -= rbtCommissionType_CheckedChanged;
+                rbtSaleAmount.Checked = listGrid[0].CommissionType.Contains("销售额");
+                rbtSaleQuantity.Checked = listGrid[0].CommissionType.Contains("销售量");
+                rbtSaleProfit.Checked = listGrid[0].CommissionType.Contains("利润");
+                this.rbtSaleAmount.CheckedChanged += rbtCommissionType_CheckedChanged;
+                return;
+            }
 
             // A new list is bound instead of clearing the old one, so any list shared with the
             // model is left unchanged.

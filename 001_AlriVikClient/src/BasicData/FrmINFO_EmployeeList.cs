@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Xsl;
@@ -279,9 +280,10 @@ namespace AlriVik.Client.BasicData
 			combEmployNo.ValueMember = "Key";
 			combEmployNo.DisplayMember = "Value";
 			combEmployNo.DropDownStyle = ComboBoxStyle.DropDownList;
-			// The department filter uses a drop-down list, so only entries from the bound list can
-			// be picked.
-			combEmployNo.DataSource = DictionaryBind.EmployeeBindList(true);
+			// The department filter uses a drop-down list of the departments, keyed by DeptID, so
+			// only entries from the bound list can be picked.
+			List<INFO_Department> departs = new AlriVikService().INFO_Department_GetModelList(new FilterInfo { OrgID = Constant.LoginUser.OrgID }).DataExt ?? new List<INFO_Department>();
+			combEmployNo.DataSource = new[] { new System.Collections.DictionaryEntry("", string.Empty) }.Concat(departs.Select(d => new System.Collections.DictionaryEntry(d.DeptID, d.DeptName))).ToList();
 
 			configs.Add(new ViewFilterPara
 			{

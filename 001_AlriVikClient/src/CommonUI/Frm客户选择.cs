@@ -532,9 +532,14 @@ namespace AlriVik.Client.CommonUI
         /// <returns></returns> 
         protected void DeleteInvoke()
         {
-            // The grid is reloaded only when the service reports success.
+            // The grid is reloaded only when the service reports success; the deleted clients
+            // leave the ticked set as well.
             if (ProcResultMsg(deleteResultList))
             {
+                foreach (int row in gridView1.GetSelectedRows())
+                {
+                    dicSelecteds.Remove(gridView1.GetRowCellValue(row, keyClientID) + "");
+                }
                 tbtnSearch_Click(null, null);
             }
         }

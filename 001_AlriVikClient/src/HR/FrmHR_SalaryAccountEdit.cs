@@ -209,18 +209,32 @@ namespace AlriVik.Client.HR
             // event until it returns. The form does not respond during the call.
             myResetEvent[0] = new AutoResetEvent(false);
             bool isExist = false;
+            Exception checkError = null;
+            // The boxes are read here, on the UI thread, before the worker starts.
+            string accountName = this.txtAccountName.Text, accountID = this.txtAccountID.Text;
             Thread thContext
                 = new Thread(
                     delegate()
                     {
-                        // Reads txtAccountName.Text from the worker thread.
-                        isExist = IsExistAccountName(this.txtAccountName.Text);
+                        try
+                        {
+                            isExist = IsExistAccountName(accountName, accountID);
+                        }
+                        catch (Exception ex)
+                        {
+                            checkError = ex;
+                        }
                         myResetEvent[0].Set();
                     }
                 );
 
             thContext.Start();
             WaitHandle.WaitAll(myResetEvent);
+            if (checkError != null)
+            {
+                MessageThread(this, checkError, MessageBoxIcon.Warning);
+                return false;
+            }
 
             if (isExist)
             {
@@ -344,7 +358,7 @@ namespace AlriVik.Client.HR
         /// <summary>
         /// 查询是否存在
         /// </summary>
-        private bool IsExistAccountName(string accountName)
+        private bool IsExistAccountName(string accountName, string accountID)
         {
             FilterInfo filter = new FilterInfo();
             filter.OrgID = Constant.LoginUser.OrgID;
@@ -365,7 +379,7 @@ namespace AlriVik.Client.HR
                 // A match counts as a duplicate only if it belongs to another record. When
                 // editing, the record's own name is found with the same AccountID and is allowed.
                 // Only the first result is compared.
-                return (result.DataExt[0].AccountID ?? 0).ToString() != txtAccountID.Text.Trim();
+                return (result.DataExt[0].AccountID ?? 0).ToString() != accountID.Trim();
             }
             return false;
         }
@@ -531,6 +545,7 @@ namespace AlriVik.Client.HR
                         strFormula = strFormula.Replace(string.Format("[{0}]", item), string.Format("({0})", this.dicItemFormula[item]));
                     }
                     module.Formula = strFormula;
+                    dicItemFormula[module.SalaryItemName] = strFormula;
                 }
             }
         }
@@ -600,7 +615,7 @@ namespace AlriVik.Client.HR
             dicItemFormula[_ViewModel.Details[indexSource].SalaryItemName] = _ViewModel.Details[indexSource].Formula;
             SortDetail();
             UpdateSumSalaryItem();
-            UpdateRelateFormula(_ViewModel.Details[indexSource].SalaryItemName);
+            UpdateRelateFormula(frmEdit._ViewModel.SalaryItemName);
             gridInfoDetail.DataSource = _ViewModel.Details;
             GridViewHelper.BestFit(gridViewDetail, colCheckBox.Name);
         }

@@ -108,7 +108,7 @@ namespace AlriVik.Client.Settings
             {
                 // Runs after success and after failure alike, so the progress picture is hidden
                 // and the submit button comes back even when the service call throws.
-                this.Invoke(new InvokeHandler<bool>(EnabledControl), true);
+                InvokeIfOpen(new InvokeHandler<bool>(EnabledControl), true);
             }
         }
 
@@ -165,8 +165,8 @@ namespace AlriVik.Client.Settings
         {
             try
             {
-                // Called on the worker thread. It only reads combo box values.
-                List<SYS_DefaultValue> listTemp = GetModelForSave();
+                // The combo boxes are read on the UI thread.
+                List<SYS_DefaultValue> listTemp = (List<SYS_DefaultValue>)this.Invoke(new Func<List<SYS_DefaultValue>>(GetModelForSave));
                 SystemService service = new SystemService();
                 saveResult = service.SYS_DefaultValue_SaveList(listTemp, Model.Enums.EnumOperationAction.Update);
                 this.Invoke(new InvokeHandler(delegate()
@@ -187,7 +187,7 @@ namespace AlriVik.Client.Settings
             finally
             {
                 // Re-enables the form whether the save succeeded or threw.
-                this.Invoke(new InvokeHandler<bool>(EnabledControl), true);
+                InvokeIfOpen(new InvokeHandler<bool>(EnabledControl), true);
             }
         }
 

@@ -684,23 +684,23 @@ namespace AlriVik.Client.WM
             var curitems = frm选择.GetDetails<WM_StockTakingDetail>(this.BizType);
             foreach (var item in curitems)
             {
-                productidlist.Add(item.ProductID);
                 // A product already on the sheet is not added again, so picking it twice keeps the
                 // existing row and its entered quantity.
                 var target = _ViewModel.Details.Find(filter => string.Equals(filter.ProductID, item.ProductID));
                 if (target == null)
                 {
+                    productidlist.Add(item.ProductID);
                     _ViewModel.Details.Add(item);
                 }
             }
             gridViewDetail.RefreshData();
 
-            if (_ViewModel.Details.Count > 0)
+            if (productidlist.Count > 0)
             {
                 EnabledControlLoadStore(false);
                 // The product IDs are sent as one comma-joined string for the In filter. Example:
-                // picking P1 and P2 sends "P1,P2". Every picked ID is sent, including ones already
-                // on the sheet.
+                // picking P1 and P2 sends "P1,P2". Only the IDs newly added to the sheet are sent,
+                // so the book values do not overwrite the rows already counted.
                 new System.Threading.Thread(GetProductStore).Start(string.Join(",", productidlist.ToArray()));
             }
         }
