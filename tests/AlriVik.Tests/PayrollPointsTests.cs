@@ -119,6 +119,22 @@ namespace AlriVik.Tests
                     UiDriver.SetText(edit, "txtAccountName", name);
                     AddFormula(edit, "岗位津贴", "[基本工资]*0.1");
                     AddFormula(edit, "绩效奖金", "[岗位津贴]*2+100");
+                    // an item edited into a later place refreshes the item that uses it, and the total with both
+                    List<HR_SalaryFormula> items = UiDriver.Get<HR_SalaryAccount>(edit, "_ViewModel").Details;
+                    GridView view = UiDriver.Get<GridView>(edit, "gridViewDetail");
+                    view.FocusedRowHandle = view.GetRowHandle(items.FindIndex(d => d.SalaryItemName == "岗位津贴"));
+                    WhenShownLater<FrmHR_SalaryFormulaEdit>(dlg =>
+                    {
+                        UiDriver.SetText(dlg, "txtOrderNo", "50");
+                        UiDriver.WhenShown<FrmHR_SalaryFormulaAdd>(add =>
+                        {
+                            UiDriver.SetText(add, "txtFormula", "[基本工资]*0.2");
+                            UiDriver.Click(add, "btnOK");
+                        });
+                        UiDriver.Click(dlg, "btnEditExpress");
+                        UiDriver.Click(dlg, "btnOK");
+                    });
+                    UiDriver.Call(edit, "gridViewDetail_DoubleClick");
                     // a name that differs from an item's only by its spaces is that item's
                     WhenShownLater<FrmHR_SalaryFormulaEdit>(dlg =>
                     {
@@ -129,6 +145,13 @@ namespace AlriVik.Tests
                     });
                     UiDriver.Click(edit, "btnAddDetail");
                     Assert.Contains("已经存在相同名字的工资项目！", UiDriver.Messages);
+                    // a name check that can't reach the server says so and saves nothing
+                    string host = AlriVik.RestWrapper.BaseWrapper.HostUrl;
+                    int shown = UiDriver.Messages.Count;
+                    AlriVik.RestWrapper.BaseWrapper.HostUrl = "http://127.0.0.1:1";
+                    try { UiDriver.Click(edit, "tbtnSave"); }
+                    finally { AlriVik.RestWrapper.BaseWrapper.HostUrl = host; }
+                    Assert.Equal(shown + 1, UiDriver.Messages.Count);
                     UiDriver.Click(edit, "tbtnSave");
                     UiDriver.WaitFor(() => UiDriver.Messages.Contains("保存成功!"), "the save");
                     edit.Close();
@@ -139,9 +162,9 @@ namespace AlriVik.Tests
             });
             HR_SalaryAccount saved = fixture.Server.Store.Org("SalaryAccount", 1000).Cast<HR_SalaryAccount>().Single(a => a.AccountName == name);
             Dictionary<string, string> formulas = saved.Details.ToDictionary(d => d.SalaryItemName, d => d.Formula);
-            Assert.Equal("(BasicSalary)*0.1", formulas["岗位津贴"]);
-            Assert.Equal("((BasicSalary)*0.1)*2+100", formulas["绩效奖金"]);
-            Assert.Equal("(BasicSalary)+(Commission)+((BasicSalary)*0.1)+(((BasicSalary)*0.1)*2+100)", formulas["应发工资"]);
+            Assert.Equal("(BasicSalary)*0.2", formulas["岗位津贴"]);
+            Assert.Equal("((BasicSalary)*0.2)*2+100", formulas["绩效奖金"]);
+            Assert.Equal("(BasicSalary)+(Commission)+(((BasicSalary)*0.2)*2+100)+((BasicSalary)*0.2)", formulas["应发工资"]);
         }
 
         /// <summary>Types a product code into an editor's bar code box and presses Enter; waits for the line.</summary>

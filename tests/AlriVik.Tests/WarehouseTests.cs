@@ -203,6 +203,10 @@ namespace AlriVik.Tests
                 UiDriver.WaitFor(() => Enumerable.Range(0, 2).All(i => ((WM_StockTakingDetail)lines.GetRow(i)).OldQuantity == 10m), "the stock on hand");
                 SetCell(edit, 0, "colQuantity", 7m);
                 SetCell(edit, 1, "colQuantity", 12m);
+                // a product picked again keeps its counted quantity
+                Pick(edit, "btnAddDetail", a);
+                UiDriver.WaitFor(() => UiDriver.Get<Button>(edit, "btnAddDetail").Enabled, "the stock on hand");
+                Assert.Equal(7m, ((WM_StockTakingDetail)lines.GetRow(0)).Quantity);
                 Assert.Equal(-1m, Convert.ToDecimal(UiDriver.Get<GridColumn>(edit, "colCaluQuantity").SummaryItem.SummaryValue));
                 SaveAndAudit(edit);
 
