@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AlriVik.Client;
+using AlriVik.Client.BasicData;
 using AlriVik.Client.HR;
 using AlriVik.Client.OtherBiz;
 using AlriVik.Client.Points;
@@ -469,6 +470,38 @@ namespace AlriVik.Tests
             Assert.Null(error);
             if (audit) fixture.Server.Store.Save("OutStore", bill, "Check", "admin", out error);
             return bill.OutStoreID.Value;
+        }
+
+        [Fact]
+        public void CommissionRuleKeepsItsTypeAndTiersWhenTheChangeIsRefused()
+        {
+            string error, product = Unique("P");
+            fixture.Server.Store.Save("Product", new INFO_Product { OrgID = 1000, ProductID = product, ProductName = "提成商品" + product, IsCommission = true }, "Add", "admin", out error);
+            fixture.Server.Store.Save("CommissionSettings", new INFO_ProductForCommission
+            {
+                OrgID = 1000, PlanID = 1, ProductID = product, IsCommission = true,
+                CommissionSettings = new List<HR_CommissionSettings> { new HR_CommissionSettings { OrgID = 1000, ID = 1, ProductID = product, CommissionType = "销售额", CalaType = "%", CommissionValue = 10m } },
+            }, "Add", "admin", out error);
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.Click(main, "menu商品提成设置管理");
+                Form list = UiDriver.Active(main);
+                UiDriver.WaitFor(() => ListRows<INFO_ProductForCommission>(list).Any(r => r.ProductID == product), "the rule");
+                WhenShownLater<FrmHR_CommissionSettingsEdit>(edit =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount == 1, "the rule's tier");
+                    UiDriver.Reply = DialogResult.No;
+                    try { UiDriver.Get<RadioButton>(edit, "rbtSaleProfit").Checked = true; }
+                    finally { UiDriver.Reply = DialogResult.Yes; }
+                    Assert.Contains("更改提成规则会清空表格里面的提成设置！" + Environment.NewLine + "是否继续呢？", UiDriver.Messages);
+                    Assert.Equal("销售额", edit.CommissionType);
+                    Assert.Equal(1, UiDriver.Get<GridView>(edit, "gridViewDetail").RowCount);
+                    edit.Close();
+                });
+                OpenRow<INFO_ProductForCommission>(list, r => r.ProductID == product);
+                Assert.Empty(UiDriver.Errors);
+            });
         }
 
         [Fact]
