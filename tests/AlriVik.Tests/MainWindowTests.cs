@@ -77,6 +77,26 @@ namespace AlriVik.Tests
         }
 
         [Fact]
+        public void DefaultsAreSavedAndTakeEffect()
+        {
+            UiDriver.Run(() =>
+            {
+                FrmMain main = UiDriver.LogInLoaded("admin");
+                UiDriver.WhenShown<AlriVik.Client.Settings.FrmDefaultSettings>(dlg =>
+                {
+                    UiDriver.WaitFor(() => UiDriver.Get<Button>(dlg, "btnSubmit").Enabled, "the defaults");
+                    UiDriver.Get<ComboBox>(dlg, "cboCGWHID").SelectedValue = "02";
+                    UiDriver.Click(dlg, "btnSubmit");
+                    UiDriver.WaitFor(() => UiDriver.Messages.Contains("保存完毕！"), "the save");
+                    dlg.Close();
+                });
+                UiDriver.Click(main, "menu单据默认值设置");
+                Assert.Equal("02", DefaultSettings.GetValue(EnumDefaultSettingsGroup.Purchase, EnumDefaultSettingsItem.WHID));
+                Assert.Empty(UiDriver.Errors);
+            });
+        }
+
+        [Fact]
         public void MenuTagOpensItsFormDockedWithStoredRows()
         {
             UiDriver.Run(() =>
