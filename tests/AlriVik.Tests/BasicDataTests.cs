@@ -153,6 +153,11 @@ namespace AlriVik.Tests
                 FrmINFO_EmployeeList list = OpenList<FrmINFO_EmployeeList>(main, "menu职员资料管理");
                 Search(list, "value_EmployName", tag);
                 Assert.Equal("旧部" + tag, Rows<INFO_Employee>(list).Single().DeptName);
+                // the department filter picks the department's employees
+                ((ComboBox)list.SearchBar.Controls.Find("value_DepartID", true).Single()).SelectedValue = dept.DeptID;
+                Search(list, "value_EmployName", "");
+                Assert.Equal("e" + tag, Rows<INFO_Employee>(list).Single().EmployID);
+                ((ComboBox)list.SearchBar.Controls.Find("value_DepartID", true).Single()).SelectedIndex = 0;
                 // what the list looked up stays out of the stored employee: a renamed department shows its new name
                 fixture.Server.Store.Save("Department", new INFO_Department { OrgID = 1000, DeptID = dept.DeptID, DeptName = "新部" + tag }, "Update", "admin", out error);
                 Search(list, "value_EmployName", tag);

@@ -437,8 +437,11 @@ namespace AlriVik.Tests
             });
         }
 
-        /// <summary>Adds the client as an adjustment line through the picking dialog (searched by name there) and types its amount.</summary>
-        static void AddAdjustmentLine(FrmZK_AdjustAccountInEdit edit, string client, decimal amount)
+        /// <summary>
+        /// Adds the client as an adjustment line through the picking dialog (searched by name there) and types its amount;
+        /// a client to delete is first searched, ticked and deleted there.
+        /// </summary>
+        static void AddAdjustmentLine(FrmZK_AdjustAccountInEdit edit, string client, decimal amount, string deleted = null)
         {
             UiDriver.WhenShown<AlriVik.Client.CommonUI.Frm客户选择>(dlg =>
             {
@@ -446,6 +449,17 @@ namespace AlriVik.Tests
                 Control search = UiDriver.Get<Control>(dlg, "btnSearch");
                 // The dialog lists the first page as it opens; the name is searched once that is done.
                 UiDriver.WaitFor(() => search.Enabled, "the picking dialog's first page");
+                if (deleted != null)
+                {
+                    UiDriver.SetText(dlg, "txtFuzzyValue", deleted);
+                    UiDriver.Call(dlg, "tbtnSearch_Click");
+                    UiDriver.WaitFor(() => search.Enabled && Rows<VIEW_Client>(rows).Count == 1, "the client to delete");
+                    rows.FocusedRowHandle = 0;
+                    UiDriver.Call(dlg, "chkChecked_EditValueChanging", new DevExpress.XtraEditors.CheckEdit(), new DevExpress.XtraEditors.Controls.ChangingEventArgs());
+                    UiDriver.Reply = DialogResult.Yes;
+                    UiDriver.Call(dlg, "tbtnDelete_Click", null, null);
+                    UiDriver.WaitFor(() => search.Enabled && Rows<VIEW_Client>(rows).Count == 0, "the deletion");
+                }
                 UiDriver.SetText(dlg, "txtFuzzyValue", client);
                 UiDriver.Call(dlg, "tbtnSearch_Click");
                 UiDriver.WaitFor(() => search.Enabled && Rows<VIEW_Client>(rows).Count == 1 && Rows<VIEW_Client>(rows)[0].ClientName == client, "the client in the picking dialog");
@@ -461,12 +475,14 @@ namespace AlriVik.Tests
         [Fact]
         public void ReceivableAdjustmentRaisesWhatTheClientOwes()
         {
-            string name, client = NewClient(EnumClientType.客户, out name);
+            string name, client = NewClient(EnumClientType.客户, out name), deleted;
+            NewClient(EnumClientType.客户, out deleted);
             UiDriver.Run(() =>
             {
                 FrmMain main = UiDriver.LogInLoaded("admin");
                 FrmZK_AdjustAccountInEdit edit = Open<FrmZK_AdjustAccountInEdit>(main, "menu应收帐款调整");
-                AddAdjustmentLine(edit, name, 150m);
+                // a client ticked and then deleted in the picking dialog is not picked with the one chosen
+                AddAdjustmentLine(edit, name, 150m, deleted);
                 SaveAndAudit(edit);
 
                 FrmZK_AdjustAccountInList list = Open<FrmZK_AdjustAccountInList>(main, "menu帐款调整单管理");
