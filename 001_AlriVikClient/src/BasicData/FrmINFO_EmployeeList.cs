@@ -1,6 +1,6 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Xsl;
@@ -282,8 +282,13 @@ namespace AlriVik.Client.BasicData
 			combEmployNo.DropDownStyle = ComboBoxStyle.DropDownList;
 			// The department filter uses a drop-down list of the departments, keyed by DeptID, so
 			// only entries from the bound list can be picked.
-			List<INFO_Department> departs = new AlriVikService().INFO_Department_GetModelList(new FilterInfo { OrgID = Constant.LoginUser.OrgID }).DataExt ?? new List<INFO_Department>();
-			combEmployNo.DataSource = new[] { new System.Collections.DictionaryEntry("", string.Empty) }.Concat(departs.Select(d => new System.Collections.DictionaryEntry(d.DeptID, d.DeptName))).ToList();
+			List<DictionaryEntry> departs = new List<DictionaryEntry> { new DictionaryEntry("", string.Empty) };
+			ResultInfoExt<List<INFO_Department>> departResult = new AlriVikService().INFO_Department_GetModelList(new FilterInfo { OrgID = Constant.LoginUser.OrgID });
+			foreach (INFO_Department item in departResult.DataExt ?? new List<INFO_Department>())
+			{
+				departs.Add(new DictionaryEntry(item.DeptID, item.DeptName));
+			}
+			combEmployNo.DataSource = departs;
 
 			configs.Add(new ViewFilterPara
 			{
